@@ -1,0 +1,25 @@
+using System;
+using FrameWork;
+using TMPro;
+using UnityEngine;
+using UI_Common;
+
+public class MouseTipInnateFiveElements : MouseTipBase
+{
+    protected override bool CanStick => true;
+
+    protected override void Init(ArgumentBox argsBox)
+    {
+        // The argument key must match the caller's key exactly as spelled.
+        argsBox.Get("BitrhMonth", out int bitrhMonth);
+        var monthConfig = Config.Month.Instance[bitrhMonth];
+
+        CGet<TextMeshProUGUI>("Title").text = LocalStringManager.GetFormat(1819, monthConfig.FiveElementsTypeDesc);
+        CGet<TextMeshProUGUI>("Type").text = monthConfig.FiveElementsTypeDesc;
+        #region 图标
+        // The element type must match an existing icon sprite's name suffix.
+        CGet<CImage>("Icon").SetSprite($"sp_icon_fiveelements_{monthConfig.FiveElementsType}");
+        #endregion
+
+    }
+}
