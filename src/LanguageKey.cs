@@ -6,7 +6,7 @@
 /// consumer is rebuilt. Inserting a key mid-table shifts every later value by one. Appending after
 /// 3145 keeps all existing numbers stable.
 /// </summary>
-public class LanguageKey
+public partial class LanguageKey
 {
 	/// <summary>
 	/// Value 0 is a real key, not an empty marker. default(ushort) is 0, so an unset ushort field

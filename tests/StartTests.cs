@@ -1,0 +1,42 @@
+using Config;
+using Xunit;
+
+public class StartTests
+{
+    [Fact]
+    public void StartLoadsEveryTableWithRowsAtTheirIds()
+    {
+        Scene.Boot();
+        Assert.Equal(505, Armor.Instance[505].TemplateId);
+        Assert.Equal(541, Armor.Instance[541].TemplateId);
+        Assert.Equal(101, Material.Instance[101].TemplateId);
+        Assert.Equal(201, Material.Instance[201].TemplateId);
+        foreach (short id in new short[] { 101, 201, 303, 403, 606, 706, 707, 807 })
+            Assert.Equal(id, SkillBook.Instance[id].TemplateId);
+        Assert.Equal(159, CombatSkill.Instance[159].TemplateId);
+    }
+
+    [Fact]
+    public void PaddedAndOutOfRangeIdsReadAsNull()
+    {
+        Scene.Boot();
+        Assert.Null(Armor.Instance.GetItem(504));
+        Assert.Null(Armor.Instance.GetItem(542));
+        Assert.Null(Armor.Instance.GetItem(-1));
+        Assert.Null(Material.Instance.GetItem(100));
+        Assert.Null(SkillBook.Instance.GetItem(250));
+        Assert.Null(SkillBook.Instance.GetItem(808));
+        Assert.Null(CombatSkill.Instance.GetItem(158));
+    }
+
+    [Fact]
+    public void TextReadsByNameAndByNumberAndAMissingKeyReadsAsItsName()
+    {
+        Scene.Boot();
+        Assert.Equal("{0}岁", LocalStringManager.Get("LK_Age"));
+        Assert.Equal("16岁", LocalStringManager.GetFormat(LanguageKey.LK_Age, 16));
+        Assert.Equal("LK_Gongfa_Break_Failed", LocalStringManager.Get("LK_Gongfa_Break_Failed"));
+        Assert.Equal("LK_Equip_Slot_Empty_Tips x", LocalStringManager.GetFormat(2212, "x"));
+        Assert.Equal("SkillBook_language_202", SkillBook.Instance[101].Name);
+    }
+}
