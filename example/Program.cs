@@ -1,5 +1,6 @@
-// The engine's part of the program: creates the scene with the program's start (Game), runs frames
-// and reads commands from standard input, one a line, until its end or "quit".
+// The engine's part of the program: creates the scene with the program's start (Game) connected to
+// the backend stand-in, runs frames and reads commands from standard input, one a line, until its
+// end or "quit".
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -13,8 +14,11 @@ public static class Program
     public static int Main(string[] args)
     {
         string worldPath = args.Length > 0 ? args[0] : DefaultWorld;
-        World world = File.Exists(worldPath) ? World.Load(worldPath) : new World();
-        new GameObject("Game").AddComponent<Game>();
+        var backend = new GameBackend(File.Exists(worldPath) ? World.Load(worldPath) : new World());
+        var scene = new GameObject("Game");
+        scene.SetActive(false);
+        scene.AddComponent<Game>().Backend = backend;
+        scene.SetActive(true);
         Engine.RunFrame();
         Console.WriteLine($"started; world: {(File.Exists(worldPath) ? worldPath : "empty")}");
 
@@ -22,6 +26,11 @@ public static class Program
         {
             ["frames"] = words => Engine.RunFrames(int.Parse(words[1])),
             ["show"] = words => Console.WriteLine("(no UI open)"),
+            ["log"] = words =>
+            {
+                backend.Log.ForEach(Console.WriteLine);
+                backend.Log.Clear();
+            },
         };
         string line;
         while ((line = Console.ReadLine()) != null)

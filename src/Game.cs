@@ -1,16 +1,23 @@
 using Config;
 using Config.Common;
+using GameData.GameDataBridge;
 using UnityEngine;
 
 /// <summary>
 /// The program's start, the scene's first object. Awake loads the text and then the config tables
-/// (their rows read the text), once per run.
+/// (their rows read the text) once per run, and connects the bridge to the backend the scene gives
+/// it; Update pumps the bridge once a frame.
 /// </summary>
 public class Game : MonoBehaviour
 {
 	private static bool _loaded;
 
 	public static Game Instance { get; private set; }
+
+	/// <summary>
+	/// The backend this session talks to, set by the scene before the object wakes.
+	/// </summary>
+	public IGameDataBackend Backend;
 
 	private void Awake()
 	{
@@ -24,5 +31,12 @@ public class Game : MonoBehaviour
 				table.Init();
 			_loaded = true;
 		}
+		SingletonObject.Clear();
+		GameDataBridge.Connect(Backend);
+	}
+
+	private void Update()
+	{
+		GameDataBridge.Update();
 	}
 }

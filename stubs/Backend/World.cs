@@ -1,5 +1,8 @@
-// Stand-in for the game's backend process: the world it answers from, read from a JSON file.
+// Stand-in for the game's backend process: the world it answers from, read from a JSON file
+// (fields as below; README documents the file).
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text.Json;
 
 namespace Backend
@@ -13,10 +16,63 @@ namespace Backend
             AllowTrailingCommas = true,
         };
 
+        /// <summary>Days a month has.</summary>
+        public const int DaysInMonth = 30;
+
         public int TaiwuCharId;
 
+        /// <summary>Months since the world began.</summary>
         public int CurrDate;
 
-        public static World Load(string path) => JsonSerializer.Deserialize<World>(File.ReadAllText(path), Options);
+        /// <summary>Days of the current month already passed.</summary>
+        public int DaysInCurrMonth;
+
+        public List<Character> Characters = new List<Character>();
+
+        public List<Item> Items = new List<Item>();
+
+        public static World Load(string path) => Parse(File.ReadAllText(path));
+
+        public static World Parse(string json) => JsonSerializer.Deserialize<World>(json, Options);
+
+        public Character GetCharacter(int id) => Characters.First(c => c.Id == id);
+
+        public Item GetItem(int id) => Items.First(i => i.Id == id);
+    }
+
+    public class Character
+    {
+        public int Id;
+        public string Surname = "";
+        public string GivenName = "";
+        public string MonasticTitle;
+        public sbyte Gender;
+        public short Age;
+        public int BirthDate;
+        public sbyte OrgTemplateId;
+        public sbyte BehaviorType;
+        public short Favorability;
+        /// <summary>Item ids carried.</summary>
+        public List<int> Inventory = new List<int>();
+        /// <summary>Item id per equipment slot (12), -1 for an empty slot.</summary>
+        public int[] Equipment = Enumerable.Repeat(-1, 12).ToArray();
+        /// <summary>Maximum load, in hundredths.</summary>
+        public int MaxLoad;
+    }
+
+    public class Item
+    {
+        public int Id;
+        public sbyte ItemType;
+        public short TemplateId;
+        public int Amount = 1;
+        public short Durability;
+        public short MaxDurability;
+        /// <summary>Weight in hundredths.</summary>
+        public int Weight;
+        public int Value;
+        public int Price;
+        public short EquipCurrPower;
+        public short EquipMaxPower;
     }
 }

@@ -1,0 +1,26 @@
+// Stand-in for the game's backend process: the event domain (12) and the UI domain (19). They tell
+// the game's event flow what the UI did; the stand-in has no event flow, so a call's only effect is
+// its line in the log.
+using GameData.Domains;
+using GameData.Domains.Taiwu;
+
+namespace Backend
+{
+    public partial class GameBackend
+    {
+        [Method(DomainIds.TaiwuEvent, TaiwuEventMethods.OnFrontEvent)]
+        private void OnFrontEvent(string eventName, int value)
+        {
+        }
+
+        [Method(DomainIds.TaiwuEvent, TaiwuEventMethods.RequestPrologueEvent)]
+        private void RequestPrologueEvent(string key, string value)
+        {
+        }
+
+        [Method(DomainIds.UI, UIMethods.OnClickGetItem)]
+        private void OnClickGetItem()
+        {
+        }
+    }
+}
