@@ -2,7 +2,6 @@
 // the backend stand-in, runs frames and reads commands from standard input, one a line, until its
 // end or "quit".
 using System;
-using System.Collections.Generic;
 using System.IO;
 using Backend;
 using UnityEngine;
@@ -22,37 +21,10 @@ public static class Program
         Engine.RunFrame();
         Console.WriteLine($"started; world: {(File.Exists(worldPath) ? worldPath : "empty")}");
 
-        var commands = new Dictionary<string, Action<string[]>>
-        {
-            ["frames"] = words => Engine.RunFrames(int.Parse(words[1])),
-            ["show"] = words => Console.WriteLine("(no UI open)"),
-            ["log"] = words =>
-            {
-                backend.Log.ForEach(Console.WriteLine);
-                backend.Log.Clear();
-            },
-        };
+        var host = new Host(backend, Console.Out);
         string line;
-        while ((line = Console.ReadLine()) != null)
-        {
-            string[] words = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
-            if (words.Length == 0)
-                continue;
-            if (words[0] == "quit")
-                break;
-            Console.WriteLine("> " + line);
-            try
-            {
-                if (commands.TryGetValue(words[0], out Action<string[]> command))
-                    command(words);
-                else
-                    Console.WriteLine($"unknown command: {words[0]}");
-            }
-            catch (Exception e)
-            {
-                Console.WriteLine($"error: {e.GetType().Name}: {e.Message}");
-            }
-        }
+        while ((line = Console.ReadLine()) != null && line.Trim() != "quit")
+            host.Execute(line);
         return 0;
     }
 }

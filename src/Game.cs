@@ -5,8 +5,9 @@ using UnityEngine;
 
 /// <summary>
 /// The program's start, the scene's first object. Awake loads the text and then the config tables
-/// (their rows read the text) once per run, and connects the bridge to the backend the scene gives
-/// it; Update pumps the bridge once a frame.
+/// (their rows read the text) once per run, connects the bridge to the backend the scene gives it,
+/// starts the models that follow the backend's data and the UI manager; Update pumps the bridge once
+/// a frame.
 /// </summary>
 public class Game : MonoBehaviour
 {
@@ -33,6 +34,9 @@ public class Game : MonoBehaviour
 		}
 		SingletonObject.Clear();
 		GameDataBridge.Connect(Backend);
+		SingletonObject.getInstance<BasicGameData>();
+		SingletonObject.getInstance<TimeManager>();
+		new GameObject("UIRoot").AddComponent<UIManager>();
 	}
 
 	private void Update()

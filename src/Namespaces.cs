@@ -1,4 +1,3 @@
 // Namespaces the first commit's files import that hold no type of this project yet.
 namespace GameData.Domains.SaveSlot { }
-namespace GameData.Domains.World { }
 namespace SequentialResourceManager { }

@@ -2,6 +2,7 @@
 // characters and items.
 using System.Collections.Generic;
 using System.Linq;
+using GameData.Domains;
 using GameData.Domains.Character;
 using GameData.Domains.Character.Display;
 using GameData.Domains.Item;
@@ -11,21 +12,19 @@ namespace Backend
 {
     public partial class GameBackend
     {
-        public const ushort CharacterDomain = 4;
-
-        [Method(CharacterDomain, 21)]
+        [Method(DomainIds.Character, 21)]
         private List<ItemDisplayData> GetInventoryItems(int charId) =>
             World.GetCharacter(charId).Inventory.Select(id => DisplayItem(World.GetItem(id))).ToList();
 
         /// <summary>One entry per equipment slot; an empty slot's entry has the invalid key.</summary>
-        [Method(CharacterDomain, 23)]
+        [Method(DomainIds.Character, 23)]
         private List<ItemDisplayData> GetCharacterEquipments(int charId) =>
             World.GetCharacter(charId).Equipment.Select(id => id < 0 ? new ItemDisplayData() : DisplayItem(World.GetItem(id))).ToList();
 
-        [Method(CharacterDomain, Character2ProxyMethods.GetCharactersDisplayData)]
+        [Method(DomainIds.Character, Character2ProxyMethods.GetCharactersDisplayData)]
         private List<CharacterDisplayData> GetCharacterDisplayData(List<int> charIds) => charIds.Select(DisplayCharacter).ToList();
 
-        [Method(CharacterDomain, 100)]
+        [Method(DomainIds.Character, 100)]
         private short GetCharacterAge(int charId) => World.GetCharacter(charId).Age;
 
         private CharacterDisplayData DisplayCharacter(int charId)

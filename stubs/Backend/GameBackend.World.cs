@@ -1,24 +1,26 @@
 // Stand-in for the game's backend process: the world domain (1), the date.
+using GameData.Domains;
+using GameData.Domains.World;
+
 namespace Backend
 {
     public partial class GameBackend
     {
-        public const ushort WorldDomain = 1;
-        public const ushort CurrDateData = 0;
-        public const ushort DaysInCurrMonthData = 1;
-
-        [Data(WorldDomain, CurrDateData)]
+        [Data(DomainIds.World, WorldDomainData.CurrDate)]
         private int CurrDate(ulong _) => World.CurrDate;
 
-        [Data(WorldDomain, DaysInCurrMonthData)]
+        [Data(DomainIds.World, WorldDomainData.DaysInCurrMonth)]
         private int DaysInCurrMonth(ulong _) => World.DaysInCurrMonth;
 
+        [Data(DomainIds.World, WorldDomainData.AdvancingMonthState)]
+        private sbyte AdvancingMonthState(ulong _) => World.AdvancingMonthState;
+
         /// <summary>Moves the date on by that many days, up to the end of the month.</summary>
-        [Method(WorldDomain, 9)]
+        [Method(DomainIds.World, 9)]
         private void AdvanceDaysInMonth(int days)
         {
-            World.DaysInCurrMonth = System.Math.Min(World.DaysInMonth, World.DaysInCurrMonth + days);
-            Changed(WorldDomain, DaysInCurrMonthData);
+            World.DaysInCurrMonth = System.Math.Min(TimeManager.DaysInMonth, World.DaysInCurrMonth + days);
+            Changed(DomainIds.World, WorldDomainData.DaysInCurrMonth);
         }
     }
 }

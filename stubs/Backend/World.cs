@@ -16,9 +16,6 @@ namespace Backend
             AllowTrailingCommas = true,
         };
 
-        /// <summary>Days a month has.</summary>
-        public const int DaysInMonth = 30;
-
         public int TaiwuCharId;
 
         /// <summary>Months since the world began.</summary>
@@ -26,6 +23,9 @@ namespace Backend
 
         /// <summary>Days of the current month already passed.</summary>
         public int DaysInCurrMonth;
+
+        /// <summary>0 none, 1 while a month is being advanced.</summary>
+        public sbyte AdvancingMonthState;
 
         public List<Character> Characters = new List<Character>();
 

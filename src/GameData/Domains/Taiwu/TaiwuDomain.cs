@@ -9,3 +9,14 @@ namespace GameData.Domains.Taiwu
 		public const ushort RequestPrologueEvent = 6;
 	}
 }
+
+namespace GameData.Domains.Taiwu
+{
+	/// <summary>
+	/// Data of the Taiwu domain (5), the player's own, that the client watches.
+	/// </summary>
+	public static class TaiwuDomainData
+	{
+		public const ushort TaiwuCharId = 0;
+	}
+}

@@ -1,0 +1,12 @@
+/// <summary>
+/// The parts of each UI that its code reaches without making them by name (buttons routed to
+/// OnClick by name, children found by Find or walked by index): what a prefab would hold.
+/// </summary>
+internal static partial class UILayouts
+{
+	internal static void AdvanceConfirm(UIBase ui)
+	{
+		foreach (string button in new[] { "Decrease", "Increase", "BtnYes", "BtnNo" })
+			ui.CGet<CButton>(button);
+	}
+}
