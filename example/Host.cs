@@ -25,7 +25,16 @@ public class Host
             ["click"] = words => Act(() => PointerInput.Click(Find(words[1]))),
             ["hover"] = words => Act(() => PointerInput.Enter(Find(words[1]))),
             ["unhover"] = words => Act(() => PointerInput.Exit(Find(words[1]))),
-            ["drag"] = words => Act(() => PointerInput.Drag(Find(words[1]), Find(words[2]))),
+            ["drag"] = words =>
+            {
+                Act(() => PointerInput.BeginDrag(Find(words[1])));
+                if (words.Length > 2)
+                {
+                    Act(() => PointerInput.Enter(Find(words[2])));
+                    Act(() => PointerInput.Drop(Find(words[2])));
+                }
+            },
+            ["drop"] = words => Act(() => PointerInput.Drop(Find(words[1]))),
             ["slider"] = words => Act(() => Find(words[1]).GetComponent<Slider>().value = float.Parse(words[2])),
             ["toggle"] = words => Act(() => PointerInput.Click(Find(words[1]).GetComponent<CToggleGroup>().GetAll()[int.Parse(words[2])].gameObject)),
             ["key"] = words => Act(() => Input.Press(Enum.Parse<KeyCode>(words[1], true))),

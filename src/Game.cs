@@ -27,7 +27,7 @@ public class Game : MonoBehaviour
 		{
 			LocalStringManager.Load();
 			CombatSkill.Instance = new CombatSkill();
-			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance };
+			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, Weapon.Instance, Clothing.Instance };
 			foreach (IConfigData table in tables)
 				table.Init();
 			_loaded = true;

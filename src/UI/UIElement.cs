@@ -17,9 +17,10 @@ public partial class UIElement
 	public static readonly UIElement BlackMask = new UIElement("BlackMask");
 	public static readonly UIElement BlockInteract = new UIElement("BlockInteract");
 	public static readonly UIElement BuildingArea = new UIElement("BuildingArea");
-	public static readonly UIElement ButtonSheet = new UIElement("ButtonSheet");
+	public static readonly UIElement ButtonSheet = new UIElement("ButtonSheet", typeof(UI_ButtonSheet));
 	public static readonly UIElement CatchCricket = new UIElement("CatchCricket");
 	public static readonly UIElement CgPlayer = new UIElement("CgPlayer");
+	public static readonly UIElement CharacterMenu = new UIElement("CharacterMenu", typeof(CharacterMenu), UILayouts.CharacterMenu);
 	public static readonly UIElement CharacterShave = new UIElement("CharacterShave");
 	public static readonly UIElement Combat = new UIElement("Combat");
 	public static readonly UIElement CombatBegin = new UIElement("CombatBegin");
@@ -37,7 +38,7 @@ public partial class UIElement
 	public static readonly UIElement TextureShow = new UIElement("TextureShow");
 	public static readonly UIElement WorldMap = new UIElement("WorldMap");
 
-	private UIElement(string name, Type uiType = null, Action<UIBase> layout = null)
+	internal UIElement(string name, Type uiType = null, Action<UIBase> layout = null)
 	{
 		Name = name;
 		UiType = uiType ?? typeof(UIBase);

@@ -159,10 +159,15 @@ public class UIManager : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The UI shown last, which the shortcut keys act on.
+	/// The UI shown last, tooltips aside, which the shortcut keys act on.
 	/// </summary>
 	public bool IsFocused(UIElement element)
 	{
-		return _open.Count > 0 && _open[_open.Count - 1] == element;
+		for (int i = _open.Count - 1; i >= 0; i--)
+		{
+			if (!(_open[i].UiBase is MouseTipBase))
+				return _open[i] == element;
+		}
+		return false;
 	}
 }

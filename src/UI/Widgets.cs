@@ -159,13 +159,13 @@ public class CRawImage : RawImage
 /// </summary>
 public class CScrollRect : ScrollRect
 {
-	public RectTransform Viewport => viewport;
+	public RectTransform Viewport => Parts().viewport;
 
-	public RectTransform Content => content;
+	public RectTransform Content => Parts().content;
 
-	public Scrollbar ScrollBar => verticalScrollbar;
+	public Scrollbar ScrollBar => Parts().verticalScrollbar;
 
-	private void Awake()
+	private CScrollRect Parts()
 	{
 		if (viewport == null)
 			viewport = (RectTransform)MakePart("Viewport", transform).transform;
@@ -173,6 +173,7 @@ public class CScrollRect : ScrollRect
 			content = (RectTransform)MakePart("Content", viewport).transform;
 		if (verticalScrollbar == null)
 			verticalScrollbar = MakePart("Scrollbar", transform).AddComponent<Scrollbar>();
+		return this;
 	}
 
 	private static GameObject MakePart(string name, Transform parent)

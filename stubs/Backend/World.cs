@@ -27,6 +27,9 @@ namespace Backend
         /// <summary>0 none, 1 while a month is being advanced.</summary>
         public sbyte AdvancingMonthState;
 
+        /// <summary>The player's selected equip plan.</summary>
+        public int SelectedEquipPlan;
+
         public List<Character> Characters = new List<Character>();
 
         public List<Item> Items = new List<Item>();
@@ -58,6 +61,9 @@ namespace Backend
         public int[] Equipment = Enumerable.Repeat(-1, 12).ToArray();
         /// <summary>Maximum load, in hundredths.</summary>
         public int MaxLoad;
+        /// <summary>The character's attributes without equipment.</summary>
+        public int[] Attributes = new int[0];
+        public long MaxWorthCanBeLentToTaiwu;
     }
 
     public class Item
@@ -74,5 +80,9 @@ namespace Backend
         public int Price;
         public short EquipCurrPower;
         public short EquipMaxPower;
+        /// <summary>What the item adds to each attribute of who equips it.</summary>
+        public int[] Attributes = new int[0];
+
+        public Item Copy() => (Item)MemberwiseClone();
     }
 }

@@ -6,8 +6,33 @@ namespace UnityEngine.EventSystems
 {
     public static class PointerInput
     {
-        /// <summary>Names separated by '/', each a direct child of the previous; null when one is missing.</summary>
-        public static GameObject Find(GameObject root, string path) => root == null ? null : root.transform.Find(path)?.gameObject;
+        /// <summary>
+        /// Names separated by '/', each a child of the previous or else its nearest descendant of that
+        /// name (breadth first); null when one is missing.
+        /// </summary>
+        public static GameObject Find(GameObject root, string path)
+        {
+            Transform current = root?.transform;
+            foreach (string name in path.Split('/'))
+            {
+                var queue = new System.Collections.Generic.Queue<Transform>();
+                queue.Enqueue(current);
+                current = null;
+                while (queue.Count > 0 && current == null)
+                {
+                    Transform node = queue.Dequeue();
+                    for (int i = 0; i < node.childCount && current == null; i++)
+                    {
+                        if (node.GetChild(i).name == name)
+                            current = node.GetChild(i);
+                        queue.Enqueue(node.GetChild(i));
+                    }
+                }
+                if (current == null)
+                    return null;
+            }
+            return current.gameObject;
+        }
 
         /// <summary>Clicks the first object at or above the target that has a live click handler.</summary>
         public static void Click(GameObject target)
@@ -22,24 +47,51 @@ namespace UnityEngine.EventSystems
                 h.OnPointerClick(data);
         }
 
-        public static void Enter(GameObject target) => Enter(target, new PointerEventData { pointerEnter = target });
+        /// <summary>The pointer moves onto the target (carrying the held drag, if any).</summary>
+        public static void Enter(GameObject target) => Enter(target, _drag ?? new PointerEventData());
 
-        public static void Exit(GameObject target) => Exit(target, new PointerEventData { pointerEnter = target });
+        public static void Exit(GameObject target) => Exit(target, _drag ?? new PointerEventData { pointerEnter = target });
 
         /// <summary>Begin-drag and drag at or above source, enter the target, drop at or above it, end the drag, exit.</summary>
         public static void Drag(GameObject source, GameObject target)
         {
+            BeginDrag(source);
+            if (target != null && _drag != null)
+                Enter(target, _drag);
+            Drop(target);
+        }
+
+        private static PointerEventData _drag;
+
+        static PointerInput() => Engine.Resetting += () => _drag = null;
+
+        /// <summary>Picks up what is at or above the source: begin-drag and drag; the drag is held until Drop.</summary>
+        public static void BeginDrag(GameObject source)
+        {
             GameObject dragged = source == null ? null : Nearest(source, go => Live<IBeginDragHandler>(go).Length > 0 || Live<IDragHandler>(go).Length > 0);
             if (dragged == null)
                 return;
-            var data = new PointerEventData { pointerDrag = dragged, pointerEnter = target };
+            _drag = new PointerEventData { pointerDrag = dragged };
             foreach (IBeginDragHandler h in Live<IBeginDragHandler>(dragged))
-                h.OnBeginDrag(data);
+                h.OnBeginDrag(_drag);
             foreach (IDragHandler h in Live<IDragHandler>(dragged))
-                h.OnDrag(data);
+                h.OnDrag(_drag);
+        }
+
+        /// <summary>
+        /// Lets the held drag go on the target: enter it (unless the pointer is there already), drop at
+        /// or above it, end the drag, exit.
+        /// </summary>
+        public static void Drop(GameObject target)
+        {
+            PointerEventData data = _drag;
+            _drag = null;
+            if (data == null)
+                return;
             if (target != null)
             {
-                Enter(target, data);
+                if (data.pointerEnter != target)
+                    Enter(target, data);
                 GameObject dropOn = Nearest(target, go => Live<IDropHandler>(go).Length > 0);
                 if (dropOn != null)
                 {
@@ -47,7 +99,7 @@ namespace UnityEngine.EventSystems
                         h.OnDrop(data);
                 }
             }
-            foreach (IEndDragHandler h in Live<IEndDragHandler>(dragged))
+            foreach (IEndDragHandler h in Live<IEndDragHandler>(data.pointerDrag))
                 h.OnEndDrag(data);
             if (target != null)
                 Exit(target, data);
@@ -55,6 +107,7 @@ namespace UnityEngine.EventSystems
 
         private static void Enter(GameObject target, PointerEventData data)
         {
+            data.pointerEnter = target;
             for (Transform t = target.transform; t != null; t = t.parent)
             {
                 foreach (IPointerEnterHandler h in Live<IPointerEnterHandler>(t.gameObject))

@@ -68,6 +68,20 @@ namespace GameData.Domains.Character
 		public sbyte OrgTemplateId;
 	}
 
+	/// <summary>
+	/// Fields of a character's data (domain 4, data 0, SubId0 the character, SubId1 the field).
+	/// </summary>
+	public static class CharacterFieldIds
+	{
+		public const uint Equipment = 17;
+		public const uint ConsummateLevel = 28;
+		public const uint Resources = 34;
+		public const uint LearnedCombatSkills = 60;
+		public const uint LifeSkillAttainments = 98;
+		public const uint MaxLoad = 104;
+		public const uint CurrLoad = 105;
+	}
+
 	public static class Character2ProxyMethods
 	{
 		public const ushort GetCharactersDisplayData = 42;

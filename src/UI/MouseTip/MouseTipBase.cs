@@ -1,0 +1,26 @@
+using FrameWork;
+using TMPro;
+
+/// <summary>
+/// A tooltip. Init gets the displayer's RuntimeParam; this plain tip shows its PresetParam texts
+/// one a line. A tip that sets NeedWaitData shows once Element.ShowAfterRefresh is called.
+/// </summary>
+public class MouseTipBase : UIBase
+{
+	/// <summary>
+	/// Whether the tip can be stuck in place when the pointer leaves.
+	/// </summary>
+	protected virtual bool CanStick => false;
+
+	public override void OnInit(ArgumentBox argsBox)
+	{
+		Init(argsBox);
+	}
+
+	protected virtual void Init(ArgumentBox argsBox)
+	{
+		string[] presetParam = MouseTipManager.Instance.ShowingPresetParam;
+		for (int i = 0; i < (presetParam?.Length ?? 0); i++)
+			CGet<TextMeshProUGUI>("Param" + i).text = presetParam[i];
+	}
+}
