@@ -1,17 +1,27 @@
+using System;
 using Config;
 using Config.Common;
+using FrameWork;
 using GameData.GameDataBridge;
 using UnityEngine;
+
+public enum EGameState
+{
+	InGame,
+	Loading,
+}
 
 /// <summary>
 /// The program's start, the scene's first object. Awake loads the text and then the config tables
 /// (their rows read the text) once per run, connects the bridge to the backend the scene gives it,
-/// starts the models that follow the backend's data and the UI manager; Update pumps the bridge once
-/// a frame.
+/// starts the display-event handler, the models that follow the backend's data and the UI manager;
+/// Update pumps the bridge once a frame.
 /// </summary>
 public class Game : MonoBehaviour
 {
 	private static bool _loaded;
+
+	private Action _onLoadingFinish;
 
 	public static Game Instance { get; private set; }
 
@@ -20,6 +30,20 @@ public class Game : MonoBehaviour
 	/// </summary>
 	public IGameDataBackend Backend;
 
+	public EGameState State { get; private set; }
+
+	/// <summary>
+	/// Set once the game has returned to the main menu, with the menu's arguments (may be null).
+	/// </summary>
+	public bool InMainMenu { get; private set; }
+
+	public ArgumentBox MainMenuArgs { get; private set; }
+
+	/// <summary>
+	/// The dream-back archive loaded last, -1 for none.
+	/// </summary>
+	public sbyte DreamBackArchive { get; private set; } = -1;
+
 	private void Awake()
 	{
 		Instance = this;
@@ -27,20 +51,69 @@ public class Game : MonoBehaviour
 		{
 			LocalStringManager.Load();
 			CombatSkill.Instance = new CombatSkill();
-			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance };
+			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, MonthlyNotification.Instance, MapBlock.Instance };
 			foreach (IConfigData table in tables)
 				table.Init();
 			_loaded = true;
 		}
 		SingletonObject.Clear();
 		GameDataBridge.Connect(Backend);
+		DisplayEventHandler.Initialize();
 		SingletonObject.getInstance<BasicGameData>();
 		SingletonObject.getInstance<TimeManager>();
+		SingletonObject.getInstance<WorldMapModel>();
+		GEvent.Add(EEvents.LoadingProgress, OnLoadingProgress);
 		new GameObject("UIRoot").AddComponent<UIManager>();
 	}
 
 	private void Update()
 	{
 		GameDataBridge.Update();
+	}
+
+	private void OnDestroy()
+	{
+		GEvent.Remove(EEvents.LoadingProgress, OnLoadingProgress);
+	}
+
+	/// <summary>
+	/// Leaves the game for the main menu; the callbacks run before and after.
+	/// </summary>
+	public static void ReturnToMainMenu(ArgumentBox menuArgs, Action onLeave, Action onArrive)
+	{
+		onLeave?.Invoke();
+		Instance.InMainMenu = true;
+		Instance.MainMenuArgs = menuArgs;
+		onArrive?.Invoke();
+	}
+
+	public static void LoadDreamBackArchive(sbyte archiveIndex)
+	{
+		Instance.DreamBackArchive = archiveIndex;
+	}
+
+	/// <summary>
+	/// Loading runs the box's OnLoadingStart at once and its OnLoadingFinish once the loading
+	/// progress reaches 100.
+	/// </summary>
+	public void ChangeGameState(EGameState state, ArgumentBox args)
+	{
+		State = state;
+		_onLoadingFinish = null;
+		if (state != EGameState.Loading)
+			return;
+		args.Get("OnLoadingFinish", out _onLoadingFinish);
+		args.Get("OnLoadingStart", out Action onLoadingStart);
+		onLoadingStart();
+	}
+
+	private void OnLoadingProgress(ArgumentBox args)
+	{
+		args.Get("Progress", out int progress);
+		if (State != EGameState.Loading || progress < 100)
+			return;
+		Action onLoadingFinish = _onLoadingFinish;
+		_onLoadingFinish = null;
+		onLoadingFinish();
 	}
 }

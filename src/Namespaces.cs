@@ -1,3 +1,4 @@
 // Namespaces the first commit's files import that hold no type of this project yet.
 namespace GameData.Domains.SaveSlot { }
 namespace SequentialResourceManager { }
+namespace GameData.Domains.Combat { }

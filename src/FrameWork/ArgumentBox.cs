@@ -41,6 +41,8 @@ namespace FrameWork
 			return true;
 		}
 
+		public IEnumerable<KeyValuePair<string, object>> Entries => _values;
+
 		public void Clear()
 		{
 			_values.Clear();

@@ -73,8 +73,14 @@ public class UIBase : Refers
 	/// </summary>
 	public Sequence AnimSequenceOut { get; set; }
 
+	/// <summary>
+	/// The arguments the UI was last shown with, kept by a UI that has no panel of its own.
+	/// </summary>
+	public ArgumentBox InitArgs { get; private set; }
+
 	public virtual void OnInit(ArgumentBox argsBox)
 	{
+		InitArgs = argsBox;
 	}
 
 	public virtual void InitMonitorFieldIds()

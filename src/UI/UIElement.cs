@@ -14,7 +14,7 @@ public partial class UIElement
 	public static readonly UIElement AdvanceConfirm = new UIElement("AdvanceConfirm", typeof(UI_AdvanceConfirm), UILayouts.AdvanceConfirm);
 	public static readonly UIElement Adventure = new UIElement("Adventure");
 	public static readonly UIElement AdventurePrepare = new UIElement("AdventurePrepare");
-	public static readonly UIElement BlackMask = new UIElement("BlackMask");
+	public static readonly UIElement BlackMask = new UIElement("BlackMask", typeof(UI_BlackMask));
 	public static readonly UIElement BlockInteract = new UIElement("BlockInteract");
 	public static readonly UIElement BuildingArea = new UIElement("BuildingArea");
 	public static readonly UIElement ButtonSheet = new UIElement("ButtonSheet");
@@ -24,18 +24,19 @@ public partial class UIElement
 	public static readonly UIElement Combat = new UIElement("Combat");
 	public static readonly UIElement CombatBegin = new UIElement("CombatBegin");
 	public static readonly UIElement CricketCombat = new UIElement("CricketCombat");
-	public static readonly UIElement Dialog = new UIElement("Dialog");
+	public static readonly UIElement Dialog = new UIElement("Dialog", typeof(UI_Dialog), UILayouts.Dialog);
 	public static readonly UIElement EventWindow = new UIElement("EventWindow");
 	public static readonly UIElement ExchangeBook = new UIElement("ExchangeBook");
 	public static readonly UIElement GetItem = new UIElement("GetItem");
+	public static readonly UIElement GMWindow = new UIElement("GMWindow", typeof(UI_GMWindow));
 	public static readonly UIElement LegacyActivate = new UIElement("LegacyActivate");
 	public static readonly UIElement LifeSkillBattle = new UIElement("LifeSkillBattle");
-	public static readonly UIElement MapBlockCharList = new UIElement("MapBlockCharList");
+	public static readonly UIElement MapBlockCharList = new UIElement("MapBlockCharList", typeof(UI_MapBlockCharList));
 	public static readonly UIElement MonthNotify = new UIElement("MonthNotify");
 	public static readonly UIElement NumberSetter = new UIElement("NumberSetter");
 	public static readonly UIElement Shop = new UIElement("Shop");
 	public static readonly UIElement TextureShow = new UIElement("TextureShow");
-	public static readonly UIElement WorldMap = new UIElement("WorldMap");
+	public static readonly UIElement WorldMap = new UIElement("WorldMap", typeof(UI_Worldmap));
 
 	private UIElement(string name, Type uiType = null, Action<UIBase> layout = null)
 	{

@@ -9,4 +9,9 @@ internal static partial class UILayouts
 		foreach (string button in new[] { "Decrease", "Increase", "BtnYes", "BtnNo" })
 			ui.CGet<CButton>(button);
 	}
+
+	internal static void Dialog(UIBase ui)
+	{
+		ui.CGet<CButton>("Confirm");
+	}
 }

@@ -6,6 +6,7 @@ namespace GameData.Domains
 	public static class DomainIds
 	{
 		public const ushort World = 1;
+		public const ushort Map = 2;
 		public const ushort Character = 4;
 		public const ushort Taiwu = 5;
 		public const ushort Extra = 6;
