@@ -1,9 +1,10 @@
 // Stand-in for the game's backend process: the character domain (4), read from the world's
-// characters and items.
+// characters and items; a shave sets a character's avatar.
 using System.Collections.Generic;
 using System.Linq;
 using GameData.Domains;
 using GameData.Domains.Character;
+using GameData.Domains.Character.AvatarSystem;
 using GameData.Domains.Character.Display;
 using GameData.Domains.Item;
 using GameData.Domains.Item.Display;
@@ -26,6 +27,11 @@ namespace Backend
 
         [Method(DomainIds.Character, 100)]
         private short GetCharacterAge(int charId) => World.GetCharacter(charId).Age;
+
+        /// <summary>The target keeps the avatar the cutter gave it.</summary>
+        [Method(DomainIds.Character, 81)]
+        private void ShaveCharacterSuccessManual(int cutterCharId, int targetCharId, AvatarData avatar) =>
+            World.GetCharacter(targetCharId).Avatar = avatar;
 
         private CharacterDisplayData DisplayCharacter(int charId)
         {

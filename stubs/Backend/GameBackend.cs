@@ -7,7 +7,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.Json;
 using GameData.Common;
+using GameData.Domains.Item.Display;
+using GameData.Domains.Map;
+using GameData.Domains.Merchant;
 using GameData.GameDataBridge;
 using GameData.Serializer;
 using GameData.Utilities;
@@ -63,8 +67,56 @@ namespace Backend
         /// <summary>Every call received, with its arguments, in order.</summary>
         public List<string> Log { get; } = new List<string>();
 
+        /// <summary>The payload of each display event, in the order DisplayEventHandler reads it.</summary>
+        public static readonly Dictionary<DisplayEventType, Type[]> DisplayEventPayloads = new Dictionary<DisplayEventType, Type[]>
+        {
+            [DisplayEventType.OpenCatchCricket] = Type.EmptyTypes,
+            [DisplayEventType.ExitAdventure] = Type.EmptyTypes,
+            [DisplayEventType.OpenCricketBattle] = new[] { typeof(int) },
+            [DisplayEventType.OpenShop] = new[] { typeof((int, bool)) },
+            [DisplayEventType.OpenBookTrade] = new[] { typeof(int), typeof(bool) },
+            [DisplayEventType.StartCombat] = new[] { typeof(List<int>), typeof(short) },
+            [DisplayEventType.ProgressTutorial] = new[] { typeof(string), typeof(string) },
+            [DisplayEventType.OpenLifeSkillBattle] = new[] { typeof(int), typeof(sbyte) },
+            [DisplayEventType.BackToTutorialChapterMenu] = new[] { typeof(int) },
+            [DisplayEventType.RefreshCaravanData] = new[] { typeof(List<CaravanDisplayData>) },
+            [DisplayEventType.RefreshCaravanWaitDays] = new[] { typeof(List<(int, short)>) },
+            [DisplayEventType.ShowGmPanelMessage] = new[] { typeof(string) },
+            [DisplayEventType.StartShavingActionByEvent] = new[] { typeof(int), typeof(int) },
+            [DisplayEventType.OpenMonthNotifyForCricketContent] = Type.EmptyTypes,
+            [DisplayEventType.OpenAdventurePrepare] = new[] { typeof(short) },
+            [DisplayEventType.OperateBlackMaskView] = new[] { typeof(bool), typeof(float), typeof(bool) },
+            [DisplayEventType.StartCreateSwordTomb] = new[] { typeof(List<Location>) },
+            [DisplayEventType.OpenPictureShow] = new[] { typeof(string), typeof(float), typeof(string) },
+            [DisplayEventType.OpenGetItem_Item] = new[] { typeof(List<ItemDisplayData>) },
+            [DisplayEventType.OpenGetItem_Chicken] = new[] { typeof(short) },
+            [DisplayEventType.OpenGetItem_Character] = new[] { typeof(List<int>) },
+            [DisplayEventType.OpenGetItem_SecretInformation] = new[] { typeof(int) },
+            [DisplayEventType.ShowEventCgTexture] = new[] { typeof(string), typeof(float) },
+            [DisplayEventType.OpenLegacyActivate] = Type.EmptyTypes,
+            [DisplayEventType.MainStoryMoveTaiwuAndRanChenZi] = new[] { typeof(Location), typeof(Location) },
+            [DisplayEventType.PlayAudioCommand] = new[] { typeof(string), typeof(bool), typeof(bool) },
+            [DisplayEventType.SetMainStoryBgm] = new[] { typeof(string) },
+            // The archive index is read only with the finish action LoadDreamBack.
+            [DisplayEventType.PlayMediaCommand] = new[] { typeof(string), typeof(bool), typeof(string), typeof(sbyte) },
+            [DisplayEventType.AreaTravelCommand] = new[] { typeof(string) },
+        };
+
         /// <summary>Queues a display event; it goes out with the next answer.</summary>
         public void SendDisplayEvent(DisplayEventType type, params object[] payload) => _displayEvents.Add((type, payload));
+
+        /// <summary>
+        /// Queues a display event whose payload values are written as JSON, in order; the values of
+        /// OpenGetItem_Item are ids of the world's items, sent as their display data.
+        /// </summary>
+        public void SendDisplayEventFromJson(DisplayEventType type, IEnumerable<string> jsonValues)
+        {
+            if (type == DisplayEventType.OpenGetItem_Item)
+                SendDisplayEvent(type, jsonValues.Select(id => DisplayItem(World.GetItem(int.Parse(id)))).ToList());
+            else
+                SendDisplayEvent(type, jsonValues.Zip(DisplayEventPayloads.GetValueOrDefault(type, Type.EmptyTypes),
+                    (json, payloadType) => JsonSerializer.Deserialize(json, payloadType, World.Options)).ToArray());
+        }
 
         /// <summary>An action reports the data it changed; its new value goes out with the answer.</summary>
         private void Changed(ushort domainId, ushort dataId, ulong subId0 = ulong.MaxValue, uint subId1 = uint.MaxValue) =>
@@ -164,9 +216,11 @@ namespace Backend
         private static NotificationWrapper Wrap(RawDataPool pool, Notification notification) =>
             new NotificationWrapper { Notification = notification, DataPool = pool };
 
-        private static string Format(object value) => value switch
+        /// <summary>A value as the log writes it.</summary>
+        public static string Format(object value) => value switch
         {
             null => "null",
+            Delegate => "(callback)",
             string text => $"\"{text}\"",
             IEnumerable list => "[" + string.Join(", ", list.Cast<object>().Select(Format)) + "]",
             _ when value.GetType().IsPrimitive || value.GetType().IsEnum => value.ToString(),

@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using GameData.Domains.Character.AvatarSystem;
+using GameData.Domains.Map;
 
 namespace Backend
 {
     public class World
     {
-        private static readonly JsonSerializerOptions Options = new JsonSerializerOptions
+        internal static readonly JsonSerializerOptions Options = new JsonSerializerOptions
         {
             IncludeFields = true,
             ReadCommentHandling = JsonCommentHandling.Skip,
@@ -30,6 +32,15 @@ namespace Backend
         public List<Character> Characters = new List<Character>();
 
         public List<Item> Items = new List<Item>();
+
+        /// <summary>Where the player is.</summary>
+        public Location TaiwuLocation = Location.Invalid;
+
+        public Location TaiwuVillage = Location.Invalid;
+
+        public List<MapBlockData> MapBlocks = new List<MapBlockData>();
+
+        public List<Secret> Secrets = new List<Secret>();
 
         public static World Load(string path) => Parse(File.ReadAllText(path));
 
@@ -58,6 +69,8 @@ namespace Backend
         public int[] Equipment = Enumerable.Repeat(-1, 12).ToArray();
         /// <summary>Maximum load, in hundredths.</summary>
         public int MaxLoad;
+        /// <summary>The avatar a shave left; null until one.</summary>
+        public AvatarData Avatar;
     }
 
     public class Item
@@ -74,5 +87,18 @@ namespace Backend
         public int Price;
         public short EquipCurrPower;
         public short EquipMaxPower;
+    }
+
+    /// <summary>A piece of secret information.</summary>
+    public class Secret
+    {
+        public short TemplateId;
+        /// <summary>Months since the world began.</summary>
+        public int Date;
+        /// <summary>The values of its config's parameters, packed as SecretInformationRawData lays them out.</summary>
+        public List<byte> Parameters = new List<byte>();
+        public int HolderCount;
+        public int AuthorityCost;
+        public int UsedCount;
     }
 }
