@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using Backend;
+using GameData.GameDataBridge;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -29,6 +30,7 @@ public class Host
             ["slider"] = words => Act(() => Find(words[1]).GetComponent<Slider>().value = float.Parse(words[2])),
             ["toggle"] = words => Act(() => PointerInput.Click(Find(words[1]).GetComponent<CToggleGroup>().GetAll()[int.Parse(words[2])].gameObject)),
             ["key"] = words => Act(() => Input.Press(Enum.Parse<KeyCode>(words[1], true))),
+            ["event"] = words => Act(() => _backend.SendDisplayEventFromJson(Enum.Parse<DisplayEventType>(words[1]), words.Skip(2))),
             ["frames"] = words => Engine.RunFrames(int.Parse(words[1])),
             ["show"] = words => Screen.Print(_out),
             ["log"] = words =>

@@ -1,7 +1,9 @@
 // The engine's part of the program: its screen. Nothing is drawn; "show" prints each open UI's
-// active objects with their texts and states.
+// active objects with their texts and states, and the arguments a UI without a panel was shown with.
 using System.IO;
 using System.Linq;
+using Backend;
+using FrameWork;
 using TMPro;
 using UnityEngine;
 using UnityEngine.UI;
@@ -17,6 +19,9 @@ public static class Screen
         foreach (UIElement element in UIManager.Instance.OpenElements)
         {
             output.WriteLine($"[{element.Name}]{(element.Ready ? "" : " (showing)")}");
+            ArgumentBox args = element.UiBaseAs<UIBase>().InitArgs;
+            if (args != null && args.Entries.Any())
+                output.WriteLine("  args: " + string.Join(", ", args.Entries.Select(entry => $"{entry.Key}={GameBackend.Format(entry.Value)}")));
             GameObject root = RootOf(element);
             PrintTree(output, root.transform, "");
         }
