@@ -4,12 +4,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
+using GameData.Domains.Character.AvatarSystem;
+using GameData.Domains.Map;
 
 namespace Backend
 {
-    public class World
+    public partial class World
     {
-        private static readonly JsonSerializerOptions Options = new JsonSerializerOptions
+        internal static readonly JsonSerializerOptions Options = new JsonSerializerOptions
         {
             IncludeFields = true,
             ReadCommentHandling = JsonCommentHandling.Skip,
@@ -34,6 +36,15 @@ namespace Backend
 
         public List<Item> Items = new List<Item>();
 
+        /// <summary>Where the player is.</summary>
+        public Location TaiwuLocation = Location.Invalid;
+
+        public Location TaiwuVillage = Location.Invalid;
+
+        public List<MapBlockData> MapBlocks = new List<MapBlockData>();
+
+        public List<Secret> Secrets = new List<Secret>();
+
         public static World Load(string path) => Parse(File.ReadAllText(path));
 
         public static World Parse(string json) => JsonSerializer.Deserialize<World>(json, Options);
@@ -43,7 +54,7 @@ namespace Backend
         public Item GetItem(int id) => Items.First(i => i.Id == id);
     }
 
-    public class Character
+    public partial class Character
     {
         public int Id;
         public string Surname = "";
@@ -64,9 +75,11 @@ namespace Backend
         /// <summary>The character's attributes without equipment.</summary>
         public int[] Attributes = new int[0];
         public long MaxWorthCanBeLentToTaiwu;
+        /// <summary>The avatar a shave left; null until one.</summary>
+        public AvatarData Avatar;
     }
 
-    public class Item
+    public partial class Item
     {
         public int Id;
         public sbyte ItemType;
@@ -84,5 +97,18 @@ namespace Backend
         public int[] Attributes = new int[0];
 
         public Item Copy() => (Item)MemberwiseClone();
+    }
+
+    /// <summary>A piece of secret information.</summary>
+    public class Secret
+    {
+        public short TemplateId;
+        /// <summary>Months since the world began.</summary>
+        public int Date;
+        /// <summary>The values of its config's parameters, packed as SecretInformationRawData lays them out.</summary>
+        public List<byte> Parameters = new List<byte>();
+        public int HolderCount;
+        public int AuthorityCost;
+        public int UsedCount;
     }
 }
