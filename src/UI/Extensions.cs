@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
+using UnityEngine;
 
 /// <summary>
 /// Small helpers the UI code calls as extension methods.
@@ -13,5 +15,44 @@ public static class Extensions
 				return true;
 		}
 		return false;
+	}
+
+	public static bool IsNullOrEmpty(this string text)
+	{
+		return string.IsNullOrEmpty(text);
+	}
+
+	/// <summary>
+	/// The text in that colour, as rich text.
+	/// </summary>
+	public static string SetColor(this string text, Color color)
+	{
+		return $"<color={Colors.ToHex(color)}>{text}</color>";
+	}
+
+	/// <summary>
+	/// The text in the named colour of Colors, as rich text.
+	/// </summary>
+	public static string SetColor(this string text, string colorName)
+	{
+		return text.SetColor(Colors.Instance[colorName]);
+	}
+
+	/// <summary>
+	/// Writes each "#name" of a Colors name in rich text as its "#RRGGBB".
+	/// </summary>
+	public static string ColorReplace(this string text)
+	{
+		return Regex.Replace(text, "#([a-z]+)", match => Colors.Instance.TryGet(match.Groups[1].Value, out Color color) ? Colors.ToHex(color) : match.Value);
+	}
+
+	public static Vector2 SetX(this Vector2 vector, float x)
+	{
+		return new Vector2(x, vector.y);
+	}
+
+	public static Vector3 SetY(this Vector3 vector, float y)
+	{
+		return new Vector3(vector.x, y, vector.z);
 	}
 }
