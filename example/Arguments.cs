@@ -13,7 +13,7 @@ public static class Arguments
     private static readonly JsonSerializerOptions Options = new JsonSerializerOptions
     {
         IncludeFields = true,
-        Converters = { new JsonStringEnumConverter() },
+        Converters = { new JsonStringEnumConverter(), new ReadOnlyStructConverter() },
     };
 
     private static readonly Dictionary<string, Type> Keywords = new Dictionary<string, Type>
@@ -118,5 +118,33 @@ public static class Arguments
         }
         parts.Add(text.Substring(start));
         return parts.ToArray();
+    }
+
+    /// <summary>
+    /// Reads a struct whose fields are all readonly (ItemKey, BuildingBlockKey) through its
+    /// constructor, matching its parameters to the JSON object's properties by name.
+    /// </summary>
+    private class ReadOnlyStructConverter : JsonConverterFactory
+    {
+        public override bool CanConvert(Type type) =>
+            type.IsValueType && !type.IsPrimitive && !type.IsEnum && type.GetFields().Length > 0 && type.GetFields().Where(f => !f.IsStatic).All(f => f.IsInitOnly);
+
+        public override JsonConverter CreateConverter(Type type, JsonSerializerOptions options) =>
+            (JsonConverter)Activator.CreateInstance(typeof(Converter<>).MakeGenericType(type));
+
+        private class Converter<T> : JsonConverter<T>
+        {
+            public override T Read(ref Utf8JsonReader reader, Type type, JsonSerializerOptions options)
+            {
+                var values = JsonSerializer.Deserialize<Dictionary<string, JsonElement>>(ref reader, options);
+                var constructor = type.GetConstructors().OrderByDescending(c => c.GetParameters().Length).First();
+                object[] args = constructor.GetParameters()
+                    .Select(p => values.First(v => string.Equals(v.Key, p.Name, StringComparison.OrdinalIgnoreCase)).Value.Deserialize(p.ParameterType, options))
+                    .ToArray();
+                return (T)constructor.Invoke(args);
+            }
+
+            public override void Write(Utf8JsonWriter writer, T value, JsonSerializerOptions options) => throw new NotSupportedException();
+        }
     }
 }

@@ -482,7 +482,7 @@ public partial class UI_Make : UIBase
 		foreach (NotificationWrapper notificationWrapper in notifications)
 		{
 			Notification notification = notificationWrapper.Notification;
-			Notification.NotifyType type = notification.Type;
+			ushort type = notification.Type;
 			if (type != Notification.NotifyType.PropertyChanged)
 			{
 				if (type == Notification.NotifyType.MethodNotification)

@@ -22,6 +22,12 @@ namespace Config
 
 		public readonly sbyte EquipmentType;
 
+		public readonly bool Refinable;
+
+		public readonly bool Poisonable;
+
+		public readonly sbyte RequiredLifeSkillType;
+
 		public WeaponItem(short arg0, int arg1, sbyte arg2, string arg3, short arg4)
 		{
 			TemplateId = arg0;
@@ -31,6 +37,9 @@ namespace Config
 			Stackable = false;
 			MaxDurability = arg4;
 			EquipmentType = 0;
+			Refinable = true;
+			Poisonable = true;
+			RequiredLifeSkillType = 6;
 		}
 	}
 

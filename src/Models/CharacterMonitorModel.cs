@@ -130,4 +130,34 @@ public abstract class CharacterDataMonitor
 				listener();
 		}
 	}
+
+	/// <summary>
+	/// The life skills a character has learned.
+	/// </summary>
+	public class LifeSkillMonitor : CharacterDataMonitor
+	{
+		private readonly List<Action> _learnedSkillsListeners = new List<Action>();
+
+		public List<GameData.Domains.Character.LifeSkillItem> LearnedLifeSkills = new List<GameData.Domains.Character.LifeSkillItem>();
+
+		protected override uint[] Fields => new[] { CharacterFieldIds.LearnedLifeSkills };
+
+		public void AddLearnedSkillsListener(Action listener) => _learnedSkillsListeners.Add(listener);
+
+		/// <summary>
+		/// Removes the listener that calls the same method on the same object.
+		/// </summary>
+		public void RemoveLearnedSkillsListener(Action listener) => _learnedSkillsListeners.Remove(listener);
+
+		protected override void Read(uint field, RawDataPool pool, int offset)
+		{
+			Serializer.Deserialize(pool, offset, ref LearnedLifeSkills);
+		}
+
+		public override void OnDataInit()
+		{
+			foreach (Action listener in _learnedSkillsListeners.ToArray())
+				listener();
+		}
+	}
 }

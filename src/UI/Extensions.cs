@@ -17,6 +17,23 @@ public static class Extensions
 		return false;
 	}
 
+	public static bool CheckIndex<T>(this IList<T> list, int index)
+	{
+		return index >= 0 && index < list.Count;
+	}
+
+	/// <summary>
+	/// Runs the action on each entry with its index, until it returns true.
+	/// </summary>
+	public static void ForEach<T>(this T[] array, System.Func<int, T, bool> action)
+	{
+		for (int i = 0; i < array.Length; i++)
+		{
+			if (action(i, array[i]))
+				return;
+		}
+	}
+
 	public static bool IsNullOrEmpty(this string text)
 	{
 		return string.IsNullOrEmpty(text);

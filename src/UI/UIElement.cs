@@ -16,7 +16,7 @@ public partial class UIElement
 	public static readonly UIElement AdventurePrepare = new UIElement("AdventurePrepare");
 	public static readonly UIElement BlackMask = new UIElement("BlackMask", typeof(UI_BlackMask));
 	public static readonly UIElement BlockInteract = new UIElement("BlockInteract");
-	public static readonly UIElement BuildingArea = new UIElement("BuildingArea");
+	public static readonly UIElement BuildingArea = new UIElement("BuildingArea", typeof(UI_BuildingArea));
 	public static readonly UIElement ButtonSheet = new UIElement("ButtonSheet", typeof(UI_ButtonSheet));
 	public static readonly UIElement CatchCricket = new UIElement("CatchCricket");
 	public static readonly UIElement CgPlayer = new UIElement("CgPlayer");
@@ -32,6 +32,7 @@ public partial class UIElement
 	public static readonly UIElement GMWindow = new UIElement("GMWindow", typeof(UI_GMWindow));
 	public static readonly UIElement LegacyActivate = new UIElement("LegacyActivate");
 	public static readonly UIElement LifeSkillBattle = new UIElement("LifeSkillBattle");
+	public static readonly UIElement Make = new UIElement("Make", typeof(UI_Make), UI_Make.Layout);
 	public static readonly UIElement MapBlockCharList = new UIElement("MapBlockCharList", typeof(UI_MapBlockCharList));
 	public static readonly UIElement MonthNotify = new UIElement("MonthNotify");
 	public static readonly UIElement NumberSetter = new UIElement("NumberSetter");

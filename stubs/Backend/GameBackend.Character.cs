@@ -160,6 +160,8 @@ namespace Backend
             Price = item.Price,
             EquipCurrPower = item.EquipCurrPower,
             EquipMaxPower = item.EquipMaxPower,
+            RefiningEffects = new RefiningEffects { MaterialTemplateIds = (short[])item.RefiningMaterials.Clone() },
+            PoisonEffects = new PoisonEffects { MedicineTemplateIds = (short[])item.Poisons.Clone(), IsIdentified = item.PoisonIdentified },
         };
     }
 }

@@ -2,6 +2,7 @@
 // the game's event flow what the UI did; the stand-in has no event flow, so a call's only effect is
 // its line in the log.
 using GameData.Domains;
+using GameData.Domains.Building;
 using GameData.Domains.Taiwu;
 
 namespace Backend
@@ -15,6 +16,12 @@ namespace Backend
 
         [Method(DomainIds.TaiwuEvent, TaiwuEventMethods.RequestPrologueEvent)]
         private void RequestPrologueEvent(string key, string value)
+        {
+        }
+
+        /// <summary>Tells the event flow a building's made items were collected.</summary>
+        [Method(DomainIds.TaiwuEvent, 27)]
+        private void OnMakeItemsCollected(BuildingBlockKey key, short buildingTemplateId, bool collected)
         {
         }
 

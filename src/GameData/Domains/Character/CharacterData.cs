@@ -43,6 +43,20 @@ namespace GameData.Domains.Character
 	}
 
 	/// <summary>
+	/// A life skill a character has learned from its book, and how many of the book's pages it has
+	/// read.
+	/// </summary>
+	public class LifeSkillItem
+	{
+		public const int PageCount = 5;
+
+		public short SkillTemplateId;
+		public sbyte ReadPageCount;
+
+		public bool IsAllPagesRead() => ReadPageCount >= PageCount;
+	}
+
+	/// <summary>
 	/// A character's surname and given name.
 	/// </summary>
 	public struct FullName
@@ -74,6 +88,7 @@ namespace GameData.Domains.Character
 	public static class CharacterFieldIds
 	{
 		public const uint Equipment = 17;
+		public const uint LearnedLifeSkills = 40;
 		public const uint ConsummateLevel = 28;
 		public const uint Resources = 34;
 		public const uint LearnedCombatSkills = 60;

@@ -22,6 +22,17 @@ namespace GameData.Domains.Item
 
 		public static bool IsStackable(sbyte itemType, short templateId) => Field(itemType, templateId, "Stackable", false);
 
+		public static bool IsRefinable(sbyte itemType, short templateId) => Field(itemType, templateId, "Refinable", false);
+
+		public static bool IsPoisonable(sbyte itemType, short templateId) => Field(itemType, templateId, "Poisonable", false);
+
+		/// <summary>
+		/// The life skill that makes, repairs and refines the item, -1 for none.
+		/// </summary>
+		public static sbyte GetCraftRequiredLifeSkillType(sbyte itemType, short templateId) => Field<sbyte>(itemType, templateId, "RequiredLifeSkillType", -1);
+
+		public static short GetBaseMaxDurability(sbyte itemType, short templateId) => Field<short>(itemType, templateId, "MaxDurability", 0);
+
 		private static T Field<T>(sbyte itemType, short templateId, string name, T fallback)
 		{
 			object row = Row(itemType, templateId);
@@ -37,6 +48,8 @@ namespace GameData.Domains.Item
 				case 1: return Armor.Instance.GetItem(templateId);
 				case 3: return Clothing.Instance.GetItem(templateId);
 				case 5: return Config.Material.Instance.GetItem(templateId);
+				case 6: return CraftTool.Instance.GetItem(templateId);
+				case 8: return Medicine.Instance.GetItem(templateId);
 				case 10: return SkillBook.Instance.GetItem(templateId);
 				default: return null;
 			}

@@ -1,0 +1,380 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Config;
+using GameData.Domains.Building;
+using GameData.Domains.Character;
+using GameData.Domains.Item;
+using GameData.Domains.Item.Display;
+using TMPro;
+using UnityEngine;
+
+/// <summary>
+/// The other part of UI_Make: the repair target list, the make subtype and resources, the make
+/// result, and the condition checks, the only code that lets Confirm be pressed.
+/// </summary>
+public partial class UI_Make
+{
+	/// <summary>
+	/// A make may use at most this many times the resources it needs, in all.
+	/// </summary>
+	private const int MakeResourceMaxMultiple = 2;
+
+	/// <summary>
+	/// Repair targets: damaged items the tab's life skill mends, from the bag (carried and worn) or
+	/// from storage.
+	/// </summary>
+	private void ChangeCurrentTargetOnRepair(ItemDisplayData target)
+	{
+		this._currentTarget = target;
+		this._itemCacheTargets.Clear();
+		IEnumerable<ItemDisplayData> items = (this._equipTogGroup.GetActive().Key == 0) ? this._inventoryItems.Concat(this._equipmentItems) : this._warehouseItems;
+		this._itemCacheTargets.AddRange(from d in items
+		where d.Key.IsValid() && d.Durability < d.MaxDurability && (target == null || !d.Key.Equals(target.Key)) && ItemTemplateHelper.GetCraftRequiredLifeSkillType(d.Key.ItemType, d.Key.TemplateId) == this._curLifeSkillType
+		select d);
+		this._itemViewEquip.SetItemList(ref this._itemCacheTargets, false, null, false, null);
+		this._itemViewEquip.ReRender();
+	}
+
+	/// <summary>
+	/// Picking a subtype makes the make manual (that subtype for every item); with none picked the
+	/// subtype of each item is drawn from the type's list.
+	/// </summary>
+	private void SelectMakeItemSubType(int toggleIndex, bool isOn)
+	{
+		this._curMakeItemSubToggleIndex = isOn ? toggleIndex : -1;
+		this._makeItemSubTypeId = isOn ? this._makeItemSubtypeIdList[toggleIndex] : (short)-1;
+		this._makeIsManual = isOn;
+		this._curMakeResourceCountInts = null;
+		this.ClearResourceSprite();
+		if (isOn)
+			this.RefreshMakeTip();
+		else
+			this.CGet<Refers>("Make").CGet<Refers>("Preview").gameObject.SetActive(false);
+		this.PlayCenterAnim(false, false);
+		this.CheckCondition();
+	}
+
+	/// <summary>
+	/// The subtype whose needs count: the picked one, else the first of the type.
+	/// </summary>
+	private MakeItemSubTypeItem RequirementSubType => Config.MakeItemSubType.Instance[(this._makeItemSubTypeId != -1) ? this._makeItemSubTypeId : this._makeItemSubtypeIdList[0]];
+
+	/// <summary>
+	/// Works out what the make needs and may use: each resource the subtype needs per item times the
+	/// count, at most what the player owns, and in all at most MakeResourceMaxMultiple times the
+	/// need. The amounts chosen start at the need and stay within those bounds.
+	/// </summary>
+	private void UpdateMakeResources()
+	{
+		int[] perItem = this.RequirementSubType.RequiredResources;
+		this._makeRequiredResourceInts = new ResourceInts();
+		this._maxMakeResourceCountInts = new ResourceInts();
+		int totalRequired = 0;
+		for (int i = 0; i < ResourceInts.Count; i++)
+		{
+			this._makeRequiredResourceInts[i] = perItem[i] * this._makeCount;
+			totalRequired += this._makeRequiredResourceInts[i];
+		}
+		this._maxMakeResourceTotalCount = (short)(totalRequired * MakeResourceMaxMultiple);
+		ResourceInts previous = this._curMakeResourceCountInts;
+		this._curMakeResourceCountInts = new ResourceInts();
+		this._curMakeResourceTotalCount = 0;
+		for (int i = 0; i < ResourceInts.Count; i++)
+		{
+			int owned = (this._resources != null) ? this._resources[i] : 0;
+			this._maxMakeResourceCountInts[i] = Math.Min(owned, this._maxMakeResourceTotalCount);
+			int chosen = (previous != null) ? previous[i] : 0;
+			this._curMakeResourceCountInts[i] = Math.Max(chosen, this._makeRequiredResourceInts[i]);
+			this._curMakeResourceTotalCount += (short)this._curMakeResourceCountInts[i];
+		}
+		this.RefreshMakeResourceList();
+	}
+
+	/// <summary>
+	/// Shows each needed resource's cell with the amount chosen, and the total.
+	/// </summary>
+	private void RefreshMakeResourceList()
+	{
+		for (int i = 0; i < this._makeRequireResourceList.transform.childCount; i++)
+		{
+			Refers cell = this._makeRequireResourceList.transform.GetChild(i).GetComponent<Refers>();
+			int type = int.Parse(cell.name);
+			cell.gameObject.SetActive(this._makeRequiredResourceInts[type] > 0);
+			cell.CGet<TextMeshProUGUI>("Count").text = $"{this._curMakeResourceCountInts[type]}/{this._makeRequiredResourceInts[type]}";
+		}
+		this._makeTotalCountLabel.text = $"{this._curMakeResourceTotalCount}/{this._maxMakeResourceTotalCount}";
+	}
+
+	/// <summary>
+	/// A resource cell's More and Less (the cell's name is its resource type) move the amount used
+	/// by the need of one item, within what UpdateMakeResources allows; each portion above the need
+	/// shows as one more sprite of that resource on the pile.
+	/// </summary>
+	private void ChangeMakeResourceCount(string resourceKey, bool isMore)
+	{
+		if (this._curMakeResourceCountInts == null)
+			return;
+		int type = int.Parse(resourceKey);
+		int step = this.RequirementSubType.RequiredResources[type] * (isMore ? 1 : -1);
+		int value = this._curMakeResourceCountInts[type] + step;
+		if (step == 0 || value < this._makeRequiredResourceInts[type] || value > this._maxMakeResourceCountInts[type] || this._curMakeResourceTotalCount + step > this._maxMakeResourceTotalCount)
+			return;
+		this._curMakeResourceCountInts[type] = value;
+		this._curMakeResourceTotalCount += (short)step;
+		if (!this._makeResourceSpriteDict.TryGetValue(resourceKey, out List<GameObject> sprites))
+			this._makeResourceSpriteDict[resourceKey] = sprites = new List<GameObject>();
+		if (isMore)
+		{
+			Refers make = base.CGet<Refers>("Make");
+			GameObject sprite = UnityEngine.Object.Instantiate<GameObject>(make.CGet<Refers>("Template").transform.GetChild(type).gameObject, make.CGet<GameObject>("Pool").transform);
+			sprite.SetActive(true);
+			sprites.Add(sprite);
+		}
+		else
+		{
+			UnityEngine.Object.Destroy(sprites[sprites.Count - 1]);
+			sprites.RemoveAt(sprites.Count - 1);
+		}
+		this.RefreshMakeResourceList();
+		this.CheckCondition();
+	}
+
+	/// <summary>
+	/// The made item: the material as the life skill turns it (MakeResultTemplateId), of the grade
+	/// its row gives, asking the subtype's attainment.
+	/// </summary>
+	private UI_Make.MakeResult GetMakeResult()
+	{
+		MakeItemSubTypeItem subType = this.RequirementSubType;
+		short templateId = this.MakeResultTemplateId;
+		UI_Make.MakeResultItem item = new UI_Make.MakeResultItem(subType.RequiredAttainment, Config.Material.Instance[templateId].Grade, templateId);
+		string buildingName = this.IsInDoor && this._blockData != null ? LocalStringManager.GetConfig("Building_language", this._blockData.TemplateId) : string.Empty;
+		return new UI_Make.MakeResult(0, new[] { item }, subType.Result.ItemType, buildingName);
+	}
+
+	/// <summary>
+	/// A held job allows only collecting, once it is done. Otherwise making needs a material, a tool
+	/// lasting the count, a type, the resources and the attainment the result asks.
+	/// </summary>
+	private void CheckMakeCondition()
+	{
+		this._buttonConfirm.interactable = false;
+		if (this.NeedLockOnMaking)
+		{
+			bool done = this._makeItemData.LeftTime == 0;
+			this._buttonConfirm.GetComponent<Refers>().CGet<GameObject>("Start").SetActive(!done);
+			this._buttonConfirm.GetComponent<Refers>().CGet<GameObject>("Get").SetActive(done);
+			this.SetConfirmButtonTip(done ? 1098 : 1097, true, TipType.SingleDesc, null);
+			this._buttonConfirm.interactable = done;
+			return;
+		}
+		this._confirmNormalLabel.text = LocalStringManager.GetFormat(1076, new object[] { this._makeCount });
+		this._confirmDisableLabel.text = this._confirmNormalLabel.text;
+		this._requireLifeSkillList.gameObject.SetActive(false);
+		if (this._currentTarget == null)
+		{
+			this.SetConfirmButtonTip(1082, true, TipType.SingleDesc, null);
+			return;
+		}
+		if (this._currentTool != null)
+		{
+			this._makeButtonPrev.interactable = this._makeCount > 1;
+			this._makeButtonNext.interactable = this._makeCount < this._currentTool.Durability;
+		}
+		if (!this.CheckTool(this._makeCount))
+			return;
+		if (this._makeItemTypeId == -1)
+		{
+			this.SetConfirmButtonTip(1074, true, TipType.SingleDesc, null);
+			return;
+		}
+		this.UpdateMakeResources();
+		// One day an item, as the backend keeps the job.
+		this._makeTime = this._makeCount;
+		this._makeTimeLabel.text = LocalStringManager.GetFormat(1077, new object[] { this._makeTime });
+		for (int i = 0; i < ResourceInts.Count; i++)
+		{
+			if (this._curMakeResourceCountInts[i] > this._maxMakeResourceCountInts[i])
+			{
+				this.SetConfirmButtonTip(1096, true, TipType.SingleDesc, null);
+				return;
+			}
+		}
+		int required = this.GetMakeResult().TargetResultItem.LifeSkillRequiredAttainment - this._attainmentRequirementReduceValue;
+		int attainment = ((this._lifeSkillAttainments != null) ? this._lifeSkillAttainments[this._curLifeSkillType] : 0) + Config.CraftTool.Instance[this._currentTool.Key.TemplateId].AttainmentBonus;
+		this._requireLifeSkillList.gameObject.SetActive(true);
+		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Require").text = LocalStringManager.GetFormat(1070, new object[] { required });
+		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Own").text = LocalStringManager.GetFormat(1072, new object[] { attainment });
+		if (attainment < required)
+		{
+			this.SetConfirmButtonTip(1083, true, TipType.SingleDesc, null);
+			return;
+		}
+		this.SetConfirmButtonTip(1079, true, TipType.SingleDesc, null);
+		this._buttonConfirm.interactable = true;
+	}
+
+	/// <summary>
+	/// Repair needs a target and a tool with durability left.
+	/// </summary>
+	private void CheckRepairCondition()
+	{
+		this._buttonConfirm.interactable = false;
+		if (this._currentTarget == null)
+		{
+			this.SetConfirmButtonTip(1084, true, TipType.SingleDesc, null);
+			return;
+		}
+		if (!this.CheckTool(1))
+			return;
+		this.SetConfirmButtonTip(1107, true, TipType.SingleDesc, null);
+		this._buttonConfirm.interactable = true;
+	}
+
+	/// <summary>
+	/// Poisoning needs a target, a poison in the slot other than the one it already carries, and a
+	/// tool.
+	/// </summary>
+	private void CheckPoisonCondition()
+	{
+		this._buttonConfirm.interactable = false;
+		if (this._currentTarget == null)
+		{
+			this.SetConfirmButtonTip(1088, true, TipType.SingleDesc, null);
+			return;
+		}
+		if (this._currentSlotTemplateIds[0] == -1 || this._currentSlotTemplateIds[0] == this.KnownPoison(0))
+		{
+			this.SetConfirmButtonTip(1089, true, TipType.SingleDesc, null);
+			return;
+		}
+		if (!this.CheckTool(1))
+			return;
+		this.SetConfirmButtonTip(1113, true, TipType.SingleDesc, null);
+		this._buttonConfirm.interactable = true;
+	}
+
+	/// <summary>
+	/// Removing poison needs a poisoned target, a medicine in the slot at least the poison's grade,
+	/// and a tool.
+	/// </summary>
+	private void CheckRemovePoisonCondition()
+	{
+		this._buttonConfirm.interactable = false;
+		if (this._currentTarget == null)
+		{
+			this.SetConfirmButtonTip(1090, true, TipType.SingleDesc, null);
+			return;
+		}
+		short medicine = this._currentSlotTemplateIds[0];
+		short poison = this._currentTarget.PoisonEffects.GetMedicineTemplateIdAt(0);
+		if (medicine == -1 || medicine == this.KnownPoison(0) || Config.Medicine.Instance[medicine].Grade < ItemTemplateHelper.GetGrade(8, poison))
+		{
+			this.SetConfirmButtonTip(1091, true, TipType.SingleDesc, null);
+			return;
+		}
+		if (!this.CheckTool(1))
+			return;
+		this.SetConfirmButtonTip(1116, true, TipType.SingleDesc, null);
+		this._buttonConfirm.interactable = true;
+	}
+
+	/// <summary>
+	/// Refining needs a target, slots that differ from what it is refined with, and a tool.
+	/// </summary>
+	private void CheckRefineCondition()
+	{
+		this._buttonConfirm.interactable = false;
+		if (this._currentTarget == null)
+		{
+			this.SetConfirmButtonTip(1085, true, TipType.SingleDesc, null);
+			return;
+		}
+		bool changed = false;
+		for (int i = 0; i < this._currentSlotTemplateIds.Length; i++)
+			changed |= this._currentSlotTemplateIds[i] != this._currentTarget.RefiningEffects.GetMaterialTemplateIdAt(i);
+		if (!changed)
+		{
+			this.SetConfirmButtonTip(1086, true, TipType.SingleDesc, null);
+			return;
+		}
+		if (!this.CheckTool(1))
+			return;
+		this.SetConfirmButtonTip(1110, true, TipType.SingleDesc, null);
+		this._buttonConfirm.interactable = true;
+	}
+
+	/// <summary>
+	/// The target's poison in that slot as far as the player knows it, -1 when unknown or none.
+	/// </summary>
+	private short KnownPoison(int index)
+	{
+		return UI_Make.CheckIsIdentified(this._currentTarget) ? this._currentTarget.PoisonEffects.GetMedicineTemplateIdAt(index) : (short)-1;
+	}
+}
+
+public partial class UI_Make
+{
+	/// <summary>
+	/// The parts the panel reaches without making them by name: the tabs (keyed by UIMakeTab) with
+	/// the arrows between them, the bag/storage toggles of each list, the lists and slot row inside
+	/// their frames, one resource cell per resource type (named by it) with the pile's sprite
+	/// templates, the effects with their particles, and the labels inside their frames.
+	/// </summary>
+	internal static void Layout(UIBase ui)
+	{
+		Refers tabPanel = ui.CGet<Refers>("TabPanel");
+		tabPanel.gameObject.AddComponent<CToggleGroup>();
+		foreach (UIMakeTab tab in new[] { UIMakeTab.Make, UIMakeTab.Repair, UIMakeTab.Poison, UIMakeTab.RemovePoison, UIMakeTab.Refine })
+		{
+			GameObject toggle = Part(tab.ToString(), tabPanel.transform);
+			toggle.AddComponent<CToggle>().Key = (int)tab;
+			MonoJoint arrow = tabPanel.CGet<MonoJoint>(((int)tab).ToString());
+			arrow.Target = toggle.transform;
+		}
+		foreach (string group in new[] { "ToolTogGroup", "SlotTogGroup", "EquipTogGroup", "MaterialTogGroup" })
+		{
+			CToggleGroup toggles = ui.CGet<CToggleGroup>(group);
+			Part("Bag", toggles.transform).AddComponent<CToggle>().Key = 0;
+			Part("Storage", toggles.transform).AddComponent<CToggle>().Key = 1;
+		}
+		foreach (string list in new[] { "ItemViewMaterial", "ItemViewEquip", "ItemViewTools", "ItemViewSlot" })
+			ui.Keep(list, Part(list, ui.CGet<GameObject>(list + "Frame").transform).AddComponent<ItemScrollView>());
+		ui.Keep("SlotTemplate", Part("SlotTemplate", ui.CGet<GameObject>("Slots").transform).AddComponent<Refers>());
+		foreach (string label in new[] { "TotalCountLabel", "ToolDurabilityText", "ToolAddAttainmentText" })
+			ui.Keep(label, Part(label, ui.CGet<GameObject>(label + "Frame").transform).AddComponent<TextMeshProUGUI>());
+		Refers make = ui.CGet<Refers>("Make");
+		make.Keep("TimeLabel", Part("TimeLabel", make.CGet<GameObject>("TimeFrame").transform).AddComponent<TextMeshProUGUI>());
+		Refers resources = ui.CGet<Refers>("RequireResourceList");
+		Transform pile = make.CGet<Refers>("Template").transform;
+		for (int type = 0; type < ResourceInts.Count; type++)
+		{
+			Part(type.ToString(), resources.transform).AddComponent<Refers>();
+			Part(type.ToString(), pile).AddComponent<SpriteRenderer>().sprite = new Sprite($"make_resource_{type}");
+		}
+		GameObject center = Part("Center", ui.CGet<GameObject>("Effects").transform);
+		center.AddComponent<ParticleSystem>();
+		center.AddComponent<ParticleSystemRenderer>();
+		center.AddComponent<ParticleEventHandler>();
+		Refers effects = ui.CGet<Refers>("EffectList");
+		foreach (string effect in new[] { RepairIndoorEffectName, "eff_makingsystem_ui_zhizuo_huolianshi", "eff_makingsystem_ui_zhizuo_mugongfang", "eff_makingsystem_ui_zhizuo_qiaojiangwu", "eff_makingsystem_ui_zhizuo_shijiao", "eff_makingsystem_ui_zhizuo_xiulou", "eff_makingsystem_ui_zhizuo_yaofang", "eff_makingsystem_ui_zhizuo_youshi" })
+		{
+			Refers particles = effects.CGet<Refers>(effect);
+			particles.gameObject.AddComponent<ParticleSystem>();
+			particles.gameObject.AddComponent<ParticleSystemRenderer>().sortingOrder = 10;
+			particles.gameObject.AddComponent<Canvas>().sortingOrder = 20;
+		}
+		Refers confirm = ui.CGet<Refers>("ButtonConfirm");
+		confirm.gameObject.AddComponent<CButton>();
+		confirm.gameObject.AddComponent<MouseTipDisplayer>();
+		ui.CGet<CButton>("ButtonCancel");
+	}
+
+	private static GameObject Part(string name, Transform parent)
+	{
+		var part = new GameObject(name);
+		part.transform.SetParent(parent, false);
+		return part;
+	}
+}
