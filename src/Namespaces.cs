@@ -2,3 +2,4 @@
 namespace GameData.Domains.SaveSlot { }
 namespace SequentialResourceManager { }
 namespace GameData.Domains.Combat { }
+namespace UI_Common { }

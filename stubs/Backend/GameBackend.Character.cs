@@ -160,6 +160,8 @@ namespace Backend
             Price = item.Price,
             EquipCurrPower = item.EquipCurrPower,
             EquipMaxPower = item.EquipMaxPower,
+            CricketColorId = item.CricketColorId,
+            CricketPartId = item.CricketPartId,
         };
     }
 }

@@ -3,7 +3,8 @@ using TMPro;
 
 /// <summary>
 /// A tooltip. Init gets the displayer's RuntimeParam; this plain tip shows its PresetParam texts
-/// one a line. A tip that sets NeedWaitData shows once Element.ShowAfterRefresh is called.
+/// one a line and keeps the RuntimeParam as its InitArgs. A tip that sets NeedWaitData shows once
+/// Element.ShowAfterRefresh is called.
 /// </summary>
 public class MouseTipBase : UIBase
 {
@@ -12,6 +13,8 @@ public class MouseTipBase : UIBase
 	/// </summary>
 	protected virtual bool CanStick => false;
 
+	internal bool Stickable => CanStick;
+
 	public override void OnInit(ArgumentBox argsBox)
 	{
 		Init(argsBox);
@@ -19,6 +22,7 @@ public class MouseTipBase : UIBase
 
 	protected virtual void Init(ArgumentBox argsBox)
 	{
+		base.OnInit(argsBox);
 		string[] presetParam = MouseTipManager.Instance.ShowingPresetParam;
 		for (int i = 0; i < (presetParam?.Length ?? 0); i++)
 			CGet<TextMeshProUGUI>("Param" + i).text = presetParam[i];

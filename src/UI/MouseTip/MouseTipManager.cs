@@ -5,11 +5,18 @@ using UnityEngine;
 
 /// <summary>
 /// Shows the tooltip of the displayer the pointer is over, one at a time: a UI of the tip class
-/// of its Type, given the displayer's parameters.
+/// of its Type, given the displayer's parameters. Pressing StickKey while a tip whose class can
+/// stick shows sticks it: it stays when the pointer leaves, until StickKey is pressed again (it
+/// then hides if the pointer has left) or another displayer's tip shows.
 /// </summary>
 public class MouseTipManager : MonoBehaviour
 {
 	private const float RefreshInterval = 1f;
+
+	/// <summary>
+	/// The key that sticks the showing tip and lets it go: the middle mouse button.
+	/// </summary>
+	public const KeyCode StickKey = KeyCode.Mouse2;
 
 	/// <summary>
 	/// The tooltip kind of an item, by item type.
@@ -24,6 +31,8 @@ public class MouseTipManager : MonoBehaviour
 	private MouseTipDisplayer _showing;
 	private UIElement _shownTip;
 	private float _refreshTime;
+	private bool _stuck;
+	private bool _leftWhileStuck;
 
 	public static MouseTipManager Instance => SingletonObject.getInstance<MouseTipManager>();
 
@@ -36,8 +45,18 @@ public class MouseTipManager : MonoBehaviour
 
 	public void Show(MouseTipDisplayer displayer)
 	{
-		if (_shownTip != null && _showing != displayer)
-			UIManager.Instance.HideUI(_shownTip);
+		_leftWhileStuck = false;
+		Display(displayer);
+	}
+
+	private void Display(MouseTipDisplayer displayer)
+	{
+		if (_showing != displayer)
+		{
+			if (_shownTip != null)
+				UIManager.Instance.HideUI(_shownTip);
+			_stuck = false;
+		}
 		_showing = displayer;
 		_shownTip = TipElement(displayer.Type);
 		_refreshTime = Time.time + RefreshInterval;
@@ -49,6 +68,11 @@ public class MouseTipManager : MonoBehaviour
 	{
 		if (_showing != displayer)
 			return;
+		if (_stuck)
+		{
+			_leftWhileStuck = true;
+			return;
+		}
 		UIManager.Instance.HideUI(_shownTip);
 		_showing = null;
 		_shownTip = null;
@@ -56,8 +80,22 @@ public class MouseTipManager : MonoBehaviour
 
 	private void Update()
 	{
+		if (_shownTip != null && Input.GetKeyDown(StickKey))
+			ToggleStuck();
 		if (_showing != null && _showing.NeedRefresh && Time.time >= _refreshTime)
-			Show(_showing);
+			Display(_showing);
+	}
+
+	private void ToggleStuck()
+	{
+		if (_stuck)
+		{
+			_stuck = false;
+			if (_leftWhileStuck)
+				Hide(_showing);
+		}
+		else
+			_stuck = _shownTip.UiBaseAs<MouseTipBase>().Stickable;
 	}
 
 	private UIElement TipElement(TipType type)
