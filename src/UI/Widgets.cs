@@ -92,14 +92,20 @@ public class CToggleGroup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Turns the toggle with that key on (or off); notify false changes it without reporting.
+	/// Turns the toggle with that key on (or off). With notify the change is reported even when the
+	/// toggle was on already (with no old toggle then); notify false changes it without reporting.
 	/// </summary>
 	public void Set(int key, bool isOn, bool notify)
 	{
 		CToggle toggle = GetAll().FirstOrDefault(t => t.Key == key);
 		if (toggle == null)
 			return;
-		if (isOn)
+		if (isOn && toggle == _active)
+		{
+			if (notify)
+				OnActiveToggleChange?.Invoke(toggle, null);
+		}
+		else if (isOn)
 			Select(toggle, notify);
 		else if (toggle == _active)
 		{

@@ -225,7 +225,7 @@ namespace Backend
             IEnumerable list => "[" + string.Join(", ", list.Cast<object>().Select(Format)) + "]",
             _ when value.GetType().IsPrimitive || value.GetType().IsEnum => value.ToString(),
             _ when value.GetType().GetMethod("ToString", Type.EmptyTypes).DeclaringType == value.GetType() => value.ToString(),
-            _ => "{" + string.Join(", ", value.GetType().GetFields().Select(f => $"{f.Name}: {Format(f.GetValue(value))}")) + "}",
+            _ => "{" + string.Join(", ", value.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public).Select(f => $"{f.Name}: {Format(f.GetValue(value))}")) + "}",
         };
     }
 }
