@@ -207,7 +207,6 @@ public partial class UI_ExchangeBook : UIBase
                             _npcLoads.RemoveAt(0);
                             _npcLoads.Insert(0, npcResLoad);
                         }
-                        _npcLoads.Add(npcResLoad);
                     }
                     else if (dataUid.DomainId == 4 && dataUid.DataId == 0
                     && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == 34)
@@ -255,13 +254,13 @@ public partial class UI_ExchangeBook : UIBase
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref this._consummateLevel);
                         // A change in practice level alters which NPC books
                         // CanReadBookByConsummateLevel allows, so the NPC list is rendered again.
-                        _npcItemScroll.ReRender();
+                        _npcItemScroll?.ReRender();
                     }
                     else if(dataUid.DomainId == 4 && dataUid.DataId == 0
                         && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == 60)
                     {
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref this._learnedBooks);
-                        _npcItemScroll.ReRender();
+                        _npcItemScroll?.ReRender();
                     }
                     break;
             }
@@ -300,6 +299,8 @@ public partial class UI_ExchangeBook : UIBase
         }
         else
         {
+            itemView.SetLocked(false);
+            itemView.GetComponent<PointerTrigger>().enabled = true;
             itemView.SetClickEvent(delegate ()
             {
                 this.PutShopItemToTrade(itemView, true);
@@ -325,6 +326,7 @@ public partial class UI_ExchangeBook : UIBase
                 // In a favour exchange, the only lock reason is that the player's practice level
                 // is too low for the book's grade.
                 mouse.PresetParam = new string[] { LocalStringManager.Get(2319) };
+                mouse.gameObject.SetActive(true);
                 mouse.Type = TipType.SingleDesc;
                 mouse.RuntimeParam = null;
                 mouse.transform.Find("Lable").GetComponent<TextMeshProUGUI>().text = LocalStringManager.Get(2324);
@@ -372,6 +374,7 @@ public partial class UI_ExchangeBook : UIBase
                 itemView.SetLocked(true);
                 itemView.GetComponent<PointerTrigger>().enabled = false;
                 mouse.PresetParam = new string[] { sb1.ToString().ColorReplace() };
+                mouse.gameObject.SetActive(true);
                 mouse.Type = TipType.SingleDesc;
                 mouse.RuntimeParam = null;
                 mouse.transform.Find("Lable").GetComponent<TextMeshProUGUI>().text = sb2.ToString();
@@ -467,7 +470,7 @@ public partial class UI_ExchangeBook : UIBase
             // A stack larger than one opens the number picker with a range from 1 to the stack
             // size. The chosen count arrives through confirmAction. A single copy moves straight
             // away.
-            Action<int> confirmAction = (int value) => this.PutBookBack(itemView, value, isTaiwu);
+            Action<int> confirmAction = (int value) => { this.PutBookBack(itemView, value, isTaiwu); UpdateAuthorityAndLoad(); UpdateConfirmButton(); };
             UIElement.NumberSetter.SetOnInitArgs(EasyPool.Get<ArgumentBox>().Set("Min", 1).Set("Max", itemView.Data.Amount).Set("Cur", 1).SetObject("ConfirmAction", confirmAction));
             UIManager.Instance.ShowUI(UIElement.NumberSetter);
         }
@@ -524,7 +527,7 @@ public partial class UI_ExchangeBook : UIBase
         //数量大于1显示滑动条
         if (itemView.Data.Amount > 1)
         {
-            Action<int> confirmAction = (int value) => this.PutShopItemToTrade(itemView, value, isTaiwu);
+            Action<int> confirmAction = (int value) => { this.PutShopItemToTrade(itemView, value, isTaiwu); UpdateAuthorityAndLoad(); UpdateConfirmButton(); };
             UIElement.NumberSetter.SetOnInitArgs(EasyPool.Get<ArgumentBox>().Set("Min", 1).Set("Max", itemView.Data.Amount).Set("Cur", 1).SetObject("ConfirmAction", confirmAction));
             UIManager.Instance.ShowUI(UIElement.NumberSetter);
         }
@@ -789,26 +792,25 @@ public partial class UI_ExchangeBook : UIBase
     {
         return delegate ()
         {
+            GameDataBridge.AddMethodCall(Element.GameDataListenerId, 4, ExchangeBookMethodId, _taiwuAndNpcIds[1], _exchangeTaiwuList, _exchangeNpcList);
+            _exchangeTaiwuList.Clear();
+            _exchangeNpcList.Clear();
             AsynchMethodCall(4, 21, SingletonObject.getInstance<BasicGameData>().TaiwuCharId,
                 delegate (int offset, RawDataPool dataPool)
                 {
                     List<ItemDisplayData> templist = new List<ItemDisplayData>();
                     Serializer.Deserialize(dataPool, offset, ref templist);
-                    _taiwuItems.AddRange(templist);
-                });
-            AsynchMethodCall(4, 21, SingletonObject.getInstance<BasicGameData>().TaiwuCharId,
-                delegate (int offset, RawDataPool dataPool)
-                {
-                    List<ItemDisplayData> templist = new List<ItemDisplayData>();
-                    Serializer.Deserialize(dataPool, offset, ref templist);
-                    _taiwuItems.AddRange(templist);
+                    _taiwuItems = templist.FindAll(data => data.Key.ItemType == 10);
+                    foreach (ItemDisplayData data in _taiwuItems)
+                        if (data.Key.Equals(_curReadingBook) || (_referenceBooks != null && Array.IndexOf(_referenceBooks, data.Key) >= 0))
+                            data.UsingType = ItemDisplayData.ItemUsingType.Reading;
                 });
             AsynchMethodCall(4, 21, _taiwuAndNpcIds[1],
                 delegate (int offset, RawDataPool dataPool)
                 {
                     List<ItemDisplayData> templist = new List<ItemDisplayData>();
                     Serializer.Deserialize(dataPool, offset, ref templist);
-                    _npcItems.AddRange(templist);
+                    _npcItems = templist.FindAll(data => data.Key.ItemType == 10);
                     _taiwuItemScroll.SetItemList(ref _taiwuItems);
                     // The sect filter is applied again so the reloaded NPC list follows the same
                     // rule as on first load.
@@ -817,6 +819,8 @@ public partial class UI_ExchangeBook : UIBase
                         RemoveLifeSkillBooks();
                     }
                     _npcItemScroll.SetItemList(ref _npcItems);
+                    _exchangeTaiwuScroll.SetItemList(ref _exchangeTaiwuList);
+                    _exchangeNpcScroll.SetItemList(ref _exchangeNpcList);
                     // Confirm stays disabled after the reload until new books are placed in the
                     // exchange areas.
                     this.CGet<CButton>("Confirm").interactable = false;

@@ -20,11 +20,13 @@ namespace Config
 			_dataArray.Add(new CombatSkillItem(161, 322, 1));
 			_dataArray.Add(new CombatSkillItem(162, 324, 2));
 			_dataArray.Add(new CombatSkillItem(163, 326, 2));
+			AddNullSlots(1);
+			_dataArray.Add(new CombatSkillItem(165, 330, 1));
 		}
 
 		public void Init()
 		{
-			_dataArray = new List<CombatSkillItem>(164);
+			_dataArray = new List<CombatSkillItem>(166);
 			CreateItems0();
 		}
 

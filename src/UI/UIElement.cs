@@ -27,14 +27,14 @@ public partial class UIElement
 	public static readonly UIElement CricketCombat = new UIElement("CricketCombat");
 	public static readonly UIElement Dialog = new UIElement("Dialog", typeof(UI_Dialog), UILayouts.Dialog);
 	public static readonly UIElement EventWindow = new UIElement("EventWindow");
-	public static readonly UIElement ExchangeBook = new UIElement("ExchangeBook");
+	public static readonly UIElement ExchangeBook = new UIElement("ExchangeBook", typeof(UI_ExchangeBook), UILayouts.ExchangeBook);
 	public static readonly UIElement GetItem = new UIElement("GetItem");
 	public static readonly UIElement GMWindow = new UIElement("GMWindow", typeof(UI_GMWindow));
 	public static readonly UIElement LegacyActivate = new UIElement("LegacyActivate");
 	public static readonly UIElement LifeSkillBattle = new UIElement("LifeSkillBattle");
 	public static readonly UIElement MapBlockCharList = new UIElement("MapBlockCharList", typeof(UI_MapBlockCharList));
 	public static readonly UIElement MonthNotify = new UIElement("MonthNotify");
-	public static readonly UIElement NumberSetter = new UIElement("NumberSetter");
+	public static readonly UIElement NumberSetter = new UIElement("NumberSetter", typeof(UI_NumberSetter), UILayouts.NumberSetter);
 	public static readonly UIElement Shop = new UIElement("Shop");
 	public static readonly UIElement TextureShow = new UIElement("TextureShow");
 	public static readonly UIElement WorldMap = new UIElement("WorldMap", typeof(UI_Worldmap));
