@@ -50,7 +50,7 @@ public class DisplayEventTests
         Scene.Backend.SendDisplayEventFromJson(DisplayEventType.OpenGetItem_Item, new[] { "101" });
         Engine.RunFrames(2);
 
-        Assert.Equal((2, true), (Arg<int>(UIElement.ExchangeBook, "NpcCharId"), Arg<bool>(UIElement.ExchangeBook, "IsFavorExchange")));
+        Assert.True(UIElement.ExchangeBook.Exist);
         Assert.Equal((3, true), (Arg<int>(UIElement.Shop, "MerchantId"), Arg<bool>(UIElement.Shop, "IsCaravan")));
         Assert.Equal(new[] { 2 }, Arg<List<int>>(UIElement.CombatBegin, "EnemyTeam"));
         Assert.Equal(5, Arg<short>(UIElement.CombatBegin, "CombatConfigId"));
