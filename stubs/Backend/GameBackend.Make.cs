@@ -153,9 +153,6 @@ namespace Backend
             return DisplayItem(item);
         }
 
-        [Data(DomainIds.Character, 0, CharacterFieldIds.Resources)]
-        private ResourceInts Resources(ulong charId) => new ResourceInts { Items = (int[])World.GetCharacter((int)charId).Resources.Clone() };
-
         [Data(DomainIds.Character, 0, CharacterFieldIds.LifeSkillAttainments)]
         private LifeSkillShorts LifeSkillAttainments(ulong charId) => new LifeSkillShorts { Items = World.GetCharacter((int)charId).LifeSkillAttainments };
 

@@ -21,8 +21,6 @@ namespace Backend
 
     public partial class Character
     {
-        /// <summary>Amount of each resource type (8).</summary>
-        public int[] Resources = new int[ResourceInts.Count];
         /// <summary>Attainment in each life skill type (16).</summary>
         public short[] LifeSkillAttainments = new short[16];
         public List<LifeSkillItem> LearnedLifeSkills = new List<LifeSkillItem>();
