@@ -318,7 +318,7 @@ public partial class UI_Make
 {
 	/// <summary>
 	/// The parts the panel reaches without making them by name: the tabs (keyed by UIMakeTab) with
-	/// the arrows between them, the bag/storage toggles of each list, the lists and slot row inside
+	/// the arrows between them, the bag/storage toggles of each list (the bag on), the lists and slot row inside
 	/// their frames, one resource cell per resource type (named by it) with the pile's sprite
 	/// templates, the effects with their particles, and the labels inside their frames.
 	/// </summary>
@@ -336,7 +336,8 @@ public partial class UI_Make
 		foreach (string group in new[] { "ToolTogGroup", "SlotTogGroup", "EquipTogGroup", "MaterialTogGroup" })
 		{
 			CToggleGroup toggles = ui.CGet<CToggleGroup>(group);
-			Part("Bag", toggles.transform).AddComponent<CToggle>().Key = 0;
+			CToggle bag = Part("Bag", toggles.transform).AddComponent<CToggle>();
+			bag.SetIsOnWithoutNotify(true);
 			Part("Storage", toggles.transform).AddComponent<CToggle>().Key = 1;
 		}
 		foreach (string list in new[] { "ItemViewMaterial", "ItemViewEquip", "ItemViewTools", "ItemViewSlot" })

@@ -29,8 +29,9 @@ namespace Config
 	}
 
 	/// <summary>
-	/// Rows made for this project: two kinds of life skill, with the Information rows 2 and 3 about
-	/// them.
+	/// Rows made for this project: kinds of life skill 0 to 8; 0 and 1 have the Information rows 2 and
+	/// 3 about them, 6 (forging) and 8 (herbalism) are the ones making uses. The enumeration yields
+	/// every row, so the table holds no null slots.
 	/// </summary>
 	public class LifeSkillType : ConfigTable<LifeSkillTypeItem>
 	{
@@ -38,9 +39,11 @@ namespace Config
 
 		public override void Init()
 		{
-			_dataArray = new List<LifeSkillTypeItem>(2);
+			_dataArray = new List<LifeSkillTypeItem>(9);
 			_dataArray.Add(new LifeSkillTypeItem(0, 0, "sp_icon_lifeskilltype_0", 2));
 			_dataArray.Add(new LifeSkillTypeItem(1, 1, "sp_icon_lifeskilltype_1", 3));
+			for (sbyte type = 2; type <= 8; type++)
+				_dataArray.Add(new LifeSkillTypeItem(type, type, "sp_icon_lifeskilltype_" + type, -1));
 		}
 	}
 

@@ -8,8 +8,9 @@ using UnityEngine;
 
 /// <summary>
 /// Shows and hides the UIs. A UI is created on its first show: its object under the UI root, its
-/// layout, Awake; each show then runs OnInit with the element's arguments, InitMonitorFieldIds
-/// (whose fields the bridge watches for it), activates it, plays its show animations and sound.
+/// layout, Awake; each show then runs OnInit (its object active) with the element's arguments,
+/// InitMonitorFieldIds (whose fields the bridge watches for it), OnEnable, and plays its show
+/// animations and sound.
 /// A hidden UI runs OnHide at once and is deactivated (OnDisable, then OnDeActive) once its hide
 /// animation has played. UIs shown with ShowUI form a stack; Show() puts one over them.
 /// </summary>
@@ -54,10 +55,13 @@ public class UIManager : MonoBehaviour
 
 	internal void Show(UIElement element, bool stacked)
 	{
-		UIBase ui = element.UiBase;
-		bool created = ui == null;
-		if (created)
-			ui = Create(element);
+		UIBase ui = element.UiBase ?? Create(element);
+		if (!ui.gameObject.activeSelf)
+		{
+			// Active while OnInit runs, as on the first show; OnEnable waits until after it.
+			ui.enabled = false;
+			ui.gameObject.SetActive(true);
+		}
 		_closing.Remove(element);
 		_open.Remove(element);
 		_open.Add(element);
@@ -78,10 +82,7 @@ public class UIManager : MonoBehaviour
 			foreach (DataUid uid in field.Uids())
 				GameDataBridge.Monitor(element.GameDataListenerId, uid);
 		}
-		if (created)
-			ui.enabled = true;
-		else
-			ui.gameObject.SetActive(true);
+		ui.enabled = true;
 		ui.AnimSequenceIn?.Restart();
 		if (!string.IsNullOrEmpty(ui.AudioIn))
 			AudioManager.Instance.PlaySound(ui.AudioIn, false);

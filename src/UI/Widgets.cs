@@ -80,15 +80,15 @@ public class CToggleGroup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Turns on the toggle that is on already, or else the first, and reports it.
+	/// Makes the toggle that is on already (as its prefab set it) the one that is on, and reports it;
+	/// with none on, none is.
 	/// </summary>
 	public void InitPreOnToggle()
 	{
-		List<CToggle> toggles = GetAll();
-		CToggle first = toggles.FirstOrDefault(t => t.isOn) ?? toggles.FirstOrDefault();
 		_active = null;
-		if (first != null)
-			Select(first, true);
+		CToggle preOn = GetAll().FirstOrDefault(t => t.isOn);
+		if (preOn != null)
+			Select(preOn, true);
 	}
 
 	/// <summary>

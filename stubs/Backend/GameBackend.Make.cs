@@ -133,8 +133,9 @@ namespace Backend
             World.GetItem(tool.Id).Durability >= 1 && slots.All(slot => slot.Id < 0 || World.GetItem(slot.Id).Amount > 0);
 
         /// <summary>
-        /// Refines the item with the slots' materials: a new material in a slot is used up, and what
-        /// the slots gave back goes to the bag or to storage, as the two lists say.
+        /// Refines the item with the slots' materials: a slot's new material is used up, and the
+        /// material it replaces comes back, to storage when the storage list names its kind, else to
+        /// the bag.
         /// </summary>
         [Method(DomainIds.Building, 43)]
         private ItemDisplayData Refine(int charId, ItemKey tool, ItemKey target, ItemKey[] slots, List<ItemKey> toInventory, List<ItemKey> toWarehouse)
@@ -144,12 +145,15 @@ namespace Backend
             Item item = World.GetItem(target.Id);
             for (int i = 0; i < slots.Length; i++)
             {
+                short old = item.RefiningMaterials[i];
+                if (old == slots[i].TemplateId)
+                    continue;
                 if (slots[i].Id >= 0)
                     UseOne(character, slots[i]);
+                if (old >= 0)
+                    GiveOne(toWarehouse.Any(key => key.TemplateId == old) ? World.Warehouse : character.Inventory, new ItemKey(5, 0, old, -1));
                 item.RefiningMaterials[i] = slots[i].TemplateId;
             }
-            toInventory.ForEach(key => GiveOne(character.Inventory, key));
-            toWarehouse.ForEach(key => GiveOne(World.Warehouse, key));
             return DisplayItem(item);
         }
 

@@ -25,7 +25,18 @@ public class ItemView : Refers
 		PointerTrigger trigger = GetComponent<PointerTrigger>();
 		trigger.EnterEvent.AddListener(() => _onEnter?.Invoke());
 		trigger.ExitEvent.AddListener(() => _onExit?.Invoke());
-		Keep("Icon", Part("Icon", CGet<CImage>("IconBack").transform).AddComponent<CImage>());
+		MakeParts();
+	}
+
+	/// <summary>
+	/// The icon inside its back and the count inside its box; a view can be filled before it wakes.
+	/// </summary>
+	private void MakeParts()
+	{
+		Transform iconBack = CGet<CImage>("IconBack").transform;
+		if (iconBack.Find("Icon") != null)
+			return;
+		Keep("Icon", Part("Icon", iconBack).AddComponent<CImage>());
 		Keep("Count", Part("Count", CGet<GameObject>("CountBack").transform).AddComponent<TextMeshProUGUI>());
 	}
 
@@ -42,6 +53,7 @@ public class ItemView : Refers
 	/// </summary>
 	public void SetData(ItemDisplayData data, bool showUsing, int amount, bool hideCount, bool enableTip, ArgumentBox tipArgs = null)
 	{
+		MakeParts();
 		Data = data;
 		ItemKey key = data.Key;
 		bool valid = key.IsValid();
