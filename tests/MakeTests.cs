@@ -193,9 +193,9 @@ public class MakeTests
         Open(UI_Make.UIMakeTab.Repair, 6, world: World.Replace(@"""Durability"": 20, ""MaxDurability"": 20 },", @"""Durability"": 0, ""MaxDurability"": 20 },"));
         Ui.Click(Make, "ItemViewEquip/0");
         Assert.False(ConfirmEnabled);
-        Assert.Equal("LK_Making_Tool_Not_Selected", Ui.Find(Make, "ButtonConfirm").GetComponent<MouseTipDisplayer>().PresetParam[0]);
+        Assert.Equal("未选择工具", Ui.Find(Make, "ButtonConfirm").GetComponent<MouseTipDisplayer>().PresetParam[0]);
         Ui.Click(Make, "ItemViewTools/0");
         Assert.False(ConfirmEnabled);
-        Assert.Equal("LK_Making_Tool_Durability_Not_Enough", Ui.Find(Make, "ButtonConfirm").GetComponent<MouseTipDisplayer>().PresetParam[0]);
+        Assert.Equal("工具耐久不足", Ui.Find(Make, "ButtonConfirm").GetComponent<MouseTipDisplayer>().PresetParam[0]);
     }
 }
