@@ -51,7 +51,7 @@ public class Game : MonoBehaviour
 		{
 			LocalStringManager.Load();
 			CombatSkill.Instance = new CombatSkill();
-			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, CricketParts.Instance, Weapon.Instance, Clothing.Instance, MonthlyNotification.Instance, MapBlock.Instance };
+			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, CricketParts.Instance, Weapon.Instance, Clothing.Instance, MonthlyNotification.Instance, MapBlock.Instance, Chicken.Instance, CharacterPropertyReferenced.Instance, CharacterPropertyDisplay.Instance, CombatSkillProperty.Instance };
 			foreach (IConfigData table in tables)
 				table.Init();
 			_loaded = true;

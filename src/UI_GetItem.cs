@@ -24,7 +24,7 @@ using UnityEngine.UI;
 
 public class UI_GetItem : UIBase
 {
-  private List<ItemDisplayData> _itemList;
+  private List<ItemDisplayData> _itemList = new List<ItemDisplayData>();
   private bool _intoWarehouse;
   private bool _isShowAll;
   private ItemDisplayData _brokenTool;
@@ -111,11 +111,11 @@ public class UI_GetItem : UIBase
   /// Only the reply to the character display request in ShowItem is handled here. Whether it
   /// renders as a kidnap or as recruited characters depends on the title.
   /// </summary>
-  public override void OnNotifyGameData(List<GameDataBridge.NotificationWrapper> notifications)
+  public override void OnNotifyGameData(List<NotificationWrapper> notifications)
   {
-    foreach (GameDataBridge.NotificationWrapper notificationWrapper in notifications)
+    foreach (NotificationWrapper notificationWrapper in notifications)
     {
-      GameDataBridge.Notification notification = notificationWrapper.Notification;
+      Notification notification = notificationWrapper.Notification;
       // The type, domain id and method id together pick out that reply. Every other notification
       // is skipped.
       if (notification.Type != 1) continue;
@@ -130,6 +130,8 @@ public class UI_GetItem : UIBase
       else if(_title.Equals(LocalStringManager.Get("LK_QuestDialogLog_TaskType_BingYu")))
       {
         CGet<GameObject>("CharacterScrollView").GetComponent<InfinityScroll>().OnItemRender = OnRenderCharacter;
+        CGet<GameObject>("CharacterScrollView").GetComponent<InfinityScroll>().UpdateData(_characterDisplayData.Count);
+        CGet<GameObject>("CharacterScrollView").SetActive(true);
       }
     }
   }
@@ -407,8 +409,8 @@ public class UI_GetItem : UIBase
         }
       }
     }));
-    // The wait matches the stagger. For example, five items wait 1 second before the window
-    // accepts a close.
+    // The sequence is built before OnInit sets the items, so this wait is empty and the window
+    // accepts a close once the title has dropped.
     AnimSequenceIn.AppendInterval(0.2f * _itemList.Count);
     AnimSequenceIn.AppendCallback(new TweenCallback(() =>
     {
@@ -556,6 +558,7 @@ public class UI_GetItem : UIBase
     // Only the first character is shown.
     avatar.Refresh(_characterDisplayData[0]);
     kidnap.CGet<TextMeshProUGUI>("Name").text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_characterDisplayData[0], false, false);
+    kidnap.gameObject.SetActive(true);
   }
   private void RenderCharacterShave()
   {

@@ -28,7 +28,7 @@ public partial class UIElement
 	public static readonly UIElement Dialog = new UIElement("Dialog", typeof(UI_Dialog), UILayouts.Dialog);
 	public static readonly UIElement EventWindow = new UIElement("EventWindow");
 	public static readonly UIElement ExchangeBook = new UIElement("ExchangeBook", typeof(UI_ExchangeBook), UILayouts.ExchangeBook);
-	public static readonly UIElement GetItem = new UIElement("GetItem");
+	public static readonly UIElement GetItem = new UIElement("GetItem", typeof(UI_GetItem), UILayouts.GetItem);
 	public static readonly UIElement GMWindow = new UIElement("GMWindow", typeof(UI_GMWindow));
 	public static readonly UIElement LegacyActivate = new UIElement("LegacyActivate");
 	public static readonly UIElement LifeSkillBattle = new UIElement("LifeSkillBattle");
