@@ -30,7 +30,7 @@ namespace UnityEngine
 
         public void SetParent(Transform newParent, bool worldPositionStays)
         {
-            if (_parent == newParent)
+            if (ReferenceEquals(_parent, newParent))
                 return;
             bool wasActive = gameObject.activeInHierarchy;
             _parent?.Children.Remove(this);
