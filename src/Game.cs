@@ -51,7 +51,8 @@ public class Game : MonoBehaviour
 		{
 			LocalStringManager.Load();
 			CombatSkill.Instance = new CombatSkill();
-			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, Weapon.Instance, Clothing.Instance, MonthlyNotification.Instance, MapBlock.Instance };
+			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, Weapon.Instance, Clothing.Instance, MonthlyNotification.Instance, MapBlock.Instance, MapArea.Instance,
+				Information.Instance, InformationInfo.Instance, SecretInformation.Instance, SecretInformationEffect.Instance, LifeSkillType.Instance, LifeSkill.Instance, ResourceType.Instance };
 			foreach (IConfigData table in tables)
 				table.Init();
 			_loaded = true;

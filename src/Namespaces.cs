@@ -2,3 +2,5 @@
 namespace GameData.Domains.SaveSlot { }
 namespace SequentialResourceManager { }
 namespace GameData.Domains.Combat { }
+namespace Framework.Event { }
+namespace Framework.Managers { }

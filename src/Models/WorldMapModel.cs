@@ -7,17 +7,18 @@ using GameData.Serializer;
 
 /// <summary>
 /// The world map as the backend reports it: where the player is, where the Taiwu village lies and
-/// the blocks of the map; and the music the main story plays on it.
+/// the areas and blocks of the map; and the music the main story plays on it.
 /// </summary>
 public class WorldMapModel
 {
 	private Location _taiwuVillage = Location.Invalid;
 	private List<MapBlockData> _blocks = new List<MapBlockData>();
+	private MapAreaData[] _areas = new MapAreaData[0];
 
 	public WorldMapModel()
 	{
 		int listenerId = GameDataBridge.AddListener(OnNotify);
-		foreach (ushort dataId in new[] { MapDomainData.TaiwuLocation, MapDomainData.TaiwuVillageLocation, MapDomainData.Blocks })
+		foreach (ushort dataId in new[] { MapDomainData.TaiwuLocation, MapDomainData.TaiwuVillageLocation, MapDomainData.Blocks, MapDomainData.Areas })
 			GameDataBridge.Monitor(listenerId, new DataUid(DomainIds.Map, dataId, ulong.MaxValue, uint.MaxValue));
 	}
 
@@ -26,6 +27,11 @@ public class WorldMapModel
 	public short CurrentBlockId { get; private set; } = -1;
 
 	public string MainStoryBgm { get; private set; }
+
+	/// <summary>
+	/// The map's areas by id; null where the map has none.
+	/// </summary>
+	public MapAreaData[] Areas => _areas;
 
 	/// <summary>
 	/// The block of the current area with that id, or null.
@@ -53,6 +59,8 @@ public class WorldMapModel
 			int offset = wrapper.Notification.ValueOffset;
 			if (dataId == MapDomainData.Blocks)
 				Serializer.Deserialize(wrapper.DataPool, offset, ref _blocks);
+			else if (dataId == MapDomainData.Areas)
+				Serializer.Deserialize(wrapper.DataPool, offset, ref _areas);
 			else if (dataId == MapDomainData.TaiwuVillageLocation)
 				Serializer.Deserialize(wrapper.DataPool, offset, ref _taiwuVillage);
 			else

@@ -34,6 +34,7 @@ public class CharacterMenu : UIBase
 	private static readonly (Type Page, Action<UIBase> Layout)[] PageTypes =
 	{
 		(typeof(UI_CharacterMenuEquip), UILayouts.CharacterMenuEquip),
+		(typeof(UI_CharacterMenuInformation), UILayouts.CharacterMenuInformation),
 	};
 
 	private readonly List<UI_CharacterMenuSubPageBase> _pages = new List<UI_CharacterMenuSubPageBase>();

@@ -22,5 +22,6 @@ namespace GameData.Domains.Map
 		public const ushort TaiwuLocation = 0;
 		public const ushort TaiwuVillageLocation = 1;
 		public const ushort Blocks = 2;
+		public const ushort Areas = 3;
 	}
 }
