@@ -3,3 +3,5 @@ namespace GameData.Domains.SaveSlot { }
 namespace SequentialResourceManager { }
 namespace GameData.Domains.Combat { }
 namespace UI_Common { }
+namespace Framework.Event { }
+namespace Framework.Managers { }
