@@ -5,7 +5,7 @@ internal static partial class UILayouts
 	/// <summary>
 	/// The items-obtained popup: itself a button, its item and character lists with their cells,
 	/// the title's name image inside it, the lines, and the bonus rows' scroll and template (the
-	/// rows' content is the combat skill panel's "Content").
+	/// rows' content is the combat skill panel's "Content"), and the two information cards.
 	/// </summary>
 	internal static void GetItem(UIBase ui)
 	{
@@ -20,5 +20,7 @@ internal static partial class UILayouts
 		GameObject outcome = combatSkill.CGet<GameObject>("OutcomeTemplate");
 		outcome.AddComponent<Refers>();
 		outcome.SetActive(false);
+		NormalInformationCard(ui.CGet<Refers>("InformationTemplate"));
+		SecretInformationCard(ui.CGet<Refers>("SecretInformationTemplate"));
 	}
 }
