@@ -84,14 +84,15 @@ public class Host
     }
 
     /// <summary>
-    /// A path of object names from the UI shown last, or from the open UI its first name names.
+    /// A path of object names from the UI shown last, or from the open UI its first name names (the
+    /// name alone is the UI itself).
     /// </summary>
     private static GameObject Find(string path)
     {
         foreach (UIElement element in UIManager.Instance.OpenElements.Reverse())
         {
             GameObject root = Screen.RootOf(element);
-            GameObject found = PointerInput.Find(root, path);
+            GameObject found = path == element.Name ? root : PointerInput.Find(root, path);
             if (found == null && path.StartsWith(element.Name + "/"))
                 found = PointerInput.Find(root, path.Substring(element.Name.Length + 1));
             if (found != null)

@@ -59,8 +59,8 @@ public class DisplayEventTests
         NotificationItem notification = Arg<List<NotificationItem>>(UIElement.MonthNotify, "CustomDisplayItems").Single();
         Assert.Equal((14, 133, "MonthlyNotification_language_133"), (notification.Date, notification.RenderInfo.TemplateId, notification.RenderInfo.Desc));
         Assert.True(UIElement.CatchCricket.Exist);
-        Assert.Equal("LK_Get_Item_Get", Arg<string>(UIElement.GetItem, "Title"));
-        Assert.Equal(303, Arg<List<ItemDisplayData>>(UIElement.GetItem, "DisplayData").Single().Key.TemplateId);
+        Assert.Equal("acquire_mingcheng_14", Ui.Find(UIElement.GetItem, "Title/Name").GetComponent<CImage>().sprite.name);
+        Assert.Equal(303, Ui.Find(UIElement.GetItem, "ItemScroll/0").GetComponent<ItemView>().Data.Key.TemplateId);
     }
 
     [Fact]
@@ -97,9 +97,8 @@ public class DisplayEventTests
         Send(DisplayEventType.OpenGetItem_SecretInformation, 7);
 
         Assert.Equal(new[] { "18/4 GetSecretInformationDisplayPackage([7])" }, Scene.Backend.Log);
-        SecretInformationDisplayData secret = Arg<SecretInformationDisplayPackage>(UIElement.GetItem, "SecretInformationDisplayPackage").SecretInformationDisplayDataList.Single();
-        Assert.Equal((7, 3), (secret.SecretInformationTemplateId, secret.HolderCount));
-        Assert.Equal(new byte[] { 0, 12, 0, 0, 0, 7, 0, 2, 0, 0, 0 }, secret.RawData.RawData);
+        Assert.True(Ui.Find(UIElement.GetItem, "SecretInformationTemplate").activeSelf);
+        Assert.Equal(("身负秘闻", "3 / 5"), (Ui.Text(UIElement.GetItem, "SecretInformationTemplate/Name"), Ui.Text(UIElement.GetItem, "SecretInformationTemplate/HolderCount")));
     }
 
     [Fact]

@@ -35,7 +35,7 @@ public class StartTests
         Scene.Boot();
         Assert.Equal("{0}岁", LocalStringManager.Get("LK_Age"));
         Assert.Equal("16岁", LocalStringManager.GetFormat(LanguageKey.LK_Age, 16));
-        Assert.Equal("LK_Gongfa_Break_Failed", LocalStringManager.Get("LK_Gongfa_Break_Failed"));
+        Assert.Equal("LK_UI_Exit_Confirm", LocalStringManager.Get("LK_UI_Exit_Confirm"));
         Assert.Equal("LK_UI_Exit_Confirm x", LocalStringManager.GetFormat(LanguageKey.LK_UI_Exit_Confirm, "x"));
         Assert.Equal("SkillBook_language_202", SkillBook.Instance[101].Name);
     }

@@ -4,8 +4,8 @@ using UnityEngine;
 namespace FrameWork
 {
 	/// <summary>
-	/// Pools of scene objects by key: each key has a source object, GetObject hands out an inactive
-	/// clone of it (returned ones first, in the order they came back) and Destroy takes one back,
+	/// Pools of scene objects by key: each key has a source object, GetObject hands out a clone of
+	/// it, active (returned ones first, in the order they came back), and Destroy takes one back,
 	/// inactive, for reuse.
 	/// </summary>
 	public static class PoolManager
@@ -33,7 +33,7 @@ namespace FrameWork
 				obj = pool.Free.Dequeue();
 			if (obj == null)
 				obj = Object.Instantiate(pool.Source);
-			obj.SetActive(false);
+			obj.SetActive(true);
 			return obj;
 		}
 

@@ -6,12 +6,15 @@ using TMPro;
 using UnityEngine;
 
 /// <summary>
-/// Shows one item: icon over its grade back, name, count or durability, and its tooltip. Clicks and
+/// Shows one item: icon over its grade back, name (a cricket's through its CricketView), count or
+/// durability, and its tooltip. Clicks and
 /// the pointer entering or leaving run the events set on it; a locked view shows its lock.
 /// </summary>
 [RequireComponent(typeof(CButton), typeof(DragDrop), typeof(MouseTipDisplayer), typeof(PointerTrigger), typeof(CanvasGroup))]
 public class ItemView : Refers
 {
+	private const sbyte CricketItemType = 11;
+
 	private Action _onClick;
 	private Action _onEnter;
 	private Action _onExit;
@@ -25,7 +28,18 @@ public class ItemView : Refers
 		PointerTrigger trigger = GetComponent<PointerTrigger>();
 		trigger.EnterEvent.AddListener(() => _onEnter?.Invoke());
 		trigger.ExitEvent.AddListener(() => _onExit?.Invoke());
-		Keep("Icon", Part("Icon", CGet<CImage>("IconBack").transform).AddComponent<CImage>());
+		MakeParts();
+	}
+
+	/// <summary>
+	/// The icon inside its back and the count inside its box; a view can be filled before it wakes.
+	/// </summary>
+	private void MakeParts()
+	{
+		Transform iconBack = CGet<CImage>("IconBack").transform;
+		if (iconBack.Find("Icon") != null)
+			return;
+		Keep("Icon", Part("Icon", iconBack).AddComponent<CImage>());
 		Keep("Count", Part("Count", CGet<GameObject>("CountBack").transform).AddComponent<TextMeshProUGUI>());
 	}
 
@@ -42,6 +56,7 @@ public class ItemView : Refers
 	/// </summary>
 	public void SetData(ItemDisplayData data, bool showUsing, int amount, bool hideCount, bool enableTip, ArgumentBox tipArgs = null)
 	{
+		MakeParts();
 		Data = data;
 		ItemKey key = data.Key;
 		bool valid = key.IsValid();
@@ -49,6 +64,8 @@ public class ItemView : Refers
 		CGet<CImage>("IconBack").SetSprite(valid ? GetGradeIcon(grade) : "itemback_empty");
 		CGet<CImage>("Icon").SetSprite(valid ? ItemTemplateHelper.GetIcon(key.ItemType, key.TemplateId) : null);
 		CGet<TextMeshProUGUI>("Name").text = valid ? ItemTemplateHelper.GetName(key.ItemType, key.TemplateId) : "";
+		if (key.ItemType == CricketItemType)
+			CGet<CricketView>("CricketView").SetCricketData(data.CricketColorId, data.CricketPartId, true, null);
 		TextMeshProUGUI count = CGet<TextMeshProUGUI>("Count");
 		count.transform.parent.gameObject.SetActive(valid && !hideCount);
 		if (amount >= 0)
