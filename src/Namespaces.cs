@@ -5,3 +5,4 @@ namespace GameData.Domains.Combat { }
 namespace UI_Common { }
 namespace Framework.Event { }
 namespace Framework.Managers { }
+namespace GameData.Domains.Adventure { }

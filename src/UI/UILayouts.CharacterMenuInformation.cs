@@ -14,12 +14,17 @@ internal static partial class UILayouts
 		page.ContentView = (RectTransform)page.CGet<GridLayoutGroup>("ContentView").transform;
 		page.SortAndFilter = page.CGet<InformationSortAndFilter>("SortAndFilter");
 		page.TimelineFilterBar = page.CGet<SecretInformationTimelineFilter>("TimelineFilterBar");
-		page.InformationTemplate = InformationCard(page.CGet<Refers>("InformationTemplate"), new Vector2(200, 120));
-		page.SecretInformationTemplate = InformationCard(page.CGet<Refers>("SecretInformationTemplate"), new Vector2(240, 160));
+		page.InformationTemplate = NormalInformationCard(page.CGet<Refers>("InformationTemplate"));
+		page.SecretInformationTemplate = SecretInformationCard(page.CGet<Refers>("SecretInformationTemplate"));
+	}
 
-		// A normal card: its grade bar inside a frame, the grade's badge with its numeral, the
-		// corner, bracket and plate images, and the use count inside its holder.
-		Refers normal = page.InformationTemplate;
+	/// <summary>
+	/// A normal information card: its grade bar inside a frame, the grade's badge with its numeral,
+	/// the corner, bracket and plate images, and the use count inside its holder.
+	/// </summary>
+	internal static Refers NormalInformationCard(Refers normal)
+	{
+		InformationCard(normal, new Vector2(200, 120));
 		RectTransform gradeBar = normal.CGet<RectTransform>("GradeBar");
 		gradeBar.sizeDelta = new Vector2(90, 10);
 		normal.Keep("GradeIcon", Child("GradeIcon", gradeBar).AddComponent<CImage>());
@@ -27,11 +32,19 @@ internal static partial class UILayouts
 		foreach (string part in new[] { "Corner", "Bracket", "Plate", "Western" })
 			normal.CGet<Refers>(part).gameObject.AddComponent<CImage>();
 		normal.Keep("UsedCountText", Child("UsedCountText", normal.CGet<GameObject>("UsedCountHolder").transform).AddComponent<TextMeshProUGUI>());
+		return normal;
+	}
 
-		// A secret card: the holder count inside its holder, and the authority cost naming its icon.
-		Refers secret = page.SecretInformationTemplate;
+	/// <summary>
+	/// A secret information card: the holder count inside its holder, and the authority cost naming
+	/// its icon.
+	/// </summary>
+	internal static Refers SecretInformationCard(Refers secret)
+	{
+		InformationCard(secret, new Vector2(240, 160));
 		secret.Keep("HolderCount", Child("HolderCount", secret.CGet<GameObject>("HolderCountHolder").transform).AddComponent<TextMeshProUGUI>());
 		secret.CGet<TextMeshProUGUI>("AuthorityCost").gameObject.AddComponent<TMPTextSpriteHelper>();
+		return secret;
 	}
 
 	/// <summary>
