@@ -3,3 +3,6 @@ namespace GameData.Domains.SaveSlot { }
 namespace SequentialResourceManager { }
 namespace GameData.Domains.Combat { }
 namespace UI_Common { }
+namespace Framework.Event { }
+namespace Framework.Managers { }
+namespace GameData.Domains.Adventure { }
