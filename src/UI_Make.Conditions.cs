@@ -172,47 +172,27 @@ public partial class UI_Make
 		this._confirmNormalLabel.text = LocalStringManager.GetFormat(1076, new object[] { this._makeCount });
 		this._confirmDisableLabel.text = this._confirmNormalLabel.text;
 		this._requireLifeSkillList.gameObject.SetActive(false);
-		if (this._currentTarget == null)
-		{
-			this.SetConfirmButtonTip(1082, true, TipType.SingleDesc, null);
+		if (!this.Needs(this._currentTarget != null, 1082))
 			return;
-		}
 		if (this._currentTool != null)
 		{
 			this._makeButtonPrev.interactable = this._makeCount > 1;
 			this._makeButtonNext.interactable = this._makeCount < this._currentTool.Durability;
 		}
-		if (!this.CheckTool(this._makeCount))
+		if (!this.CheckTool(this._makeCount) || !this.Needs(this._makeItemTypeId != -1, 1074))
 			return;
-		if (this._makeItemTypeId == -1)
-		{
-			this.SetConfirmButtonTip(1074, true, TipType.SingleDesc, null);
-			return;
-		}
 		this.UpdateMakeResources();
 		// One day an item, as the backend keeps the job.
 		this._makeTime = this._makeCount;
 		this._makeTimeLabel.text = LocalStringManager.GetFormat(1077, new object[] { this._makeTime });
-		for (int i = 0; i < ResourceInts.Count; i++)
-		{
-			if (this._curMakeResourceCountInts[i] > this._maxMakeResourceCountInts[i])
-			{
-				this.SetConfirmButtonTip(1096, true, TipType.SingleDesc, null);
-				return;
-			}
-		}
+		if (!this.Needs(Enumerable.Range(0, ResourceInts.Count).All(i => this._curMakeResourceCountInts[i] <= this._maxMakeResourceCountInts[i]), 1096))
+			return;
 		int required = this.GetMakeResult().TargetResultItem.LifeSkillRequiredAttainment - this._attainmentRequirementReduceValue;
 		int attainment = ((this._lifeSkillAttainments != null) ? this._lifeSkillAttainments[this._curLifeSkillType] : 0) + Config.CraftTool.Instance[this._currentTool.Key.TemplateId].AttainmentBonus;
 		this._requireLifeSkillList.gameObject.SetActive(true);
 		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Require").text = LocalStringManager.GetFormat(1070, new object[] { required });
 		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Own").text = LocalStringManager.GetFormat(1072, new object[] { attainment });
-		if (attainment < required)
-		{
-			this.SetConfirmButtonTip(1083, true, TipType.SingleDesc, null);
-			return;
-		}
-		this.SetConfirmButtonTip(1079, true, TipType.SingleDesc, null);
-		this._buttonConfirm.interactable = true;
+		this.ConfirmWhen(this.Needs(attainment >= required, 1083), 1079);
 	}
 
 	/// <summary>
@@ -220,16 +200,7 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckRepairCondition()
 	{
-		this._buttonConfirm.interactable = false;
-		if (this._currentTarget == null)
-		{
-			this.SetConfirmButtonTip(1084, true, TipType.SingleDesc, null);
-			return;
-		}
-		if (!this.CheckTool(1))
-			return;
-		this.SetConfirmButtonTip(1107, true, TipType.SingleDesc, null);
-		this._buttonConfirm.interactable = true;
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1084) && this.CheckTool(1), 1107);
 	}
 
 	/// <summary>
@@ -238,21 +209,9 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckPoisonCondition()
 	{
-		this._buttonConfirm.interactable = false;
-		if (this._currentTarget == null)
-		{
-			this.SetConfirmButtonTip(1088, true, TipType.SingleDesc, null);
-			return;
-		}
-		if (this._currentSlotTemplateIds[0] == -1 || this._currentSlotTemplateIds[0] == this.KnownPoison(0))
-		{
-			this.SetConfirmButtonTip(1089, true, TipType.SingleDesc, null);
-			return;
-		}
-		if (!this.CheckTool(1))
-			return;
-		this.SetConfirmButtonTip(1113, true, TipType.SingleDesc, null);
-		this._buttonConfirm.interactable = true;
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1088)
+			&& this.Needs(this._currentSlotTemplateIds[0] != -1 && this._currentSlotTemplateIds[0] != this.KnownPoison(0), 1089)
+			&& this.CheckTool(1), 1113);
 	}
 
 	/// <summary>
@@ -261,23 +220,10 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckRemovePoisonCondition()
 	{
-		this._buttonConfirm.interactable = false;
-		if (this._currentTarget == null)
-		{
-			this.SetConfirmButtonTip(1090, true, TipType.SingleDesc, null);
-			return;
-		}
 		short medicine = this._currentSlotTemplateIds[0];
-		short poison = this._currentTarget.PoisonEffects.GetMedicineTemplateIdAt(0);
-		if (medicine == -1 || medicine == this.KnownPoison(0) || Config.Medicine.Instance[medicine].Grade < ItemTemplateHelper.GetGrade(8, poison))
-		{
-			this.SetConfirmButtonTip(1091, true, TipType.SingleDesc, null);
-			return;
-		}
-		if (!this.CheckTool(1))
-			return;
-		this.SetConfirmButtonTip(1116, true, TipType.SingleDesc, null);
-		this._buttonConfirm.interactable = true;
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1090)
+			&& this.Needs(medicine != -1 && medicine != this.KnownPoison(0) && Config.Medicine.Instance[medicine].Grade >= ItemTemplateHelper.GetGrade(8, this._currentTarget.PoisonEffects.GetMedicineTemplateIdAt(0)), 1091)
+			&& this.CheckTool(1), 1116);
 	}
 
 	/// <summary>
@@ -285,24 +231,29 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckRefineCondition()
 	{
-		this._buttonConfirm.interactable = false;
-		if (this._currentTarget == null)
-		{
-			this.SetConfirmButtonTip(1085, true, TipType.SingleDesc, null);
-			return;
-		}
-		bool changed = false;
-		for (int i = 0; i < this._currentSlotTemplateIds.Length; i++)
-			changed |= this._currentSlotTemplateIds[i] != this._currentTarget.RefiningEffects.GetMaterialTemplateIdAt(i);
-		if (!changed)
-		{
-			this.SetConfirmButtonTip(1086, true, TipType.SingleDesc, null);
-			return;
-		}
-		if (!this.CheckTool(1))
-			return;
-		this.SetConfirmButtonTip(1110, true, TipType.SingleDesc, null);
-		this._buttonConfirm.interactable = true;
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1085)
+			&& this.Needs(this._currentSlotTemplateIds.Where((id, i) => id != this._currentTarget.RefiningEffects.GetMaterialTemplateIdAt(i)).Any(), 1086)
+			&& this.CheckTool(1), 1110);
+	}
+
+	/// <summary>
+	/// Whether the condition holds; when it does not, the confirm tip says what is missing.
+	/// </summary>
+	private bool Needs(bool condition, int tipKey)
+	{
+		if (!condition)
+			this.SetConfirmButtonTip(tipKey, true, TipType.SingleDesc, null);
+		return condition;
+	}
+
+	/// <summary>
+	/// Confirm can be pressed only when allowed; its tip then tells what it starts.
+	/// </summary>
+	private void ConfirmWhen(bool allowed, int startTipKey)
+	{
+		this._buttonConfirm.interactable = allowed;
+		if (allowed)
+			this.SetConfirmButtonTip(startTipKey, true, TipType.SingleDesc, null);
 	}
 
 	/// <summary>

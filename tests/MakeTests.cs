@@ -91,7 +91,8 @@ public class MakeTests
         Assert.True(ConfirmEnabled);
         Ui.Click(Make, "ButtonConfirm");
         Engine.RunFrames(2);
-        Assert.True(UIElement.GetItem.Exist);
+        Assert.Equal("acquire_mingcheng_7", Ui.Find(UIElement.GetItem, "Title/Name").GetComponent<CImage>().sprite.name);
+        Assert.Equal(199, Ui.Find(UIElement.GetItem, "ItemScroll/0").GetComponent<ItemView>().Data.Key.TemplateId);
         Assert.Contains("12/27 OnMakeItemsCollected({AreaId: 137, BlockId: 12, BuildingBlockIndex: 0}, 5, True)", Scene.Backend.Log);
         Assert.Equal(2, Scene.Backend.World.Items.Last().Amount);
         Assert.Empty(Scene.Backend.World.MakeJobs);
@@ -109,7 +110,8 @@ public class MakeTests
 
         Assert.Equal(new[] { "9/38 CheckRepairCondition", "9/37 Repair" }, Scene.Backend.Log.Take(2).Select(call => call.Substring(0, call.IndexOf('('))));
         Assert.Equal((70, 19), (Item(601).Durability, Item(501).Durability));
-        Assert.True(UIElement.GetItem.Exist);
+        Assert.Equal("acquire_mingcheng_11", Ui.Find(UIElement.GetItem, "Title/Name").GetComponent<CImage>().sprite.name);
+        Assert.Equal("<color=#D8D8CC>70</color><color=#D8D8CC>/70</color>", Ui.Text(UIElement.GetItem, "ItemScroll/0/Count"));
     }
 
     [Fact]
