@@ -80,26 +80,32 @@ public class CToggleGroup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Turns on the toggle that is on already, or else the first, and reports it.
+	/// Makes the toggle that is on already (as its prefab set it) the one that is on, and reports it;
+	/// with none on, none is.
 	/// </summary>
 	public void InitPreOnToggle()
 	{
-		List<CToggle> toggles = GetAll();
-		CToggle first = toggles.FirstOrDefault(t => t.isOn) ?? toggles.FirstOrDefault();
 		_active = null;
-		if (first != null)
-			Select(first, true);
+		CToggle preOn = GetAll().FirstOrDefault(t => t.isOn);
+		if (preOn != null)
+			Select(preOn, true);
 	}
 
 	/// <summary>
-	/// Turns the toggle with that key on (or off); notify false changes it without reporting.
+	/// Turns the toggle with that key on (or off). With notify the change is reported even when the
+	/// toggle was on already (with no old toggle then); notify false changes it without reporting.
 	/// </summary>
 	public void Set(int key, bool isOn, bool notify)
 	{
 		CToggle toggle = GetAll().FirstOrDefault(t => t.Key == key);
 		if (toggle == null)
 			return;
-		if (isOn)
+		if (isOn && toggle == _active)
+		{
+			if (notify)
+				OnActiveToggleChange?.Invoke(toggle, null);
+		}
+		else if (isOn)
 			Select(toggle, notify);
 		else if (toggle == _active)
 		{

@@ -162,6 +162,8 @@ namespace Backend
             EquipMaxPower = item.EquipMaxPower,
             CricketColorId = item.CricketColorId,
             CricketPartId = item.CricketPartId,
+            RefiningEffects = new RefiningEffects { MaterialTemplateIds = (short[])item.RefiningMaterials.Clone() },
+            PoisonEffects = new PoisonEffects { MedicineTemplateIds = (short[])item.Poisons.Clone(), IsIdentified = item.PoisonIdentified },
         };
     }
 }
