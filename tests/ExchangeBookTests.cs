@@ -150,6 +150,12 @@ public class ExchangeBookTests
         Ui.Click(Book, "TaiwuItemScroll/3");
         Ui.Click(Book, "Confirm");
         Assert.Equal("对方没有足够的[威望]交换给你，仍然要完成此次交换吗？", Ui.Text(UIElement.Dialog, "Content"));
+        Ui.Click(UIElement.Dialog, "Cancel");
+        Assert.False(UIElement.Dialog.Exist);
+        Ui.Click(Book, "Confirm");
+        Ui.Key(KeyCode.Mouse1);
+        Assert.False(UIElement.Dialog.Exist);
+        Ui.Click(Book, "Confirm");
         Assert.Empty(Scene.Backend.Log);
         Ui.Click(UIElement.Dialog, "Confirm");
         Engine.RunFrame();

@@ -13,5 +13,6 @@ internal static partial class UILayouts
 	internal static void Dialog(UIBase ui)
 	{
 		ui.CGet<CButton>("Confirm");
+		ui.CGet<CButton>("Cancel");
 	}
 }

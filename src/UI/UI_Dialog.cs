@@ -4,6 +4,13 @@ using TMPro;
 
 public enum DialogType
 {
+	/// <summary>
+	/// A question: confirm and cancel buttons.
+	/// </summary>
+	YesNo,
+	/// <summary>
+	/// A notice: the confirm button only.
+	/// </summary>
 	OK,
 }
 
@@ -23,7 +30,7 @@ public class DialogCmd
 	/// <summary>
 	/// Whether the right mouse button closes the dialog without confirming.
 	/// </summary>
-	public bool MouseRightCancel;
+	public bool MouseRightCancel = true;
 
 	/// <summary>
 	/// Runs on confirm.
@@ -32,7 +39,8 @@ public class DialogCmd
 }
 
 /// <summary>
-/// A dialog with a title, a content and a confirm button, shown with a DialogCmd ("Cmd").
+/// A dialog with a title, a content, a confirm button and, unless its type is OK, a cancel button,
+/// shown with a DialogCmd ("Cmd").
 /// </summary>
 public class UI_Dialog : UIBase
 {
@@ -43,6 +51,7 @@ public class UI_Dialog : UIBase
 		argsBox.Get("Cmd", out _cmd);
 		CGet<TextMeshProUGUI>("Title").text = _cmd.Title;
 		CGet<TextMeshProUGUI>("Content").text = _cmd.Content;
+		CGet<CButton>("Cancel").gameObject.SetActive(_cmd.Type != (int)DialogType.OK);
 	}
 
 	private void Update()
@@ -53,9 +62,10 @@ public class UI_Dialog : UIBase
 
 	protected override void OnClick(CButton btn)
 	{
-		if (btn.name != "Confirm")
+		if (btn.name == "Confirm")
+			_cmd.Yes?.Invoke();
+		else if (btn.name != "Cancel")
 			return;
-		_cmd.Yes?.Invoke();
 		QuickHide();
 	}
 }
