@@ -32,6 +32,16 @@ public class ItemView : Refers
 	}
 
 	/// <summary>
+	/// The item tip is off while the PointerTrigger is, leaving the pointer to the tips over the
+	/// view; SetData turns it on again.
+	/// </summary>
+	private void Update()
+	{
+		if (!GetComponent<PointerTrigger>().enabled)
+			GetComponent<MouseTipDisplayer>().enabled = false;
+	}
+
+	/// <summary>
 	/// The icon inside its back and the count inside its box; a view can be filled before it wakes.
 	/// </summary>
 	private void MakeParts()
