@@ -14,8 +14,8 @@ public enum EGameState
 /// <summary>
 /// The program's start, the scene's first object. Awake loads the text and then the config tables
 /// (their rows read the text) once per run, connects the bridge to the backend the scene gives it,
-/// starts the display-event handler, the models that follow the backend's data and the UI manager;
-/// Update pumps the bridge once a frame.
+/// starts the display-event handler, the models that follow the backend's data and the UI manager,
+/// and shows the month-advance confirmation when asked; Update pumps the bridge once a frame.
 /// </summary>
 public class Game : MonoBehaviour
 {
@@ -66,6 +66,7 @@ public class Game : MonoBehaviour
 		SingletonObject.getInstance<TimeManager>();
 		SingletonObject.getInstance<WorldMapModel>();
 		GEvent.Add(EEvents.LoadingProgress, OnLoadingProgress);
+		GEvent.Add(UiEvents.ShowAdvanceMonthConfirm, OnShowAdvanceMonthConfirm);
 		new GameObject("UIRoot").AddComponent<UIManager>();
 	}
 
@@ -77,6 +78,7 @@ public class Game : MonoBehaviour
 	private void OnDestroy()
 	{
 		GEvent.Remove(EEvents.LoadingProgress, OnLoadingProgress);
+		GEvent.Remove(UiEvents.ShowAdvanceMonthConfirm, OnShowAdvanceMonthConfirm);
 	}
 
 	/// <summary>
@@ -108,6 +110,16 @@ public class Game : MonoBehaviour
 		args.Get("OnLoadingFinish", out _onLoadingFinish);
 		args.Get("OnLoadingStart", out Action onLoadingStart);
 		onLoadingStart();
+	}
+
+	/// <summary>
+	/// The month-advance confirmation, asked for when the days of the month run out, is shown with
+	/// the event's arguments.
+	/// </summary>
+	private void OnShowAdvanceMonthConfirm(ArgumentBox args)
+	{
+		UIElement.AdvanceMonthConfirm.SetOnInitArgs(args);
+		UIManager.Instance.ShowUI(UIElement.AdvanceMonthConfirm);
 	}
 
 	private void OnLoadingProgress(ArgumentBox args)

@@ -44,6 +44,7 @@ public class AdvanceConfirmTests
         Assert.Equal(new[] { "1/9 AdvanceDaysInMonth(20)" }, Scene.Backend.Log);
         Assert.Single(raised);
         Assert.False(UIElement.AdvanceConfirm.Exist);
+        Assert.Equal((true, raised[0]), (UIElement.AdvanceMonthConfirm.Exist, (object)UIElement.AdvanceMonthConfirm.UiBaseAs<UIBase>().InitArgs));
     }
 
     [Theory]

@@ -12,6 +12,7 @@ public partial class UIElement
 	private static readonly List<UIElement> _all = new List<UIElement>();
 
 	public static readonly UIElement AdvanceConfirm = new UIElement("AdvanceConfirm", typeof(UI_AdvanceConfirm), UILayouts.AdvanceConfirm);
+	public static readonly UIElement AdvanceMonthConfirm = new UIElement("AdvanceMonthConfirm");
 	public static readonly UIElement Adventure = new UIElement("Adventure");
 	public static readonly UIElement AdventurePrepare = new UIElement("AdventurePrepare");
 	public static readonly UIElement BlackMask = new UIElement("BlackMask", typeof(UI_BlackMask));
