@@ -8,6 +8,7 @@ internal static partial class UILayouts
 	{
 		foreach (string button in new[] { "Decrease", "Increase", "BtnYes", "BtnNo" })
 			ui.CGet<CButton>(button);
+		ui.CGet<CSlider>("Slider").wholeNumbers = true;
 	}
 
 	internal static void Dialog(UIBase ui)
