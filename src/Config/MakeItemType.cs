@@ -23,7 +23,8 @@ namespace Config
 	}
 
 	/// <summary>
-	/// Rows made for this project: the two kinds the herbs 196 to 199 make (2 and 172).
+	/// Rows made for this project: the kinds the herbs 140 to 201 make, 2 and one a herb series (158
+	/// to 173, each with subtype 2).
 	/// </summary>
 	public class MakeItemType : ConfigTable<MakeItemTypeItem>
 	{
@@ -31,11 +32,12 @@ namespace Config
 
 		public override void Init()
 		{
-			_dataArray = new List<MakeItemTypeItem>(173);
+			_dataArray = new List<MakeItemTypeItem>(174);
 			AddNullSlots(2);
 			_dataArray.Add(new MakeItemTypeItem(2, 2, new List<short> { 0, 1 }));
-			AddNullSlots(169);
-			_dataArray.Add(new MakeItemTypeItem(172, 172, new List<short> { 2 }));
+			AddNullSlots(155);
+			for (short id = 158; id <= 173; id++)
+				_dataArray.Add(new MakeItemTypeItem(id, id, new List<short> { 2 }));
 		}
 	}
 
@@ -82,7 +84,7 @@ namespace Config
 	}
 
 	/// <summary>
-	/// Rows made for this project: the subtypes of make item types 2 and 172.
+	/// Rows made for this project: the subtypes of make item type 2 (0 and 1) and of 158 to 173 (2).
 	/// </summary>
 	public class MakeItemSubType : ConfigTable<MakeItemSubTypeItem>
 	{
