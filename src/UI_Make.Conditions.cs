@@ -179,13 +179,13 @@ public partial class UI_Make
 			this._makeButtonPrev.interactable = this._makeCount > 1;
 			this._makeButtonNext.interactable = this._makeCount < this._currentTool.Durability;
 		}
-		if (!this.CheckTool(this._makeCount) || !this.Needs(this._makeItemTypeId != -1, 1074))
+		if (!this.Needs(this._makeItemTypeId != -1, 1074))
 			return;
 		this.UpdateMakeResources();
 		// One day an item, as the backend keeps the job.
 		this._makeTime = this._makeCount;
 		this._makeTimeLabel.text = LocalStringManager.GetFormat(1077, new object[] { this._makeTime });
-		if (!this.Needs(Enumerable.Range(0, ResourceInts.Count).All(i => this._curMakeResourceCountInts[i] <= this._maxMakeResourceCountInts[i]), 1096))
+		if (!this.CheckTool(this._makeCount) || !this.Needs(Enumerable.Range(0, ResourceInts.Count).All(i => this._curMakeResourceCountInts[i] <= this._maxMakeResourceCountInts[i]), 1096))
 			return;
 		int required = this.GetMakeResult().TargetResultItem.LifeSkillRequiredAttainment - this._attainmentRequirementReduceValue;
 		int attainment = ((this._lifeSkillAttainments != null) ? this._lifeSkillAttainments[this._curLifeSkillType] : 0) + Config.CraftTool.Instance[this._currentTool.Key.TemplateId].AttainmentBonus;
@@ -294,9 +294,13 @@ public partial class UI_Make
 		foreach (string list in new[] { "ItemViewMaterial", "ItemViewEquip", "ItemViewTools", "ItemViewSlot" })
 			ui.Keep(list, Part(list, ui.CGet<GameObject>(list + "Frame").transform).AddComponent<ItemScrollView>());
 		ui.Keep("SlotTemplate", Part("SlotTemplate", ui.CGet<GameObject>("Slots").transform).AddComponent<Refers>());
+		// The Make tab's toggle shows the make group, the resource total among it, only while it is on.
+		Refers make = ui.CGet<Refers>("Make");
+		make.gameObject.SetActive(false);
+		tabPanel.transform.Find(nameof(UIMakeTab.Make)).GetComponent<CToggle>().onValueChanged.AddListener(make.gameObject.SetActive);
+		ui.Keep("TotalCountLabelFrame", Part("TotalCountLabelFrame", make.transform));
 		foreach (string label in new[] { "TotalCountLabel", "ToolDurabilityText", "ToolAddAttainmentText" })
 			ui.Keep(label, Part(label, ui.CGet<GameObject>(label + "Frame").transform).AddComponent<TextMeshProUGUI>());
-		Refers make = ui.CGet<Refers>("Make");
 		make.Keep("TimeLabel", Part("TimeLabel", make.CGet<GameObject>("TimeFrame").transform).AddComponent<TextMeshProUGUI>());
 		Refers resources = ui.CGet<Refers>("RequireResourceList");
 		Transform pile = make.CGet<Refers>("Template").transform;

@@ -256,7 +256,7 @@ public partial class UI_Make : UIBase
 				particle.Simulate(0.42f, true, true);
 			}
 		}
-		ParticleEventHandler particleEventHandler = base.CGet<GameObject>("Effects").GetComponentInChildren<ParticleEventHandler>();
+		ParticleEventHandler particleEventHandler = base.CGet<GameObject>("Effects").GetComponentInChildren<ParticleEventHandler>(true);
 		// The listener list is cleared first so a reopened screen does not stack stop handlers.
 		// When the particles stop, the centre effect returns to its still frame.
 		particleEventHandler.ParticleSystemStoppedEvent.RemoveAllListeners();
@@ -1073,6 +1073,8 @@ public partial class UI_Make : UIBase
 			this._makeTypeDict[i] = Config.MakeItemType.Instance[i].MakeItemSubTypes;
 		});
 		this._makePageSwitchController.gameObject.SetActive(true);
+		this._makeButtonPrev.gameObject.SetActive(true);
+		this._makeButtonNext.gameObject.SetActive(true);
 		this._makePageSwitchController.InitPageCount(this._makeTypeList.Count, new Func<int, Refers, float>(this.RefreshPageItem), new Action<Refers, bool>(this.SetPageItemSelectState), 0);
 		this._makeRequireResourceList.gameObject.SetActive(true);
 		this._makeTotalCountLabel.transform.parent.gameObject.SetActive(true);

@@ -12,7 +12,7 @@ public class MakeTests
     private static readonly UIElement Make = UIElement.Make;
 
     /// <summary>
-    /// The player with a forging tool (501) and an herbalist's tool (502), herbs (503), poisons of
+    /// The player with a forging tool (501) and an herbalist's tool (502), herbs (503, 508), poisons of
     /// grade 2 (504) and 5 (505), antidotes of grade 1 (506) and 6 (507), a damaged weapon (601), a
     /// weapon poisoned at grade 5 (602), metal for refining (603, and 604 in storage), and a building.
     /// </summary>
@@ -20,11 +20,12 @@ public class MakeTests
       ""TaiwuCharId"": 1, ""CurrDate"": 14, ""DaysInCurrMonth"": 10,
       ""Characters"": [ { ""Id"": 1, ""Resources"": [0, 0, 0, 0, 0, 200, 100, 0],
         ""LifeSkillAttainments"": [0, 0, 0, 0, 0, 0, 40, 0, 50, 0, 0, 0, 0, 0, 0, 0],
-        ""Inventory"": [501, 502, 503, 504, 505, 506, 507, 601, 602, 603] } ],
+        ""Inventory"": [501, 502, 503, 508, 504, 505, 506, 507, 601, 602, 603] } ],
       ""Items"": [
         { ""Id"": 501, ""ItemType"": 6, ""TemplateId"": 0, ""Durability"": 20, ""MaxDurability"": 20 },
         { ""Id"": 502, ""ItemType"": 6, ""TemplateId"": 1, ""Durability"": 20, ""MaxDurability"": 20 },
         { ""Id"": 503, ""ItemType"": 5, ""TemplateId"": 197, ""Amount"": 3 },
+        { ""Id"": 508, ""ItemType"": 5, ""TemplateId"": 141 },
         { ""Id"": 504, ""ItemType"": 8, ""TemplateId"": 0, ""Amount"": 2 },
         { ""Id"": 505, ""ItemType"": 8, ""TemplateId"": 1 },
         { ""Id"": 506, ""ItemType"": 8, ""TemplateId"": 2, ""Amount"": 2 },
@@ -71,6 +72,14 @@ public class MakeTests
     {
         Open(UI_Make.UIMakeTab.Make, 8, indoors: true);
         Ui.Click(Make, "ItemViewTools/0");
+        Ui.Click(Make, "ItemViewMaterial/1");
+        Assert.Equal("MakeItemType_language_158", Ui.Text(Make, "PageSwitchController/0/Label"));
+        Ui.Click(Make, "PageSwitchController/1/Toggle");
+        Ui.Click(Make, "SubTitleGroup/0");
+        Ui.Click(Make, "TabPanel/Repair");
+        Assert.False(Ui.Find(Make, "TotalCountLabelFrame").activeInHierarchy);
+        Ui.Click(Make, "TabPanel/Make");
+        Ui.Click(Make, "ItemViewTools/0");
         Ui.Click(Make, "ItemViewMaterial/0");
         Ui.Click(Make, "PageSwitchController/1/Toggle");
         Ui.Click(Make, "SubTitleGroup/0");
@@ -96,6 +105,13 @@ public class MakeTests
         Assert.Contains("12/27 OnMakeItemsCollected({AreaId: 137, BlockId: 12, BuildingBlockIndex: 0}, 5, True)", Scene.Backend.Log);
         Assert.Equal(2, Scene.Backend.World.Items.Last().Amount);
         Assert.Empty(Scene.Backend.World.MakeJobs);
+
+        Ui.Click(Make, "ItemViewMaterial/0");
+        Ui.Click(Make, "PageSwitchController/1/Toggle");
+        Ui.Click(Make, "SubTitleGroup/0");
+        Ui.Click(Make, "ButtonCancel");
+        OpenMake(UI_Make.UIMakeTab.Make, 8, indoors: true);
+        Assert.False(Ui.Find(Make, "ItemViewTargetSelected").activeSelf);
     }
 
     [Fact]
