@@ -151,6 +151,7 @@ public class UI_GetItem : UIBase
     CGet<Refers>("Kidnap").gameObject.SetActive(false);
     CGet<GameObject>("CharacterScrollView").SetActive(false);
     CGet<GameObject>("ChickenObj").SetActive(false);
+    CGet<GameObject>("IntoWarehouseInfo").SetActive(false);
     if (_itemList.Count > 0)
     {
       // The broken tool is appended so it shares the scroll. OnRenderItem finds it again by
@@ -409,14 +410,14 @@ public class UI_GetItem : UIBase
         }
       }
     }));
-    // The sequence is built before OnInit sets the items, so this wait is empty and the window
-    // accepts a close once the title has dropped.
-    AnimSequenceIn.AppendInterval(0.2f * _itemList.Count);
-    AnimSequenceIn.AppendCallback(new TweenCallback(() =>
+    // The wait matches the stagger. For example, five items wait 1 second before the window
+    // accepts a close.
+    AnimSequenceIn.AppendCallback(() => DOTween.Sequence().AppendInterval(0.2f * _itemList.Count).AppendCallback(new TweenCallback(() =>
     {
+      if (_isShowAll) return;
       closeBtn.interactable = true;
       _isShowAll = true;
-    }));
+    })));
     AnimSequenceIn.Pause();
 
     AnimSequenceOut = DOTween.Sequence();
@@ -535,7 +536,7 @@ public class UI_GetItem : UIBase
     var (addressTitle, keyName) = role.FullName.GetName(role.Gender, SingletonObject.getInstance<BasicGameData>().CustomTexts);
     charRefers.CGet<TextMeshProUGUI>("Name").text = addressTitle + keyName;
     charRefers.CGet<TextMeshProUGUI>("Age").text = LocalStringManager.GetFormat("General_StarCard_Age", role.CurrAge);
-    charRefers.CGet<TextMeshProUGUI>("Born").text = Config.Month.Instance[(sbyte)role.BirthDate].Name;
+    charRefers.CGet<TextMeshProUGUI>("Born").text = Config.Month.Instance[(role.BirthDate % 12 + 12) % 12].Name;
   }
   private void RenderChicken()
   {

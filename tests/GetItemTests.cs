@@ -21,7 +21,7 @@ public class GetItemTests
       ""Characters"": [
         { ""Id"": 1, ""Surname"": ""Lin"", ""GivenName"": ""Yao"", ""CombatSkillPowers"": { ""159"": 60 } },
         { ""Id"": 2, ""Surname"": ""Shen"", ""GivenName"": ""Qiu"", ""Age"": 34, ""BirthDate"": 7 },
-        { ""Id"": 3, ""Surname"": ""Wu"", ""GivenName"": ""Ji"", ""Age"": 20, ""BirthDate"": 1 }
+        { ""Id"": 3, ""Surname"": ""Wu"", ""GivenName"": ""Ji"", ""Age"": 20, ""BirthDate"": -1 }
       ],
       ""Items"": [ { ""Id"": 101, ""ItemType"": 10, ""TemplateId"": 303, ""Durability"": 45, ""MaxDurability"": 45 } ]
     }";
@@ -79,6 +79,13 @@ public class GetItemTests
         Assert.True(Ui.Find(Popup, "ChickenObj").activeSelf);
         Assert.Equal("Chicken_language_1", Ui.Text(Popup, "ChickenName"));
         Assert.Equal("RemakeResources/Textures/Chicken/chicken_1", Ui.Find(Popup, "ChickenImg").GetComponent<CRawImage>().texture.name);
+
+        UIManager.Instance.HideUI(Popup);
+        Engine.RunFrames(2);
+        Open("获得物品", new ArgumentBox().SetObject("DisplayData", new List<ItemDisplayData> { Item(5, 101) }).Set("IntoWarehouse", true));
+        Assert.False(Ui.Find(Popup, "ChickenName").activeInHierarchy);
+        Open("获得元鸡", new ArgumentBox().Set("ChickenTemplateId", (short)1));
+        Assert.False(Ui.Find(Popup, "IntoWarehouseInfo").activeSelf);
     }
 
     [Fact]
@@ -92,6 +99,7 @@ public class GetItemTests
         Assert.True(Ui.Find(Popup, "CharacterScrollView").activeSelf);
         Assert.Equal(("ShenQiu", "34岁", "八月"), (Ui.Text(Popup, "CharacterScrollView/0/Name"), Ui.Text(Popup, "CharacterScrollView/0/Age"), Ui.Text(Popup, "CharacterScrollView/0/Born")));
         Assert.Equal("WuJi", Ui.Text(Popup, "CharacterScrollView/1/Name"));
+        Assert.Equal("十二月", Ui.Text(Popup, "CharacterScrollView/1/Born"));
 
         UIManager.Instance.HideUI(Popup);
         Engine.RunFrames(2);
@@ -128,6 +136,7 @@ public class GetItemTests
         Open("习得功法", new ArgumentBox().Set("CombatSkillId", (short)159));
         Engine.RunFrames(2);
         Assert.False(Ui.Find(Popup, "BreakResult").activeSelf);
+        Assert.False(Ui.Find(Popup, "BreakInfo").activeInHierarchy);
     }
 
     private static string Text(Transform row, string part) => row.GetComponent<Refers>().CGet<TextMeshProUGUI>(part).text;
