@@ -70,6 +70,8 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
 			GridLayoutGroup layout = ContentView.GetComponent<GridLayoutGroup>();
 			string poolObjectKey = null;
 			bool noContent = true;
+			// The timeline filter offers the secrets' years only while secrets show.
+			TimelineFilterBar.gameObject.SetActive(normal.Count == 0);
 			// A non-empty normal list takes priority; secret information is shown only when there
 			// is no normal information.
 			if (normal.Count > 0)

@@ -5,14 +5,18 @@ using UnityEngine.UI;
 internal static partial class UILayouts
 {
 	/// <summary>
-	/// The information page: its grid of cards, its list holder and timeline filter, and the two
-	/// hidden card templates it pools.
+	/// The information page: its grid of cards, its list holder with a toggle per filter index, its
+	/// timeline filter's row of toggles, and the two hidden card templates it pools.
 	/// </summary>
 	internal static void CharacterMenuInformation(UIBase ui)
 	{
 		var page = (UI_CharacterMenuInformation)ui;
 		page.ContentView = (RectTransform)page.CGet<GridLayoutGroup>("ContentView").transform;
+		Transform filters = page.CGet<CToggleGroup>("SortAndFilter").transform;
+		for (int index = 0; index < 6; index++)
+			Child(index.ToString(), filters).AddComponent<CToggle>().Key = index;
 		page.SortAndFilter = page.CGet<InformationSortAndFilter>("SortAndFilter");
+		page.CGet<SubTogGroup>("TimelineFilterBar");
 		page.TimelineFilterBar = page.CGet<SecretInformationTimelineFilter>("TimelineFilterBar");
 		page.InformationTemplate = NormalInformationCard(page.CGet<Refers>("InformationTemplate"));
 		page.SecretInformationTemplate = SecretInformationCard(page.CGet<Refers>("SecretInformationTemplate"));
@@ -36,14 +40,15 @@ internal static partial class UILayouts
 	}
 
 	/// <summary>
-	/// A secret information card: the holder count inside its holder, and the authority cost naming
-	/// its icon.
+	/// A secret information card: the holder count inside its holder, the authority cost naming
+	/// its icon, and the secret's tooltip.
 	/// </summary>
 	internal static Refers SecretInformationCard(Refers secret)
 	{
 		InformationCard(secret, new Vector2(240, 160));
 		secret.Keep("HolderCount", Child("HolderCount", secret.CGet<GameObject>("HolderCountHolder").transform).AddComponent<TextMeshProUGUI>());
 		secret.CGet<TextMeshProUGUI>("AuthorityCost").gameObject.AddComponent<TMPTextSpriteHelper>();
+		secret.CGet<MouseTipDisplayer>("TipsTrigger").Type = TipType.SecretInformation;
 		return secret;
 	}
 

@@ -5,8 +5,9 @@ using GameData.Domains.Information;
 using UnityEngine;
 
 /// <summary>
-/// Groups secrets by the year of their date and switches to the latest year: OnGroupSwitch gets
-/// that year's secrets.
+/// Groups secrets by the year of their date, one toggle a year in order (its SubTogGroup, each
+/// labelled with its year): turning one on hands that year's secrets to OnGroupSwitch. Refresh
+/// turns the latest year's on.
 /// </summary>
 public class SecretInformationTimelineFilter : MonoBehaviour
 {
@@ -16,11 +17,16 @@ public class SecretInformationTimelineFilter : MonoBehaviour
 	{
 		TimeManager time = SingletonObject.getInstance<TimeManager>();
 		// The date follows the raw data's leading byte.
-		IGrouping<int, SecretInformationDisplayData> latest = secrets
+		List<IGrouping<int, SecretInformationDisplayData>> groups = secrets
 			.GroupBy(secret => time.GetYearByDate(BitConverter.ToInt32(secret.RawData.RawData, 1)))
 			.OrderBy(group => group.Key)
-			.LastOrDefault();
-		if (latest != null)
-			OnGroupSwitch?.Invoke(latest.ToList());
+			.ToList();
+		GetComponent<SubTogGroup>().UpdateGroup(groups.Select(group => group.Key + LocalStringManager.Get(LanguageKey.LK_Year)).ToList(), (isOn, index) =>
+		{
+			if (isOn)
+				OnGroupSwitch?.Invoke(groups[index].ToList());
+		});
+		if (groups.Count > 0)
+			transform.GetChild(groups.Count - 1).GetComponent<CToggle>().isOn = true;
 	}
 }

@@ -26,5 +26,8 @@ public class MouseTipBase : UIBase
 		string[] presetParam = MouseTipManager.Instance.ShowingPresetParam;
 		for (int i = 0; i < (presetParam?.Length ?? 0); i++)
 			CGet<TextMeshProUGUI>("Param" + i).text = presetParam[i];
+		// An earlier tip's texts beyond these are cleared.
+		for (int i = presetParam?.Length ?? 0; transform.Find("Param" + i) != null; i++)
+			CGet<TextMeshProUGUI>("Param" + i).text = "";
 	}
 }

@@ -14,6 +14,7 @@ public enum TipType
 	Food,
 	EatingItems,
 	InnateFiveElements,
+	SecretInformation,
 }
 
 /// <summary>
