@@ -207,6 +207,7 @@ public partial class UI_ExchangeBook : UIBase
                             _npcLoads.RemoveAt(0);
                             _npcLoads.Insert(0, npcResLoad);
                         }
+                        _npcLoads.Add(npcResLoad);
                     }
                     else if (dataUid.DomainId == 4 && dataUid.DataId == 0
                     && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == 34)
@@ -470,7 +471,12 @@ public partial class UI_ExchangeBook : UIBase
             // A stack larger than one opens the number picker with a range from 1 to the stack
             // size. The chosen count arrives through confirmAction. A single copy moves straight
             // away.
-            Action<int> confirmAction = (int value) => { this.PutBookBack(itemView, value, isTaiwu); UpdateAuthorityAndLoad(); UpdateConfirmButton(); };
+            Action<int> confirmAction = (int value) =>
+            {
+                this.PutBookBack(itemView, value, isTaiwu);
+                UpdateAuthorityAndLoad();
+                UpdateConfirmButton();
+            };
             UIElement.NumberSetter.SetOnInitArgs(EasyPool.Get<ArgumentBox>().Set("Min", 1).Set("Max", itemView.Data.Amount).Set("Cur", 1).SetObject("ConfirmAction", confirmAction));
             UIManager.Instance.ShowUI(UIElement.NumberSetter);
         }
@@ -527,7 +533,12 @@ public partial class UI_ExchangeBook : UIBase
         //数量大于1显示滑动条
         if (itemView.Data.Amount > 1)
         {
-            Action<int> confirmAction = (int value) => { this.PutShopItemToTrade(itemView, value, isTaiwu); UpdateAuthorityAndLoad(); UpdateConfirmButton(); };
+            Action<int> confirmAction = (int value) =>
+            {
+                this.PutShopItemToTrade(itemView, value, isTaiwu);
+                UpdateAuthorityAndLoad();
+                UpdateConfirmButton();
+            };
             UIElement.NumberSetter.SetOnInitArgs(EasyPool.Get<ArgumentBox>().Set("Min", 1).Set("Max", itemView.Data.Amount).Set("Cur", 1).SetObject("ConfirmAction", confirmAction));
             UIManager.Instance.ShowUI(UIElement.NumberSetter);
         }
@@ -802,8 +813,12 @@ public partial class UI_ExchangeBook : UIBase
                     Serializer.Deserialize(dataPool, offset, ref templist);
                     _taiwuItems = templist.FindAll(data => data.Key.ItemType == 10);
                     foreach (ItemDisplayData data in _taiwuItems)
+                    {
                         if (data.Key.Equals(_curReadingBook) || (_referenceBooks != null && Array.IndexOf(_referenceBooks, data.Key) >= 0))
+                        {
                             data.UsingType = ItemDisplayData.ItemUsingType.Reading;
+                        }
+                    }
                 });
             AsynchMethodCall(4, 21, _taiwuAndNpcIds[1],
                 delegate (int offset, RawDataPool dataPool)

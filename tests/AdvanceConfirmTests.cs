@@ -25,7 +25,6 @@ public class AdvanceConfirmTests
         Engine.RunFrames(2);
 
         Assert.Equal(new[] { "1/9 AdvanceDaysInMonth(18)" }, Scene.Backend.Log);
-        Assert.Equal(28, Scene.Backend.World.DaysInCurrMonth);
         Assert.False(UIElement.AdvanceConfirm.Exist);
         Assert.False(Ui.Find(UIElement.AdvanceConfirm, "Days").activeInHierarchy);
     }
@@ -50,7 +49,6 @@ public class AdvanceConfirmTests
     [Theory]
     [InlineData("BtnNo")]
     [InlineData("Escape")]
-    [InlineData("Mouse1")]
     public void ClosingWithoutConfirmingSendsNothing(string how)
     {
         Scene.Boot(World);

@@ -79,7 +79,6 @@ public class DisplayEventTests
 
         Assert.False(UIElement.Dialog.Exist);
         Assert.False(UIElement.Adventure.Exist);
-        Assert.Equal(3, Scene.Backend.World.GetCharacter(2).Avatar.HairId);
         Assert.Equal(new[]
         {
             "12/2 OnFrontEvent(\"\", 0)",

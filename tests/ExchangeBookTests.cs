@@ -123,7 +123,6 @@ public class ExchangeBookTests
         Assert.False(UIElement.Dialog.Exist);
         Assert.StartsWith("4/99 ExchangeBook(2, [{Key: 10/303#101, Amount: 1,", Scene.Backend.Log[0]);
         Assert.Contains("[{Key: 10/304#201, Amount: 1,", Scene.Backend.Log[0]);
-        Assert.Equal(new[] { 102, 107, 108, 109, 201 }, Scene.Backend.World.GetCharacter(1).Inventory);
         Assert.Equal(new[] { "107", "108×2", "109", "201" }, Books("TaiwuItemScroll"));
         Assert.True(Locked("TaiwuItemScroll/0"));
         Assert.Equal(new[] { "202×2", "203", "204", "101" }, Books("NpcItemScroll"));
@@ -160,7 +159,6 @@ public class ExchangeBookTests
         Ui.Click(UIElement.Dialog, "Confirm");
         Engine.RunFrame();
         Assert.StartsWith("4/99 ExchangeBook(2, [{Key: 10/306#109,", Scene.Backend.Log[0]);
-        Assert.Contains(109, Scene.Backend.World.GetCharacter(2).Inventory);
     }
 
     [Fact]

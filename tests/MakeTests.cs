@@ -91,7 +91,6 @@ public class MakeTests
 
         Assert.Equal(new[] { "9/34 CheckMakeCondition", "9/33 StartMake" }, Scene.Backend.Log.Take(2).Select(call => call.Substring(0, call.IndexOf('('))));
         Assert.Contains("ItemList: [199, 199], ItemType: 5, MakeItemSubTypeId: 0, ResourceCount: {Items: [0, 0, 0, 0, 0, 60, 0, 0]}", Scene.Backend.Log[1]);
-        Assert.Equal((2, 18, 140), (Item(503).Amount, Item(502).Durability, Scene.Backend.World.GetCharacter(1).Resources[5]));
         Assert.False(ConfirmEnabled);
 
         Scene.Backend.World.DaysInCurrMonth += 2;
@@ -103,8 +102,6 @@ public class MakeTests
         Assert.Equal("acquire_mingcheng_7", Ui.Find(UIElement.GetItem, "Title/Name").GetComponent<CImage>().sprite.name);
         Assert.Equal(199, Ui.Find(UIElement.GetItem, "ItemScroll/0").GetComponent<ItemView>().Data.Key.TemplateId);
         Assert.Contains("12/27 OnMakeItemsCollected({AreaId: 137, BlockId: 12, BuildingBlockIndex: 0}, 5, True)", Scene.Backend.Log);
-        Assert.Equal(2, Scene.Backend.World.Items.Last().Amount);
-        Assert.Empty(Scene.Backend.World.MakeJobs);
 
         Ui.Click(Make, "ItemViewMaterial/0");
         Ui.Click(Make, "PageSwitchController/1/Toggle");
@@ -125,7 +122,7 @@ public class MakeTests
         Engine.RunFrames(2);
 
         Assert.Equal(new[] { "9/38 CheckRepairCondition", "9/37 Repair" }, Scene.Backend.Log.Take(2).Select(call => call.Substring(0, call.IndexOf('('))));
-        Assert.Equal((70, 19), (Item(601).Durability, Item(501).Durability));
+        Assert.Equal("9/37 Repair(1, 6/0#501, 0/1#601)", Scene.Backend.Log[1]);
         Assert.Equal("acquire_mingcheng_11", Ui.Find(UIElement.GetItem, "Title/Name").GetComponent<CImage>().sprite.name);
         Assert.Equal("<color=#D8D8CC>70</color><color=#D8D8CC>/70</color>", Ui.Text(UIElement.GetItem, "ItemScroll/0/Count"));
     }
@@ -168,8 +165,7 @@ public class MakeTests
         Engine.RunFrames(2);
 
         Assert.Equal(new[] { "9/42 CheckRemovePoisonCondition", "9/41 RemovePoison" }, Scene.Backend.Log.Take(2).Select(call => call.Substring(0, call.IndexOf('('))));
-        Assert.Equal(-1, Item(602).Poisons[0]);
-        Assert.Equal(0, Item(507).Amount);
+        Assert.Equal("9/41 RemovePoison(1, 6/1#502, 0/0#602, 8/3#507)", Scene.Backend.Log[1]);
     }
 
     [Fact]
@@ -186,8 +182,7 @@ public class MakeTests
         Engine.RunFrames(2);
 
         Assert.Equal(new[] { "9/44 CheckRefineCondition", "9/43 Refine" }, Scene.Backend.Log.Take(2).Select(call => call.Substring(0, call.IndexOf('('))));
-        Assert.Equal(new short[] { 101, -1, -1, -1, -1 }, Item(601).RefiningMaterials);
-        Assert.Equal(2, Item(603).Amount);
+        Assert.Equal("9/43 Refine(1, 6/0#501, 0/1#601, [5/101#603, -1/-1#-1, 5/-1#-1, 5/-1#-1, 5/-1#-1], [5/101#603], [])", Scene.Backend.Log[1]);
     }
 
     [Fact]

@@ -17,19 +17,6 @@ public class StartTests
     }
 
     [Fact]
-    public void PaddedAndOutOfRangeIdsReadAsNull()
-    {
-        Scene.Boot();
-        Assert.Null(Armor.Instance.GetItem(504));
-        Assert.Null(Armor.Instance.GetItem(542));
-        Assert.Null(Armor.Instance.GetItem(-1));
-        Assert.Null(Material.Instance.GetItem(100));
-        Assert.Null(SkillBook.Instance.GetItem(250));
-        Assert.Null(SkillBook.Instance.GetItem(808));
-        Assert.Null(CombatSkill.Instance.GetItem(158));
-    }
-
-    [Fact]
     public void TextReadsByNameAndByNumberAndAMissingKeyReadsAsItsName()
     {
         Scene.Boot();

@@ -33,7 +33,7 @@ public partial class UIElement
 	public static readonly UIElement GMWindow = new UIElement("GMWindow", typeof(UI_GMWindow));
 	public static readonly UIElement LegacyActivate = new UIElement("LegacyActivate");
 	public static readonly UIElement LifeSkillBattle = new UIElement("LifeSkillBattle");
-	public static readonly UIElement Make = new UIElement("Make", typeof(UI_Make), UI_Make.Layout);
+	public static readonly UIElement Make = new UIElement("Make", typeof(UI_Make), UILayouts.Make);
 	public static readonly UIElement MapBlockCharList = new UIElement("MapBlockCharList", typeof(UI_MapBlockCharList));
 	public static readonly UIElement MonthNotify = new UIElement("MonthNotify");
 	public static readonly UIElement NumberSetter = new UIElement("NumberSetter", typeof(UI_NumberSetter), UILayouts.NumberSetter);

@@ -45,11 +45,4 @@ internal static partial class UILayouts
 		page.CGet<GameObject>("DropItemToInventory").SetActive(false);
 		page.CGet<CImage>("InnateFiveElementsType").gameObject.AddComponent<MouseTipDisplayer>().Type = TipType.InnateFiveElements;
 	}
-
-	private static GameObject Child(string name, Transform parent)
-	{
-		var child = new GameObject(name);
-		child.transform.SetParent(parent, false);
-		return child;
-	}
 }

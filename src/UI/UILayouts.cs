@@ -1,3 +1,5 @@
+using UnityEngine;
+
 /// <summary>
 /// The parts of each UI that its code reaches without making them by name (buttons routed to
 /// OnClick by name, children found by Find or walked by index): what a prefab would hold.
@@ -15,5 +17,15 @@ internal static partial class UILayouts
 	{
 		ui.CGet<CButton>("Confirm");
 		ui.CGet<CButton>("Cancel");
+	}
+
+	/// <summary>
+	/// A new object of that name under the parent.
+	/// </summary>
+	internal static GameObject Child(string name, Transform parent)
+	{
+		var child = new GameObject(name);
+		child.transform.SetParent(parent, false);
+		return child;
 	}
 }

@@ -174,19 +174,12 @@ public class CScrollRect : ScrollRect
 	private CScrollRect Parts()
 	{
 		if (viewport == null)
-			viewport = (RectTransform)MakePart("Viewport", transform).transform;
+			viewport = (RectTransform)UILayouts.Child("Viewport", transform).transform;
 		if (content == null)
-			content = (RectTransform)MakePart("Content", viewport).transform;
+			content = (RectTransform)UILayouts.Child("Content", viewport).transform;
 		if (verticalScrollbar == null)
-			verticalScrollbar = MakePart("Scrollbar", transform).AddComponent<Scrollbar>();
+			verticalScrollbar = UILayouts.Child("Scrollbar", transform).AddComponent<Scrollbar>();
 		return this;
-	}
-
-	private static GameObject MakePart(string name, Transform parent)
-	{
-		var part = new GameObject(name);
-		part.transform.SetParent(parent, false);
-		return part;
 	}
 }
 

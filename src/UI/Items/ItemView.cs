@@ -49,15 +49,8 @@ public class ItemView : Refers
 		Transform iconBack = CGet<CImage>("IconBack").transform;
 		if (iconBack.Find("Icon") != null)
 			return;
-		Keep("Icon", Part("Icon", iconBack).AddComponent<CImage>());
-		Keep("Count", Part("Count", CGet<GameObject>("CountBack").transform).AddComponent<TextMeshProUGUI>());
-	}
-
-	private static GameObject Part(string name, Transform parent)
-	{
-		var part = new GameObject(name);
-		part.transform.SetParent(parent, false);
-		return part;
+		Keep("Icon", UILayouts.Child("Icon", iconBack).AddComponent<CImage>());
+		Keep("Count", UILayouts.Child("Count", CGet<GameObject>("CountBack").transform).AddComponent<TextMeshProUGUI>());
 	}
 
 	/// <summary>
