@@ -70,6 +70,7 @@ public class EquipmentPageTests
         Assert.Equal("4/18 ChangeEquipment(1, 6, -1, 1/506#306)", Scene.Backend.Log.Last());
         Assert.Equal(-1, Scene.Backend.World.GetCharacter(1).Equipment[6]);
         Assert.True(Ui.Find(Menu, "EquipSlot/6/EmptyTips").activeInHierarchy);
+        Assert.False(Ui.Find(Menu, "EquipSlot/6/Name").activeInHierarchy);
     }
 
     [Fact]

@@ -1,3 +1,4 @@
+using TMPro;
 using UnityEngine;
 
 internal static partial class UILayouts
@@ -15,7 +16,8 @@ internal static partial class UILayouts
 
 	/// <summary>
 	/// The equipment page: 12 slots (their icon inside its back, which is both drag source and drop
-	/// target and carries the tooltip), the equip plan toggles inside their holder's frame, and the
+	/// target and carries the tooltip; the item's texts inside its info, the power bar and value
+	/// inside their back there), the equip plan toggles inside their holder's frame, and the
 	/// five-elements icon's tooltip.
 	/// </summary>
 	internal static void CharacterMenuEquip(UIBase page)
@@ -30,6 +32,13 @@ internal static partial class UILayouts
 			iconBack.gameObject.AddComponent<DragDrop>();
 			iconBack.gameObject.AddComponent<MouseTipDisplayer>();
 			slot.Keep("Icon", Child("Icon", iconBack.transform).AddComponent<CImage>());
+			Transform itemInfo = slot.CGet<GameObject>("ItemInfo").transform;
+			foreach (string text in new[] { "Grade", "Name", "DurabilityHigh", "DurabilityLow", "DurabilityMax", "Weight", "ClothLevel" })
+				slot.Keep(text, Child(text, itemInfo).AddComponent<TextMeshProUGUI>());
+			Transform powerBack = Child("PowerBack", itemInfo).transform;
+			slot.Keep("PowerBack", powerBack);
+			slot.Keep("Power", Child("Power", powerBack).AddComponent<CImage>());
+			slot.Keep("PowerValue", Child("PowerValue", powerBack).AddComponent<TextMeshProUGUI>());
 			slot.CGet<CImage>("CheckMark").gameObject.SetActive(false);
 		}
 		GameObject holder = Child("EquipPlanHolder", page.CGet<GameObject>("EquipPlan").transform);
