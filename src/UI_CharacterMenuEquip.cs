@@ -749,7 +749,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		{
 			// The item being replaced goes back to unequipped in the inventory; this assumes its
 			// copy exists there.
-			if (_equipItems[destSlot].Key.IsValid())
+			if (srcSlot < 0 && _equipItems[destSlot].Key.IsValid())
 				_inventoryItems.Find(data => data.Key.Equals(_equipItems[destSlot].Key))
 					.UsingType = ItemDisplayData.ItemUsingType.Invalid;
 			// The slot holds a clone, so later changes to the inventory entry do not reach the
