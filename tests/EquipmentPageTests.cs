@@ -116,6 +116,8 @@ public class EquipmentPageTests
         Drag("EquipSlot/0/IconBack", "EquipSlot/1/IconBack");
         Assert.Equal(new[] { 302, 301 }, Scene.Backend.World.GetCharacter(1).Equipment.Take(2));
         Assert.DoesNotContain("302", Inventory());
+        Drag("EquipSlot/0/IconBack", "Close");
+        Assert.False(Ui.Find(Menu, "DropItemToInventory").activeSelf);
         Drag("EquipSlot/0/IconBack", "DropItemToInventory");
         Assert.Contains(302, Scene.Backend.World.GetCharacter(1).Inventory);
         Drag("EquipSlot/1/IconBack", "CharacterScroll/1");

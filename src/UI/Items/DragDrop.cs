@@ -11,6 +11,7 @@ public class DragDropController
 {
 	private readonly List<Action<object>> _dragStartHandlers = new List<Action<object>>();
 	private readonly List<Action<object, object>> _dropHandlers = new List<Action<object, object>>();
+	private bool _dropped;
 
 	/// <summary>
 	/// The Identify of what is being dragged, null between drags.
@@ -28,17 +29,27 @@ public class DragDropController
 	internal void BeginDrag(object identify)
 	{
 		DraggingIdentify = identify;
+		_dropped = false;
 		foreach (Action<object> handler in _dragStartHandlers.ToArray())
 			handler(identify);
 	}
 
 	internal void Drop(object dropToIdentify)
 	{
+		_dropped = true;
 		foreach (Action<object, object> handler in _dropHandlers.ToArray())
 			handler(DraggingIdentify, dropToIdentify);
 	}
 
-	internal void EndDrag() => DraggingIdentify = null;
+	/// <summary>
+	/// Ends the drag; a drag that no target took is dropped on nothing (a null target).
+	/// </summary>
+	internal void EndDrag()
+	{
+		if (!_dropped)
+			Drop(null);
+		DraggingIdentify = null;
+	}
 }
 
 /// <summary>
