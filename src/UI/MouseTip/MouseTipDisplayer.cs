@@ -41,6 +41,14 @@ public class MouseTipDisplayer : MonoBehaviour, IPointerEnterHandler, IPointerEx
 	}
 
 	/// <summary>
+	/// Disabled while its tip shows, it gets no pointer exit, so it hides the tip itself.
+	/// </summary>
+	private void OnDisable()
+	{
+		MouseTipManager.Instance.Hide(this);
+	}
+
+	/// <summary>
 	/// Shows its tip again with the current parameters, if it is showing.
 	/// </summary>
 	public void Refresh(bool force = true)
