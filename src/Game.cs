@@ -51,7 +51,7 @@ public class Game : MonoBehaviour
 		{
 			LocalStringManager.Load();
 			CombatSkill.Instance = new CombatSkill();
-			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, CricketParts.Instance, Weapon.Instance, Clothing.Instance, MonthlyNotification.Instance, MapBlock.Instance, MapArea.Instance,
+			IConfigData[] tables = { Armor.Instance, Material.Instance, SkillBook.Instance, CombatSkill.Instance, Month.Instance, CricketParts.Instance, Weapon.Instance, Clothing.Instance, Accessory.Instance, Carrier.Instance, MonthlyNotification.Instance, MapBlock.Instance, MapArea.Instance,
 				Information.Instance, InformationInfo.Instance, SecretInformation.Instance, SecretInformationEffect.Instance, LifeSkillType.Instance, LifeSkill.Instance, ResourceType.Instance,
 				Chicken.Instance, CharacterPropertyReferenced.Instance, CharacterPropertyDisplay.Instance, CombatSkillProperty.Instance,
 				CraftTool.Instance, Medicine.Instance, MakeItemType.Instance, MakeItemSubType.Instance };

@@ -40,7 +40,7 @@ public class EquipmentPageTests
         Assert.Equal("45", Ui.Text(Menu, "EquipSlot/1/PowerValue"));
         Assert.Equal("未装备头部护具", Ui.Text(Menu, "EquipSlot/3/EmptyTips"));
         Assert.True(Ui.Find(Menu, "EquipSlot/3/EmptyTips").activeInHierarchy);
-        Assert.Equal(new[] { "304", "305", "306" }, Inventory());
+        Assert.Equal(new[] { "304", "305", "306", "307" }, Inventory());
         Assert.Equal("10.8", Ui.Text(Menu, "CurrLoadNormal"));
         Assert.Equal("50.0", Ui.Text(Menu, "MaxLoad"));
         Assert.Equal(("18岁", "LinYao", "生于四月"), (Ui.Text(Menu, "Age"), Ui.Text(Menu, "Equip/Name"), Ui.Text(Menu, "Birth")));
@@ -71,6 +71,9 @@ public class EquipmentPageTests
         Assert.Equal(-1, Scene.Backend.World.GetCharacter(1).Equipment[6]);
         Assert.True(Ui.Find(Menu, "EquipSlot/6/EmptyTips").activeInHierarchy);
         Assert.False(Ui.Find(Menu, "EquipSlot/6/Name").activeInHierarchy);
+
+        Ui.Click(Menu, "EquipItemScroll/3");
+        Assert.Equal("Accessory_language_0", Ui.Text(Menu, "EquipSlot/8/Name"));
     }
 
     [Fact]

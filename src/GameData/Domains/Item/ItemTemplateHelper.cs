@@ -46,7 +46,9 @@ namespace GameData.Domains.Item
 			{
 				case 0: return Weapon.Instance.GetItem(templateId);
 				case 1: return Armor.Instance.GetItem(templateId);
+				case 2: return Accessory.Instance.GetItem(templateId);
 				case 3: return Clothing.Instance.GetItem(templateId);
+				case 4: return Carrier.Instance.GetItem(templateId);
 				case 5: return Config.Material.Instance.GetItem(templateId);
 				case 6: return CraftTool.Instance.GetItem(templateId);
 				case 8: return Medicine.Instance.GetItem(templateId);
