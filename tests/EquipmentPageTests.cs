@@ -40,7 +40,7 @@ public class EquipmentPageTests
         Assert.Equal("45", Ui.Text(Menu, "EquipSlot/1/PowerValue"));
         Assert.Equal("未装备头部护具", Ui.Text(Menu, "EquipSlot/3/EmptyTips"));
         Assert.True(Ui.Find(Menu, "EquipSlot/3/EmptyTips").activeInHierarchy);
-        Assert.Equal(new[] { "304", "305", "306" }, Inventory());
+        Assert.Equal(new[] { "304", "305", "306", "307" }, Inventory());
         Assert.Equal("10.8", Ui.Text(Menu, "CurrLoadNormal"));
         Assert.Equal("50.0", Ui.Text(Menu, "MaxLoad"));
         Assert.Equal(("18岁", "LinYao", "生于四月"), (Ui.Text(Menu, "Age"), Ui.Text(Menu, "Equip/Name"), Ui.Text(Menu, "Birth")));
@@ -70,6 +70,10 @@ public class EquipmentPageTests
         Assert.Equal("4/18 ChangeEquipment(1, 6, -1, 1/506#306)", Scene.Backend.Log.Last());
         Assert.Equal(-1, Scene.Backend.World.GetCharacter(1).Equipment[6]);
         Assert.True(Ui.Find(Menu, "EquipSlot/6/EmptyTips").activeInHierarchy);
+        Assert.False(Ui.Find(Menu, "EquipSlot/6/Name").activeInHierarchy);
+
+        Ui.Click(Menu, "EquipItemScroll/3");
+        Assert.Equal("Accessory_language_0", Ui.Text(Menu, "EquipSlot/8/Name"));
     }
 
     [Fact]
@@ -114,6 +118,9 @@ public class EquipmentPageTests
 
         Drag("EquipSlot/0/IconBack", "EquipSlot/1/IconBack");
         Assert.Equal(new[] { 302, 301 }, Scene.Backend.World.GetCharacter(1).Equipment.Take(2));
+        Assert.DoesNotContain("302", Inventory());
+        Drag("EquipSlot/0/IconBack", "Close");
+        Assert.False(Ui.Find(Menu, "DropItemToInventory").activeSelf);
         Drag("EquipSlot/0/IconBack", "DropItemToInventory");
         Assert.Contains(302, Scene.Backend.World.GetCharacter(1).Inventory);
         Drag("EquipSlot/1/IconBack", "CharacterScroll/1");
