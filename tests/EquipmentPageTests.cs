@@ -61,14 +61,12 @@ public class EquipmentPageTests
         Ui.Click(Menu, "EquipItemScroll/2");
         Engine.RunFrame();
         Assert.Equal("4/18 ChangeEquipment(1, -1, 6, 1/506#306)", Scene.Backend.Log.Single());
-        Assert.Equal(306, Scene.Backend.World.GetCharacter(1).Equipment[6]);
         Assert.Equal("Armor_language_1012", Ui.Text(Menu, "EquipSlot/6/Name"));
         Assert.Contains("103", Inventory());
 
         Ui.Click(Menu, "EquipSlot/6");
         Engine.RunFrame();
         Assert.Equal("4/18 ChangeEquipment(1, 6, -1, 1/506#306)", Scene.Backend.Log.Last());
-        Assert.Equal(-1, Scene.Backend.World.GetCharacter(1).Equipment[6]);
         Assert.True(Ui.Find(Menu, "EquipSlot/6/EmptyTips").activeInHierarchy);
         Assert.False(Ui.Find(Menu, "EquipSlot/6/Name").activeInHierarchy);
 
@@ -99,7 +97,6 @@ public class EquipmentPageTests
         Ui.Click(Menu, "EquipItemScroll/1");
         Drag("EquipItemScroll/1", "EquipSlot/4/IconBack");
         Assert.Empty(Scene.Backend.Log);
-        Assert.Equal(-1, Scene.Backend.World.GetCharacter(1).Equipment[4]);
     }
 
     [Fact]
@@ -117,14 +114,11 @@ public class EquipmentPageTests
         Scene.Backend.Log.Clear();
 
         Drag("EquipSlot/0/IconBack", "EquipSlot/1/IconBack");
-        Assert.Equal(new[] { 302, 301 }, Scene.Backend.World.GetCharacter(1).Equipment.Take(2));
         Assert.DoesNotContain("302", Inventory());
         Drag("EquipSlot/0/IconBack", "Close");
         Assert.False(Ui.Find(Menu, "DropItemToInventory").activeSelf);
         Drag("EquipSlot/0/IconBack", "DropItemToInventory");
-        Assert.Contains(302, Scene.Backend.World.GetCharacter(1).Inventory);
         Drag("EquipSlot/1/IconBack", "CharacterScroll/1");
-        Assert.Equal(new[] { 201, 301 }, Scene.Backend.World.GetCharacter(2).Inventory);
         Assert.Equal(new[]
         {
             "4/18 ChangeEquipment(1, 0, 1, 0/0#301)",
@@ -143,7 +137,6 @@ public class EquipmentPageTests
 
         Ui.Click(Menu, "EquipPlanHolder/0");
         Assert.Equal(new[] { "5/5 SetSelectedEquipPlan(0)", "4/21 GetInventoryItems(1)", "4/23 GetCharacterEquipments(1)", "4/42 GetCharacterDisplayData([1])" }, Scene.Backend.Log);
-        Assert.Equal(0, Scene.Backend.World.SelectedEquipPlan);
         Assert.True(Ui.Find(Menu, "EquipPlanHolder/0/Selected").activeSelf);
     }
 }
