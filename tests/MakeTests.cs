@@ -198,6 +198,8 @@ public class MakeTests
         Ui.Click(Make, "ButtonCancel");
         Engine.RunFrames(2);
         Assert.False(Make.Exist);
+        OpenMake(UI_Make.UIMakeTab.Refine, 6, indoors: false);
+        Assert.True(Ui.Find(Make, "TabPanel/Refine").GetComponent<CToggle>().isOn);
     }
 
     [Fact]

@@ -80,15 +80,15 @@ public class CToggleGroup : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Makes the toggle that is on already (as its prefab set it) the one that is on, and reports it;
-	/// with none on, none is.
+	/// Makes the toggle that is on already (as its prefab or an earlier show left it) the one that is
+	/// on, without reporting it; with none on, none is.
 	/// </summary>
 	public void InitPreOnToggle()
 	{
 		_active = null;
 		CToggle preOn = GetAll().FirstOrDefault(t => t.isOn);
 		if (preOn != null)
-			Select(preOn, true);
+			Select(preOn, false);
 	}
 
 	/// <summary>
