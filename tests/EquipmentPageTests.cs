@@ -103,6 +103,11 @@ public class EquipmentPageTests
     public void DraggingSwapsUnequipsComparesAndTransfersToAnotherCharacter()
     {
         Open();
+        Drag("EquipItemScroll/3", "EquipSlot/8/IconBack");
+        Ui.Click(Menu, "EquipSlot/8");
+        Engine.RunFrame();
+        Assert.Equal("4/18 ChangeEquipment(1, 8, -1, 2/0#307)", Scene.Backend.Log.Last());
+        Scene.Backend.Log.Clear();
         PointerInput.BeginDrag(Ui.Find(Menu, "EquipItemScroll/0"));
         PointerInput.Enter(Ui.Find(Menu, "EquipSlot/2/IconBack"));
         Engine.RunFrame();

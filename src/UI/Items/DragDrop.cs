@@ -85,6 +85,14 @@ public class DragDrop : MonoBehaviour, IBeginDragHandler, IEndDragHandler, IDrop
 		_dragging = false;
 	}
 
+	/// <summary>
+	/// A dragged object that is hidden (its list shrank) gets no end of drag, so it ends the drag.
+	/// </summary>
+	private void OnDisable()
+	{
+		OnEndDrag(null);
+	}
+
 	public void OnDrop(PointerEventData eventData)
 	{
 		if (DropOn && Controller?.DraggingIdentify != null && (CanDrop == null || CanDrop(Controller.DraggingIdentify)))
