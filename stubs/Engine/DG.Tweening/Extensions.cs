@@ -47,16 +47,6 @@ namespace DG.Tweening
             return tween;
         }
 
-        public static T Play<T>(this T tween) where T : Tween
-        {
-            if (!tween.Killed && !tween.Completed)
-            {
-                tween.AutoPlay = false;
-                tween.Running = true;
-            }
-            return tween;
-        }
-
         /// <summary>Rewinds to the start values and plays again from 0; callbacks fire again.</summary>
         public static void Restart(this Tween tween)
         {
@@ -66,8 +56,6 @@ namespace DG.Tweening
             tween.AutoPlay = false;
             tween.Running = true;
         }
-
-        public static void Complete(this Tween tween) => tween.Complete(false);
 
         /// <summary>Jumps to the end; a sequence's own callbacks fire only with callbacks, OnComplete always.</summary>
         public static void Complete(this Tween tween, bool withCallbacks)

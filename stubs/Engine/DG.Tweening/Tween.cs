@@ -12,11 +12,8 @@ namespace DG.Tweening
         Linear,
         InQuad,
         OutQuad,
-        InOutQuad,
         InQuint,
-        OutQuint,
         InExpo,
-        OutExpo,
     }
 
     public abstract class Tween
@@ -40,8 +37,6 @@ namespace DG.Tweening
 
         /// <summary>Total time, delay included.</summary>
         public float Duration => Delay + Length;
-
-        public bool IsPlaying() => Running;
 
         public bool IsComplete() => Completed;
 
@@ -256,16 +251,10 @@ namespace DG.Tweening
                     return t * t;
                 case Ease.OutQuad:
                     return t * (2 - t);
-                case Ease.InOutQuad:
-                    return t < 0.5f ? 2 * t * t : -1 + (4 - 2 * t) * t;
                 case Ease.InQuint:
                     return t * t * t * t * t;
-                case Ease.OutQuint:
-                    return 1 - (float)Math.Pow(1 - t, 5);
                 case Ease.InExpo:
                     return t <= 0 ? 0 : (float)Math.Pow(2, 10 * (t - 1));
-                case Ease.OutExpo:
-                    return t >= 1 ? 1 : 1 - (float)Math.Pow(2, -10 * t);
                 default:
                     return t;
             }

@@ -9,8 +9,6 @@ namespace TMPro
         [field: SerializeField]
         public string text { get; set; } = "";
 
-        public void SetText(string text) => this.text = text;
-
         public void SetText(string text, bool syncTextInputBox) => this.text = text;
     }
 

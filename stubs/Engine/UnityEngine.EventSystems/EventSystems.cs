@@ -42,17 +42,8 @@ namespace UnityEngine.EventSystems
 
     public class PointerEventData
     {
-        public enum InputButton
-        {
-            Left,
-            Right,
-            Middle,
-        }
-
         public GameObject pointerEnter { get; set; }
 
         public GameObject pointerDrag { get; set; }
-
-        public InputButton button { get; set; }
     }
 }

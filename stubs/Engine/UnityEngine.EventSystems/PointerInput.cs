@@ -52,15 +52,6 @@ namespace UnityEngine.EventSystems
 
         public static void Exit(GameObject target) => Exit(target, _drag ?? new PointerEventData { pointerEnter = target });
 
-        /// <summary>Begin-drag and drag at or above source, enter the target, drop at or above it, end the drag, exit.</summary>
-        public static void Drag(GameObject source, GameObject target)
-        {
-            BeginDrag(source);
-            if (target != null && _drag != null)
-                Enter(target, _drag);
-            Drop(target);
-        }
-
         private static PointerEventData _drag;
 
         static PointerInput() => Engine.Resetting += () => _drag = null;

@@ -11,9 +11,6 @@ namespace UnityEngine.UI
 
         [field: SerializeField]
         public Scrollbar verticalScrollbar { get; set; }
-
-        [field: SerializeField]
-        public Scrollbar horizontalScrollbar { get; set; }
     }
 
     public class GridLayoutGroup : Behaviour

@@ -141,7 +141,5 @@ namespace UnityEngine.UI
 
     public class Scrollbar : Selectable
     {
-        [field: SerializeField]
-        public float value { get; set; }
     }
 }

@@ -12,10 +12,6 @@ namespace UnityEngine
 
         private bool _activeSelf;
 
-        public GameObject() : this("New Game Object")
-        {
-        }
-
         public GameObject(string name) : this(name, true)
         {
         }

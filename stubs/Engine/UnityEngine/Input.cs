@@ -6,8 +6,6 @@ namespace UnityEngine
 {
     public enum KeyCode
     {
-        None = 0,
-        Return = 13,
         Escape = 27,
         Space = 32,
         Mouse0 = 323,
@@ -26,15 +24,11 @@ namespace UnityEngine
 
         public static bool GetKey(KeyCode key) => Pressed.Contains(key);
 
-        public static bool GetMouseButtonDown(int button) => Pressed.Contains(KeyCode.Mouse0 + button);
-
         internal static void EndFrame() => Pressed.Clear();
     }
 
     public static class Debug
     {
         public static void Log(object message) => System.Console.Error.WriteLine(message);
-
-        public static void LogError(object message) => System.Console.Error.WriteLine(message);
     }
 }

@@ -91,8 +91,6 @@ namespace UnityEngine
 
         public Coroutine StartCoroutine(IEnumerator routine) => Engine.StartCoroutine(this, routine);
 
-        public void StopAllCoroutines() => Engine.StopCoroutines(this);
-
         public void Invoke(string methodName, float time) => Engine.Schedule(this, time, () => SendMessage(methodName));
     }
 

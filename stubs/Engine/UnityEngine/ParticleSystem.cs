@@ -44,12 +44,6 @@ namespace UnityEngine
                 set => _system._loop = value;
             }
 
-            public float duration
-            {
-                get => _system._duration;
-                set => _system._duration = value;
-            }
-
             public MinMaxCurve startDelay
             {
                 get => _system._startDelay;

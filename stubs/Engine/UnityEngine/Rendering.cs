@@ -26,12 +26,6 @@ namespace UnityEngine
     {
         [field: SerializeField]
         public float alpha { get; set; } = 1f;
-
-        [field: SerializeField]
-        public bool interactable { get; set; } = true;
-
-        [field: SerializeField]
-        public bool blocksRaycasts { get; set; } = true;
     }
 
     public class Canvas : Behaviour

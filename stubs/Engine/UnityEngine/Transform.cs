@@ -50,8 +50,6 @@ namespace UnityEngine
             _parent.Children.Insert(Mathf.Clamp(index, 0, _parent.Children.Count), this);
         }
 
-        public void SetAsLastSibling() => SetSiblingIndex(int.MaxValue);
-
         /// <summary>A direct child by name, or a path of names separated by '/'.</summary>
         public Transform Find(string path)
         {
