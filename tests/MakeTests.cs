@@ -36,7 +36,7 @@ public class MakeTests
         { ""Id"": 604, ""ItemType"": 5, ""TemplateId"": 102, ""Amount"": 2 }
       ],
       ""Warehouse"": [604],
-      ""Buildings"": [ { ""AreaId"": 137, ""BlockId"": 12, ""Index"": 0, ""TemplateId"": 5 } ]
+      ""Buildings"": [ { ""AreaId"": 137, ""BlockId"": 12, ""Index"": 0 } ]
     }";
 
     private static readonly BuildingBlockKey Building = new BuildingBlockKey(137, 12, 0);

@@ -41,7 +41,6 @@ namespace Backend
         public short AreaId;
         public short BlockId;
         public short Index;
-        public short TemplateId;
         public int AttainmentReduce;
         public bool UpgradeMakeItem;
     }
