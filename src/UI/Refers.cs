@@ -20,7 +20,7 @@ public class Refers : MonoBehaviour
 		Object part = index >= 0 ? _objects[index] : null;
 		if (part == null)
 		{
-			part = typeof(T) == typeof(Sprite) ? new Sprite(name) : MakeChild(name);
+			part = typeof(T) == typeof(Sprite) ? new Sprite(name) : UILayouts.Child(name, transform);
 			Keep(name, part);
 		}
 		if (part is GameObject go && typeof(Component).IsAssignableFrom(typeof(T)))
@@ -55,12 +55,5 @@ public class Refers : MonoBehaviour
 			_names.Add(name);
 			_objects.Add(part);
 		}
-	}
-
-	private GameObject MakeChild(string name)
-	{
-		var child = new GameObject(name);
-		child.transform.SetParent(transform, false);
-		return child;
 	}
 }
