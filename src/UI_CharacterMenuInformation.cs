@@ -348,7 +348,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
             // Remaining lifetime is the duration minus the days elapsed since the secret's date;
             // for example a duration of 12 with the date 5 before now shows 7.
             secretInformationView.CGet<TextMeshProUGUI>("LifeTime").text = (secretInformation.Duration - (basicGameData.CurrDate - date)).ToString();
-            secretInformationView.CGet<TextMeshProUGUI>("Date").text = LocalStringManager.GetFormat(InformationDateFormatStringId, timeManager.GetYearByDate(date), timeManager.GetMonthInYear(date) + 1, LocalStringManager.Get(string.Format("LK_Season_{0}", timeManager.GetSeasonIndex())), LocalStringManager.Get(InformationDateNoteStringId));
+            secretInformationView.CGet<TextMeshProUGUI>("Date").text = LocalStringManager.GetFormat(InformationDateFormatStringId, timeManager.GetYearByDate(date), timeManager.GetMonthInYear(date) + 1, LocalStringManager.Get(string.Format("LK_Season_{0}", timeManager.GetSeasonIndex(date))), LocalStringManager.Get(InformationDateNoteStringId));
 
 			if (secretInformation.Parameters != null)
 			{

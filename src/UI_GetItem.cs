@@ -59,7 +59,7 @@ public class UI_GetItem : UIBase
   {
     // Store the box only while the combat-begin element exists. A later call with a null box then
     // reuses it, so a popup deferred by combat still gets its data.
-    if (UIElement.CombatBegin.Exist)
+    if (UIElement.CombatBegin.Exist && argsBox != null)
     {
       _box = argsBox;
     }
@@ -96,8 +96,9 @@ public class UI_GetItem : UIBase
     if (!argsBox.Get("SecretInformationDisplayPackage", out _informationData))
       _informationData = new SecretInformationDisplayPackage();
     if (!argsBox.Get("NormalInformation", out _information)) _information = default(NormalInformation);
-    // Clear after reading so a reused box cannot leak these values into the next open.
-    argsBox.Clear();
+    // Clear after reading so a reused box cannot leak these values into the next open; the box
+    // stored for a deferred popup keeps them for the call that reuses it.
+    if (argsBox != _box) argsBox.Clear();
 
     _isShowAll = false;
 

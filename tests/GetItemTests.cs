@@ -70,6 +70,25 @@ public class GetItemTests
     }
 
     [Fact]
+    public void APopupOpenedDuringCombatShowsItsItemsAgainWhenReopenedWithNoArguments()
+    {
+        Scene.Boot(World);
+        Ui.Open(UIElement.CombatBegin);
+        Scene.Backend.SendDisplayEventFromJson(DisplayEventType.OpenGetItem_Item, new[] { "101" });
+        Engine.RunFrames(6);
+        UIManager.Instance.HideUI(Popup);
+        Engine.RunFrames(2);
+        Ui.Open(Popup);
+        Assert.Contains("SkillBook_language_", Ui.Text(Popup, "ItemScroll/0/Name"));
+
+        UIManager.Instance.HideUI(UIElement.CombatBegin);
+        UIManager.Instance.HideUI(Popup);
+        Engine.RunFrames(2);
+        Ui.Open(Popup);
+        Assert.Contains("SkillBook_language_", Ui.Text(Popup, "ItemScroll/0/Name"));
+    }
+
+    [Fact]
     public void AChickenShowsItsNameAndPicture()
     {
         Scene.Boot(World);

@@ -1,3 +1,4 @@
+using System.Linq;
 using Config;
 using Xunit;
 
@@ -14,6 +15,7 @@ public class StartTests
         foreach (short id in new short[] { 101, 201, 303, 403, 606, 706, 707, 807 })
             Assert.Equal(id, SkillBook.Instance[id].TemplateId);
         Assert.Equal(159, CombatSkill.Instance[159].TemplateId);
+        Assert.Equal(Enumerable.Range(108, 18).Select(id => (short)id), SkillBook.Instance[613].ReferenceBooksWithBonus);
     }
 
     [Fact]

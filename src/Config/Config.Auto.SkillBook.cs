@@ -449,14 +449,26 @@ namespace Config
               sbyte min1 = 5;
               short min2 = 469;
               short timeCost = 60;
-              // Six entries, 87–89 and 141–143, the same ids as record 612's list.
+              // 108–125, 18 entries.
               List<short> combatSkills = new List<short>();
-              combatSkills.Add(87);
-              combatSkills.Add(88);
-              combatSkills.Add(89);
-              combatSkills.Add(141);
-              combatSkills.Add(142);
-              combatSkills.Add(143);
+              combatSkills.Add(108);
+              combatSkills.Add(109);
+              combatSkills.Add(110);
+              combatSkills.Add(111);
+              combatSkills.Add(112);
+              combatSkills.Add(113);
+              combatSkills.Add(114);
+              combatSkills.Add(115);
+              combatSkills.Add(116);
+              combatSkills.Add(117);
+              combatSkills.Add(118);
+              combatSkills.Add(119);
+              combatSkills.Add(120);
+              combatSkills.Add(121);
+              combatSkills.Add(122);
+              combatSkills.Add(123);
+              combatSkills.Add(124);
+              combatSkills.Add(125);
               __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
             }
            {

@@ -39,11 +39,11 @@ public class TimeManager
 	}
 
 	/// <summary>
-	/// The current season, 0 to 3.
+	/// The season of a date, 0 to 3.
 	/// </summary>
-	public int GetSeasonIndex()
+	public int GetSeasonIndex(int date)
 	{
-		return GetMonthInYear(SingletonObject.getInstance<BasicGameData>().CurrDate) / 3;
+		return GetMonthInYear(date) / 3;
 	}
 
 	private void OnNotify(List<NotificationWrapper> notifications)
