@@ -10,7 +10,7 @@ public partial class LanguageKey
 	/// </summary>
 	public static string GetName(ushort id)
 	{
-		_idNameMap ??= _filedIdMap.ToDictionary(pair => pair.Value, pair => pair.Key);
+		_idNameMap ??= _fieldIdMap.ToDictionary(pair => pair.Value, pair => pair.Key);
 		return _idNameMap.TryGetValue(id, out string name) ? name : null;
 	}
 }

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 public partial class LanguageKey
 {
-	private static readonly Dictionary<string, ushort> _filedIdMap = new Dictionary<string, ushort>
+	private static readonly Dictionary<string, ushort> _fieldIdMap = new Dictionary<string, ushort>
 	{
 		{
 			"LK_UI_Exit_Confirm",
