@@ -1,4 +1,4 @@
-// Namespaces the first commit's files import that hold no type of this project yet.
+// Namespaces the program's files import that hold none of its types.
 namespace GameData.Domains.SaveSlot { }
 namespace SequentialResourceManager { }
 namespace GameData.Domains.Combat { }

@@ -32,7 +32,7 @@ namespace Config
 	}
 
 	/// <summary>
-	/// Rows made for this project: the accessories the jobs use.
+	/// Rows made for this project: the accessories the program uses.
 	/// </summary>
 	public class Accessory : ConfigTable<AccessoryItem>
 	{

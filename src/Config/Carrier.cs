@@ -4,7 +4,7 @@ using Config.Common;
 namespace Config
 {
 	/// <summary>
-	/// Rows made for this project: the mounts (item type 4) the jobs use, in CarrierItem's order of
+	/// Rows made for this project: the mounts (item type 4) the program uses, in CarrierItem's order of
 	/// values.
 	/// </summary>
 	public class Carrier : ConfigTable<CarrierItem>

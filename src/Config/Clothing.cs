@@ -35,7 +35,7 @@ namespace Config
 	}
 
 	/// <summary>
-	/// Rows made for this project: the clothing the jobs use.
+	/// Rows made for this project: the clothing the program uses.
 	/// </summary>
 	public class Clothing : ConfigTable<ClothingItem>
 	{

@@ -8,7 +8,7 @@ namespace Config
 	public partial class CombatSkill
 	{
 		/// <summary>
-		/// Rows made for this project: the skills of the combat books the jobs use (book template id
+		/// Rows made for this project: the skills of the combat books the program uses (book template id
 		/// minus 144), each in a sect of its own choosing. Every other id keeps a null slot, so a row
 		/// stays at the index of its id.
 		/// </summary>

@@ -44,7 +44,7 @@ namespace Config
 	}
 
 	/// <summary>
-	/// Rows made for this project: the weapons the jobs use.
+	/// Rows made for this project: the weapons the program uses.
 	/// </summary>
 	public class Weapon : ConfigTable<WeaponItem>
 	{

@@ -1,7 +1,7 @@
 namespace GameData.Domains
 {
 	/// <summary>
-	/// The backend's domains, by the numbers the files send to them.
+	/// The backend's domains, by the numbers the program sends to them.
 	/// </summary>
 	public static class DomainIds
 	{
