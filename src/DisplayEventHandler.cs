@@ -426,7 +426,7 @@ public static class DisplayEventHandler
         Serializer.Deserialize(dataPool, argsOffset, ref displayData);
         ArgumentBox argBox = EasyPool.Get<ArgumentBox>();
         argBox.SetObject("DisplayData", displayData);
-        argBox.Set("Title", LocalStringManager.Get(1117));
+        argBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_Get_Item_Get));
 
         UIElement.GetItem.SetOnInitArgs(argBox);
         UIManager.Instance.ShowUI(UIElement.GetItem);
@@ -438,7 +438,7 @@ public static class DisplayEventHandler
         Serializer.Deserialize(dataPool, argsOffset, ref templateId);
         ArgumentBox argBox = EasyPool.Get<ArgumentBox>();
         argBox.Set("ChickenTemplateId", templateId);
-        argBox.Set("Title", LocalStringManager.Get(1118));
+        argBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_Get_Item_GetChicken));
 
         UIElement.GetItem.SetOnInitArgs(argBox);
         UIManager.Instance.ShowUI(UIElement.GetItem);
@@ -450,7 +450,7 @@ public static class DisplayEventHandler
         Serializer.Deserialize(dataPool, argsOffset, ref charIdList);
         ArgumentBox argBox = EasyPool.Get<ArgumentBox>();
         argBox.SetObject("CharIdList", charIdList);
-        argBox.Set("Title", LocalStringManager.Get(1119));
+        argBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_Get_Item_GetCharacter));
 
         UIElement.GetItem.SetOnInitArgs(argBox);
         UIManager.Instance.ShowUI(UIElement.GetItem);
@@ -475,7 +475,7 @@ public static class DisplayEventHandler
                     SecretInformationDisplayPackage getItemData = new SecretInformationDisplayPackage();
                     Serializer.Deserialize(resultPool, offset, ref getItemData);
                     ArgumentBox argBox = new ArgumentBox();
-                    argBox.Set("Title", LocalStringManager.Get(2274));
+                    argBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_GetItem_SelectInformation));
                     argBox.SetObject("SecretInformationDisplayPackage", getItemData);
                     UIElement.GetItem.SetOnInitArgs(argBox);
                     UIManager.Instance.ShowUI(UIElement.GetItem);

@@ -67,7 +67,7 @@ public class MouseTipCricket : MouseTipBase
 
         this.NeedWaitData = true;
         // NeedWaitData is set before the request so the tooltip waits for OnGetCricketData.
-        this.AsynchMethodCall((ushort)6, (ushort)2,
+        this.AsynchMethodCall(GameData.Domains.DomainIds.Extra, 2,
             displayData.Key.Id, OnGetCricketData);
     }
 
@@ -85,34 +85,34 @@ public class MouseTipCricket : MouseTipBase
         // Clamped at zero, e.g. HP 20 with injury 25 shows 0.
         hpRefers.CGet<TextMeshProUGUI>("Value").text = Mathf.Max(hp - datas[0], 0).ToString();
         // The injury line stays empty unless the injury is positive.
-        hpRefers.CGet<TextMeshProUGUI>("Injury").text = datas[0] > 0 ? LocalStringManager.GetFormat(412, -datas[0]) : "";
+        hpRefers.CGet<TextMeshProUGUI>("Injury").text = datas[0] > 0 ? LocalStringManager.GetFormat(LanguageKey.LK_Brackets_Fix, -datas[0]) : "";
         // 内力
         var sp = _colorConfig.SP + (_isCombineCricket ? _partConfig.SP : 0);
         var spRefers = CGet<Refers>("Sp");
         spRefers.CGet<TextMeshProUGUI>("Value").text = Mathf.Max(sp - datas[1], 0).ToString();
-        spRefers.CGet<TextMeshProUGUI>("Injury").text = datas[1] > 0 ? LocalStringManager.GetFormat(412, -datas[1]) : "";
+        spRefers.CGet<TextMeshProUGUI>("Injury").text = datas[1] > 0 ? LocalStringManager.GetFormat(LanguageKey.LK_Brackets_Fix, -datas[1]) : "";
         // 精力
         var energy = _colorConfig.Vigor + (_isCombineCricket ? _partConfig.Vigor : 0);
         var energyRefers = CGet<Refers>("Vigor");
         energyRefers.CGet<TextMeshProUGUI>("Value").text = Mathf.Max(energy - datas[2], 0).ToString();
-        energyRefers.CGet<TextMeshProUGUI>("Injury").text = datas[2] > 0 ? LocalStringManager.GetFormat(412, -datas[2]) : "";
+        energyRefers.CGet<TextMeshProUGUI>("Injury").text = datas[2] > 0 ? LocalStringManager.GetFormat(LanguageKey.LK_Brackets_Fix, -datas[2]) : "";
         // 体魄
         var strength = _colorConfig.Strength + (_isCombineCricket ? _partConfig.Strength : 0);
         var strengthRefers = CGet<Refers>("Strength");
         strengthRefers.CGet<TextMeshProUGUI>("Value").text = Mathf.Max(strength - datas[3], 0).ToString();
-        strengthRefers.CGet<TextMeshProUGUI>("Injury").text = datas[3] > 0 ? LocalStringManager.GetFormat(412, -datas[3]) : "";
+        strengthRefers.CGet<TextMeshProUGUI>("Injury").text = datas[3] > 0 ? LocalStringManager.GetFormat(LanguageKey.LK_Brackets_Fix, -datas[3]) : "";
         // 咬合力
         var bite = _colorConfig.Bite + (_isCombineCricket ? _partConfig.Bite : 0);
         var biteRefers = CGet<Refers>("Bite");
         biteRefers.CGet<TextMeshProUGUI>("Value").text = Mathf.Max(bite - datas[4], 0).ToString();
-        biteRefers.CGet<TextMeshProUGUI>("Injury").text = datas[4] > 0 ? LocalStringManager.GetFormat(412, -datas[4]) : "";
+        biteRefers.CGet<TextMeshProUGUI>("Injury").text = datas[4] > 0 ? LocalStringManager.GetFormat(LanguageKey.LK_Brackets_Fix, -datas[4]) : "";
 
         // 年龄
         var maxAge = _colorConfig.Life + (_isCombineCricket ? _partConfig.Life : 0);
         // Exactly one of the two age fields is filled: blue below the lifespan, red at or past it.
         CGet<TextMeshProUGUI>("CurrAgeBlue").text = datas[9] < maxAge ? datas[9].ToString() : "";
         CGet<TextMeshProUGUI>("CurrAgeRed").text = datas[9] < maxAge ? "" : datas[9].ToString();
-        CGet<TextMeshProUGUI>("MaxAge").text = "/" + LocalStringManager.GetFormat(52, maxAge);
+        CGet<TextMeshProUGUI>("MaxAge").text = "/" + LocalStringManager.GetFormat(LanguageKey.LK_Age, maxAge);
         // 战绩
         CGet<TextMeshProUGUI>("LoseCount").text = datas[6].ToString();
         CGet<TextMeshProUGUI>("WinCount").text = datas[5].ToString();
@@ -121,7 +121,7 @@ public class MouseTipCricket : MouseTipBase
             CGet<TextMeshProUGUI>("LastWin").text = CricketView.GetCricketName(datas[7], datas[8]).SetColor(Colors.Instance
                 .GradeColors[Mathf.Max(Config.CricketParts.Instance[datas[7]].Level, Config.CricketParts.Instance[datas[8]].Level)]);
         else
-            CGet<TextMeshProUGUI>("LastWin").text = LocalStringManager.Get(2391);
+            CGet<TextMeshProUGUI>("LastWin").text = LocalStringManager.Get(LanguageKey.LK_Common_None);
 
 
         #endregion

@@ -14,7 +14,7 @@ public class MouseTipInnateFiveElements : MouseTipBase
         argsBox.Get("BitrhMonth", out int bitrhMonth);
         var monthConfig = Config.Month.Instance[bitrhMonth];
 
-        CGet<TextMeshProUGUI>("Title").text = LocalStringManager.GetFormat(1819, monthConfig.FiveElementsTypeDesc);
+        CGet<TextMeshProUGUI>("Title").text = LocalStringManager.GetFormat(LanguageKey.LK_Innate_FiveElements_Tips_Title, monthConfig.FiveElementsTypeDesc);
         CGet<TextMeshProUGUI>("Type").text = monthConfig.FiveElementsTypeDesc;
         #region 图标
         // The element type must match an existing icon sprite's name suffix.

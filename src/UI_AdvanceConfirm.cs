@@ -83,7 +83,7 @@ public class UI_AdvanceConfirm : UIBase
         if (_advanced)
             return;
         _advanced = true;
-        GameData.GameDataBridge.GameDataBridge.AddMethodCall(Element.GameDataListenerId, 1, 9, (int)_daysSlider.value);
+        GameData.GameDataBridge.GameDataBridge.AddMethodCall(Element.GameDataListenerId, GameData.Domains.DomainIds.World, 9, (int)_daysSlider.value);
         // Skipping every remaining day keeps the dialog open, so OnDaysInMonthChange can replace
         // it with the month-advance confirmation.
         if (_daysSlider.value < _daysSlider.maxValue)

@@ -108,7 +108,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 					typeTip = LocalStringManager.Get("LK_ItemType_4");
 					break;
 			}
-			slot.CGet<TextMeshProUGUI>("EmptyTips").text = LocalStringManager.GetFormat((ushort)2212, typeTip);
+			slot.CGet<TextMeshProUGUI>("EmptyTips").text = LocalStringManager.GetFormat(LanguageKey.LK_Equip_Slot_Empty_Tips, typeTip);
 			slot.CGet<CImage>("IconBack").SetSprite("charactermenu3_13_zhuangbei_0");
 			slot.GetComponent<CButton>().ClearAndAddListener(() => OnClickEquipSlot(slotIndex));
 			checkMark.GetComponent<CImage>().SetAlpha(0.5f);
@@ -241,7 +241,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref _displayAge);
 
 							// 年龄改变
-							this.CGet<TextMeshProUGUI>("Age").text = LocalStringManager.GetFormat((ushort)52, _displayAge);
+							this.CGet<TextMeshProUGUI>("Age").text = LocalStringManager.GetFormat(LanguageKey.LK_Age, _displayAge);
 						}
 						else if(temp.Notification.MethodId == GetCharacterDisplayDataMethodId)
 						{
@@ -263,7 +263,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 							// 头像
 							this.CGet<UICommon.Character.Avatar.Avatar>("Avatar").Refresh(charData);
 							this.CGet<TextMeshProUGUI>("Name").text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(charData, CharacterMenu.CurCharacterId == _taiwuCharId, false);
-							this.CGet<TextMeshProUGUI>("Birth").text = LocalStringManager.GetFormat((ushort)1699, month.Name);
+							this.CGet<TextMeshProUGUI>("Birth").text = LocalStringManager.GetFormat(LanguageKey.LK_Birth_Tips, month.Name);
 							fiveElementsImage.SetSprite("sp_icon_fiveelements_" + month.FiveElementsType);
 							if (fiveElementsTip.RuntimeParam == null)
 								fiveElementsTip.RuntimeParam = new ArgumentBox();
@@ -342,7 +342,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		_equipMonitor?.RemoveEquipmentLoadChangeListener(OnEquipLoadChange);
 		// The old listener is removed before switching, so load updates from a previous character
 		// never reach this page.
-		_equipMonitor = SingletonObject.getInstance<CharacterMonitorModel>().GetMonitorItem<CharacterDataMonitor.EquipmentMonitor>(CharacterMenu.CurCharacterId, 14, false);
+		_equipMonitor = SingletonObject.getInstance<CharacterMonitorModel>().GetMonitorItem<CharacterDataMonitor.EquipmentMonitor>(CharacterMenu.CurCharacterId, CharacterMonitorEnum.EquipmentMonitor, false);
 		_equipMonitor.AddEquipmentLoadChangeListener(OnEquipLoadChange);
 		if (_equipMonitor.Init)
 			_equipMonitor.OnDataInit();

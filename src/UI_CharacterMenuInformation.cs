@@ -51,7 +51,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
 	
 	public override sbyte Key
 	{
-		get { return 9; }
+		get { return (sbyte)CharacterMenu.SubPage.Information; }
 	}
 	
 	public void Awake()

@@ -7,6 +7,7 @@ using System.Text;
 
 using FrameWork;
 using GameData.Common;
+using GameData.Domains;
 using GameData.Domains.Character;
 using GameData.Utilities;
 using GameData.Serializer;
@@ -15,6 +16,7 @@ using GameData.GameDataBridge;
 using GameData.Domains.Character.Display;
 using GameData.Domains.Item;
 using GameData.Domains.Item.Display;
+using GameData.Domains.Taiwu;
 
 public partial class UI_ExchangeBook : UIBase
 {
@@ -64,19 +66,19 @@ public partial class UI_ExchangeBook : UIBase
     {
         // Fills _taiwuAndNpcDatas in the same order as _taiwuAndNpcIds. The NPC's behaviour type,
         // sect and favour are all read from element [1] of that list.
-        AsynchMethodCall(4, 42, _taiwuAndNpcIds,
+        AsynchMethodCall(DomainIds.Character, Character2ProxyMethods.GetCharactersDisplayData, _taiwuAndNpcIds,
             delegate (int offset, RawDataPool dataPool)
             {
                 Serializer.Deserialize(dataPool, offset, ref _taiwuAndNpcDatas);
                 CGet<TextMeshProUGUI>("TaiwuTitle").text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_taiwuAndNpcDatas[0], true, false) + "的藏书";
                 CGet<TextMeshProUGUI>("NpcTitle").text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_taiwuAndNpcDatas[1], false, false) + "的藏书";
             });
-        AsynchMethodCall(4, 97, _taiwuAndNpcIds[1],
+        AsynchMethodCall(DomainIds.Character, 97, _taiwuAndNpcIds[1],
             delegate (int offsetOrg, RawDataPool dataPoolOrg)
             {
                 Serializer.Deserialize(dataPoolOrg, offsetOrg, ref _approveHighestGrave);
             });
-        AsynchMethodCall(4, 21, _taiwuAndNpcIds[0],
+        AsynchMethodCall(DomainIds.Character, 21, _taiwuAndNpcIds[0],
             delegate (int offset, RawDataPool dataPool)
             {
                 Serializer.Deserialize(dataPool, offset, ref this._taiwuItems);
@@ -113,7 +115,7 @@ public partial class UI_ExchangeBook : UIBase
                 // padding is applied again after every move.
                 contentTaiwu.SetSizeWithCurrentAnchors(RectTransform.Axis.Vertical, contentTaiwu.sizeDelta.y + 30);
             });
-        AsynchMethodCall(4, 21, _taiwuAndNpcIds[1],
+        AsynchMethodCall(DomainIds.Character, 21, _taiwuAndNpcIds[1],
             delegate (int offset, RawDataPool dataPool)
             {
                 Serializer.Deserialize(dataPool, offset, ref _npcItems);
@@ -147,19 +149,19 @@ public partial class UI_ExchangeBook : UIBase
 
     private void OnDisable()
     {
-        GameDataBridge.AddMethodCall(Element.GameDataListenerId, 12, 2, string.Empty, 0);
+        GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.TaiwuEvent, TaiwuEventMethods.OnFrontEvent, string.Empty, 0);
     }
 
     public override void InitMonitorFieldIds()
     {
         //监测资源变化
-        MonitorFields.Add(new UIBase.MonitorDataField(4, 0, (ulong)_taiwuAndNpcIds[0], new uint[] { 104, 105, 34, 28, 60 }));
-        MonitorFields.Add(new UIBase.MonitorDataField(4, 0, (ulong)_taiwuAndNpcIds[1], new uint[] { 104, 105, 34 }));
+        MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Character, 0, (ulong)_taiwuAndNpcIds[0], new uint[] { CharacterFieldIds.MaxLoad, CharacterFieldIds.CurrLoad, CharacterFieldIds.Resources, CharacterFieldIds.ConsummateLevel, CharacterFieldIds.LearnedCombatSkills }));
+        MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Character, 0, (ulong)_taiwuAndNpcIds[1], new uint[] { CharacterFieldIds.MaxLoad, CharacterFieldIds.CurrLoad, CharacterFieldIds.Resources }));
 
         // Domain 5 fields 46 and 47 hold the book being read and the reference books. They are
         // handled in the domain-5 branch of OnNotifyGameData.
-        MonitorFields.Add(new UIBase.MonitorDataField(5, 46, ulong.MaxValue, null));
-        MonitorFields.Add(new UIBase.MonitorDataField(5, 47, ulong.MaxValue, null));
+        MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Taiwu, 46, ulong.MaxValue, null));
+        MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Taiwu, 47, ulong.MaxValue, null));
 
     }
 
@@ -170,10 +172,10 @@ public partial class UI_ExchangeBook : UIBase
             Notification notification = dataItem.Notification;
             switch (notification.Type)
             {
-                case 0:
+                case Notification.ENotificationType.PropertyChanged:
                     DataUid dataUid = notification.Uid;
-                    if (dataUid.DomainId == 4 && dataUid.DataId == 0
-                        && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && (dataUid.SubId1 == 105 || dataUid.SubId1 == 104))
+                    if (dataUid.DomainId == DomainIds.Character && dataUid.DataId == 0
+                        && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && (dataUid.SubId1 == CharacterFieldIds.CurrLoad || dataUid.SubId1 == CharacterFieldIds.MaxLoad))
                     {
                         int taiwuResLoad = 0;
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref taiwuResLoad);
@@ -181,7 +183,7 @@ public partial class UI_ExchangeBook : UIBase
                         // Field 105 goes to slot 1 (current) and field 104 to slot 0 (maximum).
                         // RemoveAt followed by Insert replaces the value in place, so the slot
                         // positions are preserved.
-                        if (dataUid.SubId1 == 105)
+                        if (dataUid.SubId1 == CharacterFieldIds.CurrLoad)
                         {
                             _taiwuLoads.RemoveAt(1);
                             _taiwuLoads.Insert(1, taiwuResLoad);
@@ -192,12 +194,12 @@ public partial class UI_ExchangeBook : UIBase
                             _taiwuLoads.Insert(0, taiwuResLoad);
                         }
                     }
-                    else if (dataUid.DomainId == 4 && dataUid.DataId == 0
-                    && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[1] && (dataUid.SubId1 == 105 || dataUid.SubId1 == 104))
+                    else if (dataUid.DomainId == DomainIds.Character && dataUid.DataId == 0
+                    && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[1] && (dataUid.SubId1 == CharacterFieldIds.CurrLoad || dataUid.SubId1 == CharacterFieldIds.MaxLoad))
                     {
                         int npcResLoad = 0;
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref npcResLoad);
-                        if (dataUid.SubId1 == 105)
+                        if (dataUid.SubId1 == CharacterFieldIds.CurrLoad)
                         {
                             _npcLoads.RemoveAt(1);
                             _npcLoads.Insert(1, npcResLoad);
@@ -209,17 +211,17 @@ public partial class UI_ExchangeBook : UIBase
                         }
                         _npcLoads.Add(npcResLoad);
                     }
-                    else if (dataUid.DomainId == 4 && dataUid.DataId == 0
-                    && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == 34)
+                    else if (dataUid.DomainId == DomainIds.Character && dataUid.DataId == 0
+                    && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == CharacterFieldIds.Resources)
                     {
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref this._taiwuResources);
                     }
-                    else if (dataUid.DomainId == 4 && dataUid.DataId == 0
-                    && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[1] && dataUid.SubId1 == 34)
+                    else if (dataUid.DomainId == DomainIds.Character && dataUid.DataId == 0
+                    && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[1] && dataUid.SubId1 == CharacterFieldIds.Resources)
                     {
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref this._npcResources);
                     }
-                    else if (dataUid.DomainId == 5)
+                    else if (dataUid.DomainId == DomainIds.Taiwu)
                     {
                         if (dataUid.DataId == 46)
                         {
@@ -249,16 +251,16 @@ public partial class UI_ExchangeBook : UIBase
                             }
                         }
                     }
-                    else if(dataUid.DomainId == 4 && dataUid.DataId == 0
-                        && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == 28)
+                    else if(dataUid.DomainId == DomainIds.Character && dataUid.DataId == 0
+                        && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == CharacterFieldIds.ConsummateLevel)
                     {
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref this._consummateLevel);
                         // A change in practice level alters which NPC books
                         // CanReadBookByConsummateLevel allows, so the NPC list is rendered again.
                         _npcItemScroll?.ReRender();
                     }
-                    else if(dataUid.DomainId == 4 && dataUid.DataId == 0
-                        && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == 60)
+                    else if(dataUid.DomainId == DomainIds.Character && dataUid.DataId == 0
+                        && dataUid.SubId0 == (ulong)_taiwuAndNpcIds[0] && dataUid.SubId1 == CharacterFieldIds.LearnedCombatSkills)
                     {
                         Serializer.Deserialize(dataItem.DataPool, notification.ValueOffset, ref this._learnedBooks);
                         _npcItemScroll?.ReRender();
@@ -326,11 +328,11 @@ public partial class UI_ExchangeBook : UIBase
                 itemView.GetComponent<PointerTrigger>().enabled = false;
                 // In a favour exchange, the only lock reason is that the player's practice level
                 // is too low for the book's grade.
-                mouse.PresetParam = new string[] { LocalStringManager.Get(2319) };
+                mouse.PresetParam = new string[] { LocalStringManager.Get(LanguageKey.LK_ExchangeBook_Tip_0) };
                 mouse.gameObject.SetActive(true);
                 mouse.Type = TipType.SingleDesc;
                 mouse.RuntimeParam = null;
-                mouse.transform.Find("Lable").GetComponent<TextMeshProUGUI>().text = LocalStringManager.Get(2324);
+                mouse.transform.Find("Lable").GetComponent<TextMeshProUGUI>().text = LocalStringManager.Get(LanguageKey.LK_ExchangeBook_Tag_0);
                 itemView.SetClickEvent(delegate ()
                 {
                 });
@@ -358,15 +360,15 @@ public partial class UI_ExchangeBook : UIBase
             StringBuilder sb2 = new StringBuilder();
             if (this.IsLockByApproveEnough(itemDisplayData))
             {
-                sb1.Append(LocalStringManager.Get(2320));//权限不足
-                sb2.Append(LocalStringManager.Get(2323));
+                sb1.Append(LocalStringManager.Get(LanguageKey.LK_ExchangeBook_Tip_1));//权限不足
+                sb2.Append(LocalStringManager.Get(LanguageKey.LK_ExchangeBook_Tag_1));
                 isLock = true;
             }
             if (!this.IsTaiwuLearned(itemDisplayData))
             {
-                string line1Tip = LocalStringManager.Get(2321);
+                string line1Tip = LocalStringManager.Get(LanguageKey.LK_ExchangeBook_Tip_2);
                 sb1.Append(isLock ? ("\n" + line1Tip) : line1Tip);
-                sb2.Append(isLock ? "" : LocalStringManager.Get(2322));
+                sb2.Append(isLock ? "" : LocalStringManager.Get(LanguageKey.LK_ExchangeBook_Tag_2));
                 isLock = true;
 
             }
@@ -803,10 +805,10 @@ public partial class UI_ExchangeBook : UIBase
     {
         return delegate ()
         {
-            GameDataBridge.AddMethodCall(Element.GameDataListenerId, 4, ExchangeBookMethodId, _taiwuAndNpcIds[1], _exchangeTaiwuList, _exchangeNpcList);
+            GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character, ExchangeBookMethodId, _taiwuAndNpcIds[1], _exchangeTaiwuList, _exchangeNpcList);
             _exchangeTaiwuList.Clear();
             _exchangeNpcList.Clear();
-            AsynchMethodCall(4, 21, SingletonObject.getInstance<BasicGameData>().TaiwuCharId,
+            AsynchMethodCall(DomainIds.Character, 21, SingletonObject.getInstance<BasicGameData>().TaiwuCharId,
                 delegate (int offset, RawDataPool dataPool)
                 {
                     List<ItemDisplayData> templist = new List<ItemDisplayData>();
@@ -820,7 +822,7 @@ public partial class UI_ExchangeBook : UIBase
                         }
                     }
                 });
-            AsynchMethodCall(4, 21, _taiwuAndNpcIds[1],
+            AsynchMethodCall(DomainIds.Character, 21, _taiwuAndNpcIds[1],
                 delegate (int offset, RawDataPool dataPool)
                 {
                     List<ItemDisplayData> templist = new List<ItemDisplayData>();

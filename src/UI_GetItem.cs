@@ -119,8 +119,8 @@ public class UI_GetItem : UIBase
       Notification notification = notificationWrapper.Notification;
       // The type, domain id and method id together pick out that reply. Every other notification
       // is skipped.
-      if (notification.Type != 1) continue;
-      if (notification.DomainId != 4 || notification.MethodId != 42) continue;
+      if (notification.Type != Notification.ENotificationType.MethodReturn) continue;
+      if (notification.DomainId != DomainIds.Character || notification.MethodId != Character2ProxyMethods.GetCharactersDisplayData) continue;
       List<CharacterDisplayData> newItems = new List<CharacterDisplayData>();
       Serializer.Deserialize(notificationWrapper.DataPool, notification.ValueOffset, ref newItems);
       _characterDisplayData = newItems;

@@ -165,34 +165,34 @@ public partial class UI_Make
 			bool done = this._makeItemData.LeftTime == 0;
 			this._buttonConfirm.GetComponent<Refers>().CGet<GameObject>("Start").SetActive(!done);
 			this._buttonConfirm.GetComponent<Refers>().CGet<GameObject>("Get").SetActive(done);
-			this.SetConfirmButtonTip(done ? 1098 : 1097, true, TipType.SingleDesc, null);
+			this.SetConfirmButtonTip(done ? LanguageKey.LK_Making_State_Finished : LanguageKey.LK_Making_State_Making, true, TipType.SingleDesc, null);
 			this._buttonConfirm.interactable = done;
 			return;
 		}
-		this._confirmNormalLabel.text = LocalStringManager.GetFormat(1076, new object[] { this._makeCount });
+		this._confirmNormalLabel.text = LocalStringManager.GetFormat(LanguageKey.LK_Making_Times, new object[] { this._makeCount });
 		this._confirmDisableLabel.text = this._confirmNormalLabel.text;
 		this._requireLifeSkillList.gameObject.SetActive(false);
-		if (!this.Needs(this._currentTarget != null, 1082))
+		if (!this.Needs(this._currentTarget != null, LanguageKey.LK_Make_Material_Not_Selected))
 			return;
 		if (this._currentTool != null)
 		{
 			this._makeButtonPrev.interactable = this._makeCount > 1;
 			this._makeButtonNext.interactable = this._makeCount < this._currentTool.Durability;
 		}
-		if (!this.Needs(this._makeItemTypeId != -1, 1074))
+		if (!this.Needs(this._makeItemTypeId != -1, LanguageKey.LK_Making_Not_Select_Tips))
 			return;
 		this.UpdateMakeResources();
 		// One day an item, as the backend keeps the job.
 		this._makeTime = this._makeCount;
-		this._makeTimeLabel.text = LocalStringManager.GetFormat(1077, new object[] { this._makeTime });
-		if (!this.CheckTool(this._makeCount) || !this.Needs(Enumerable.Range(0, ResourceInts.Count).All(i => this._curMakeResourceCountInts[i] <= this._maxMakeResourceCountInts[i]), 1096))
+		this._makeTimeLabel.text = LocalStringManager.GetFormat(LanguageKey.LK_Making_Cost_Time, new object[] { this._makeTime });
+		if (!this.CheckTool(this._makeCount) || !this.Needs(Enumerable.Range(0, ResourceInts.Count).All(i => this._curMakeResourceCountInts[i] <= this._maxMakeResourceCountInts[i]), LanguageKey.LK_Making_Resource_Not_Enough))
 			return;
 		int required = this.GetMakeResult().TargetResultItem.LifeSkillRequiredAttainment - this._attainmentRequirementReduceValue;
 		int attainment = ((this._lifeSkillAttainments != null) ? this._lifeSkillAttainments[this._curLifeSkillType] : 0) + Config.CraftTool.Instance[this._currentTool.Key.TemplateId].AttainmentBonus;
 		this._requireLifeSkillList.gameObject.SetActive(true);
-		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Require").text = LocalStringManager.GetFormat(1070, new object[] { required });
-		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Own").text = LocalStringManager.GetFormat(1072, new object[] { attainment });
-		this.ConfirmWhen(this.Needs(attainment >= required, 1083), 1079);
+		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Require").text = LocalStringManager.GetFormat(LanguageKey.LK_Material_Require_Attainment, new object[] { required });
+		this._requireLifeSkillList.CGet<TextMeshProUGUI>("Own").text = LocalStringManager.GetFormat(LanguageKey.LK_Char_Attainment, new object[] { attainment });
+		this.ConfirmWhen(this.Needs(attainment >= required, LanguageKey.LK_Making_Attainment_Not_Enough), LanguageKey.LK_Making_Start_Tip_Desc);
 	}
 
 	/// <summary>
@@ -200,7 +200,7 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckRepairCondition()
 	{
-		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1084) && this.CheckTool(1), 1107);
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, LanguageKey.LK_Repair_Item_Not_Selected) && this.CheckTool(1), LanguageKey.LK_Repair_Start_Tip_Desc);
 	}
 
 	/// <summary>
@@ -209,9 +209,9 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckPoisonCondition()
 	{
-		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1088)
-			&& this.Needs(this._currentSlotTemplateIds[0] != -1 && this._currentSlotTemplateIds[0] != this.KnownPoison(0), 1089)
-			&& this.CheckTool(1), 1113);
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, LanguageKey.LK_Add_Poison_Item_Not_Selected)
+			&& this.Needs(this._currentSlotTemplateIds[0] != -1 && this._currentSlotTemplateIds[0] != this.KnownPoison(0), LanguageKey.LK_Add_Poison_Material_Not_Selected)
+			&& this.CheckTool(1), LanguageKey.LK_Add_Item_Poison_Start_Tip_Desc);
 	}
 
 	/// <summary>
@@ -221,9 +221,9 @@ public partial class UI_Make
 	private void CheckRemovePoisonCondition()
 	{
 		short medicine = this._currentSlotTemplateIds[0];
-		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1090)
-			&& this.Needs(medicine != -1 && medicine != this.KnownPoison(0) && Config.Medicine.Instance[medicine].Grade >= ItemTemplateHelper.GetGrade(8, this._currentTarget.PoisonEffects.GetMedicineTemplateIdAt(0)), 1091)
-			&& this.CheckTool(1), 1116);
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, LanguageKey.LK_Remove_Poison_Item_Not_Selected)
+			&& this.Needs(medicine != -1 && medicine != this.KnownPoison(0) && Config.Medicine.Instance[medicine].Grade >= ItemTemplateHelper.GetGrade(8, this._currentTarget.PoisonEffects.GetMedicineTemplateIdAt(0)), LanguageKey.LK_Remove_Poison_Material_Not_Selected)
+			&& this.CheckTool(1), LanguageKey.LK_Remove_Item_Poison_Start_Tip_Desc);
 	}
 
 	/// <summary>
@@ -231,9 +231,9 @@ public partial class UI_Make
 	/// </summary>
 	private void CheckRefineCondition()
 	{
-		this.ConfirmWhen(this.Needs(this._currentTarget != null, 1085)
-			&& this.Needs(this._currentSlotTemplateIds.Where((id, i) => id != this._currentTarget.RefiningEffects.GetMaterialTemplateIdAt(i)).Any(), 1086)
-			&& this.CheckTool(1), 1110);
+		this.ConfirmWhen(this.Needs(this._currentTarget != null, LanguageKey.LK_Strengthen_Item_Not_Selected)
+			&& this.Needs(this._currentSlotTemplateIds.Where((id, i) => id != this._currentTarget.RefiningEffects.GetMaterialTemplateIdAt(i)).Any(), LanguageKey.LK_Strengthen_Material_Not_Selected)
+			&& this.CheckTool(1), LanguageKey.LK_Strengthen_Start_Tip_Desc);
 	}
 
 	/// <summary>

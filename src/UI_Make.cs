@@ -4,6 +4,7 @@ using System.Linq;
 using Config;
 using DG.Tweening;
 using FrameWork;
+using GameData.Domains;
 using GameData.Domains.Building;
 using GameData.Domains.Character;
 using GameData.Domains.Item;
@@ -253,7 +254,7 @@ public partial class UI_Make : UIBase
 				ParticleSystem.MainModule main = particle.main;
 				main.playOnAwake = false;
 				main.loop = false;
-				particle.Simulate(0.42f, true, true);
+				particle.Simulate(ParticleAnimSimulateTime, true, true);
 			}
 		}
 		ParticleEventHandler particleEventHandler = base.CGet<GameObject>("Effects").GetComponentInChildren<ParticleEventHandler>(true);
@@ -453,10 +454,10 @@ public partial class UI_Make : UIBase
 	{
 		// Watches two properties of the taiwu character in domain 4: 34 holds resources and 98
 		// holds life-skill attainments. Both are handled in OnNotifyGameData.
-		this.MonitorFields.Add(new UIBase.MonitorDataField(4, 0UL, (ulong)((long)this.taiwuCharId), new uint[]
+		this.MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Character, 0UL, (ulong)((long)this.taiwuCharId), new uint[]
 		{
-			34U,
-			98U
+			CharacterFieldIds.Resources,
+			CharacterFieldIds.LifeSkillAttainments
 		}));
 		// Item lists and building queries need the listener id. The building queries (9/45 and
 		// 9/36) run only indoors, because they are keyed by the building block.
@@ -465,8 +466,8 @@ public partial class UI_Make : UIBase
 			this.RefreshAllItems();
 			if (this.IsInDoor)
 			{
-				GameDataBridge.AddMethodCall<BuildingBlockKey>(Element.GameDataListenerId, 9, 45, this._buildingBlockKey);
-				GameDataBridge.AddMethodCall<BuildingBlockKey>(Element.GameDataListenerId, 9, 36, this._buildingBlockKey);
+				GameDataBridge.AddMethodCall<BuildingBlockKey>(Element.GameDataListenerId, DomainIds.Building, 45, this._buildingBlockKey);
+				GameDataBridge.AddMethodCall<BuildingBlockKey>(Element.GameDataListenerId, DomainIds.Building, 36, this._buildingBlockKey);
 			}
 		};
 	}
@@ -487,7 +488,7 @@ public partial class UI_Make : UIBase
 			{
 				if (type == Notification.NotifyType.MethodNotification)
 				{
-					if (notification.DomainId == 4)
+					if (notification.DomainId == DomainIds.Character)
 					{
 						if (notification.MethodId == 21)
 						{
@@ -511,7 +512,7 @@ public partial class UI_Make : UIBase
 							}
 						}
 					}
-					else if (notification.DomainId == 5)
+					else if (notification.DomainId == DomainIds.Taiwu)
 					{
 						if (notification.MethodId == 4)
 						{
@@ -524,7 +525,7 @@ public partial class UI_Make : UIBase
 							this.OnItemsDataRefresh();
 						}
 					}
-					else if (notification.DomainId == 9)
+					else if (notification.DomainId == DomainIds.Building)
 					{
 						if (notification.MethodId == 45)
 						{
@@ -550,10 +551,10 @@ public partial class UI_Make : UIBase
 							// type picks so the Make tab unlocks.
 							List<ItemDisplayData> displayDatas = null;
 							Serializer.Deserialize(notificationWrapper.DataPool, notification.ValueOffset, ref displayDatas);
-							GameDataBridge.AddMethodCall<BuildingBlockKey, short, bool>(Element.GameDataListenerId, 12, 27, this._buildingBlockKey, this._blockData.TemplateId, true);
+							GameDataBridge.AddMethodCall<BuildingBlockKey, short, bool>(Element.GameDataListenerId, DomainIds.TaiwuEvent, 27, this._buildingBlockKey, this._blockData.TemplateId, true);
 							ArgumentBox argumentBox = EasyPool.Get<ArgumentBox>();
 							argumentBox.SetObject("DisplayData", displayDatas);
-							argumentBox.Set("Title", LocalStringManager.Get(2279));
+							argumentBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_GetItem_Making));
 							UIElement.GetItem.SetOnInitArgs(argumentBox);
 							UIManager.Instance.ShowUI(UIElement.GetItem);
 							this._makeItemData = null;
@@ -564,14 +565,14 @@ public partial class UI_Make : UIBase
 					}
 				}
 			}
-			else if (notification.Uid.DomainId == 4 && notification.Uid.DataId == 0)
+			else if (notification.Uid.DomainId == DomainIds.Character && notification.Uid.DataId == 0)
 			{
 				switch (notification.Uid.SubId1)
 				{
-				case 34U:
+				case CharacterFieldIds.Resources:
 					Serializer.Deserialize(notificationWrapper.DataPool, notification.ValueOffset, ref this._resources);
 					break;
-				case 98U:
+				case CharacterFieldIds.LifeSkillAttainments:
 					Serializer.Deserialize(notificationWrapper.DataPool, notification.ValueOffset, ref this._lifeSkillAttainments);
 					break;
 				}
@@ -629,9 +630,9 @@ public partial class UI_Make : UIBase
 
 	private void RefreshAllItems()
 	{
-		GameDataBridge.AddMethodCall<int>(Element.GameDataListenerId, 4, 21, this.taiwuCharId);
-		GameDataBridge.AddMethodCall<int>(Element.GameDataListenerId, 4, 23, this.taiwuCharId);
-		GameDataBridge.AddMethodCall(Element.GameDataListenerId, 5, 4);
+		GameDataBridge.AddMethodCall<int>(Element.GameDataListenerId, DomainIds.Character, 21, this.taiwuCharId);
+		GameDataBridge.AddMethodCall<int>(Element.GameDataListenerId, DomainIds.Character, 23, this.taiwuCharId);
+		GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Taiwu, 4);
 	}
 
 	/// <summary>
@@ -699,9 +700,9 @@ public partial class UI_Make : UIBase
 		switch (this._curTab)
 		{
 		case UI_Make.UIMakeTab.Make:
-			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(1065);
+			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(LanguageKey.LK_Select_Making_Material_Tips);
 			this.SetSlotCount(0);
-			this._confirmNormalLabel.text = LocalStringManager.GetFormat(1076, new object[]
+			this._confirmNormalLabel.text = LocalStringManager.GetFormat(LanguageKey.LK_Making_Times, new object[]
 			{
 				this._makeCount
 			});
@@ -718,24 +719,24 @@ public partial class UI_Make : UIBase
 			}
 			break;
 		case UI_Make.UIMakeTab.Repair:
-			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(1066);
+			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(LanguageKey.LK_Select_Repair_Item);
 			this.SetSlotCount(0);
-			this._confirmNormalLabel.text = LocalStringManager.GetFormat(1106, Array.Empty<object>());
+			this._confirmNormalLabel.text = LocalStringManager.GetFormat(LanguageKey.LK_Repair_Start_Tip_Title, Array.Empty<object>());
 			this._confirmDisableLabel.text = this._confirmNormalLabel.text;
 			this.ShowScrollView(false, false, true);
 			break;
 		case UI_Make.UIMakeTab.Poison:
-			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(1068);
+			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(LanguageKey.LK_Select_Add_Poison_Item);
 			this.ChangeTabAboutPoison(true);
 			break;
 		case UI_Make.UIMakeTab.RemovePoison:
-			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(1069);
+			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(LanguageKey.LK_Select_Remove_Poison_Item);
 			this.ChangeTabAboutPoison(false);
 			break;
 		case UI_Make.UIMakeTab.Refine:
-			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(1067);
+			targetTipDisplayer.PresetParam[0] = LocalStringManager.Get(LanguageKey.LK_Select_Strengthen_Item);
 			this.SetSlotCount(5);
-			this._confirmNormalLabel.text = LocalStringManager.Get(1109);
+			this._confirmNormalLabel.text = LocalStringManager.Get(LanguageKey.LK_Strengthen_Start_Tip_Title);
 			this._confirmDisableLabel.text = this._confirmNormalLabel.text;
 			this._itemViewSlot.SortAndFilter.ShowFilterType(ItemSortAndFilter.ItemFilterType.Material);
 			this._itemViewSlot.SortAndFilter.LockFilterType(ItemSortAndFilter.ItemFilterType.Material, ItemSortAndFilter.ItemFilterType.Invalid);
@@ -794,7 +795,7 @@ public partial class UI_Make : UIBase
 	private void ChangeTabAboutPoison(bool isAdd)
 	{
 		this.SetSlotCount(1);
-		this._confirmNormalLabel.text = LocalStringManager.GetFormat(isAdd ? (ushort)1112 : (ushort)1115, Array.Empty<object>());
+		this._confirmNormalLabel.text = LocalStringManager.GetFormat(isAdd ? LanguageKey.LK_Add_Item_Poison_Start_Tip_Title : LanguageKey.LK_Remove_Item_Poison_Start_Tip_Title, Array.Empty<object>());
 		this._confirmDisableLabel.text = this._confirmNormalLabel.text;
 		this.RefreshPoisonSlotView(isAdd);
 		this.ShowScrollView(true, true, false);
@@ -851,7 +852,7 @@ public partial class UI_Make : UIBase
 			this._itemViewToolSelected.SetData(this._currentTool, false, 1, false, true, null);
 			// Durability above half uses text 1048, otherwise 1049. Example: 30/50 is above 25 and
 			// uses 1048, while 25/50 uses 1049.
-			ushort descKey = (this._currentTool.Durability > this._currentTool.MaxDurability * 0.5f) ? (ushort)1048 : (ushort)1049;
+			ushort descKey = (this._currentTool.Durability > this._currentTool.MaxDurability * 0.5f) ? LanguageKey.LK_Tool_Durability_Sufficient : LanguageKey.LK_Tool_Durability_Insufficient;
 			this._toolDurabilityText.text = LocalStringManager.GetFormat(descKey, new object[]
 			{
 				this._currentTool.Durability,
@@ -860,7 +861,7 @@ public partial class UI_Make : UIBase
 			this._toolDurabilityText.transform.parent.gameObject.SetActive(true);
 			ItemKey toolItemKey = this._currentTool.Key;
 			CraftToolItem config = Config.CraftTool.Instance[toolItemKey.TemplateId];
-			this._toolAddAttainmentText.text = LocalStringManager.GetFormat(1061, new object[]
+			this._toolAddAttainmentText.text = LocalStringManager.GetFormat(LanguageKey.LK_Tool_Add_Attainment, new object[]
 			{
 				Config.LifeSkillType.Instance[this._curLifeSkillType].Name,
 				config.AttainmentBonus
@@ -1045,7 +1046,7 @@ public partial class UI_Make : UIBase
 		this._makeSubTogGroup.gameObject.SetActive(false);
 		this._makeCount = 1;
 		this._curMakeResourceTotalCount = 0;
-		this._confirmNormalLabel.text = LocalStringManager.GetFormat(1076, new object[]
+		this._confirmNormalLabel.text = LocalStringManager.GetFormat(LanguageKey.LK_Making_Times, new object[]
 		{
 			this._makeCount
 		});
@@ -1622,7 +1623,7 @@ public partial class UI_Make : UIBase
 					// Stopping and re-simulating to 0.42 s puts each particle at the same start
 					// frame, so every play begins alike.
 					particleSystem.Stop();
-					particleSystem.Simulate(0.42f, true, true);
+					particleSystem.Simulate(ParticleAnimSimulateTime, true, true);
 					if (play)
 					{
 						particleSystem.Play();
@@ -1671,11 +1672,11 @@ public partial class UI_Make : UIBase
 		{
 			if (this.IsInDoor)
 			{
-				effectName = "eff_makingsystem_ui_zhizuo_xiuli";
+				effectName = RepairIndoorEffectName;
 			}
 			else
 			{
-				effectName = "eff_makingsystem_ui_zhizuo_xiuli";
+				effectName = RepairOutdoorEffectName;
 			}
 		}
 		else
@@ -1698,7 +1699,7 @@ public partial class UI_Make : UIBase
 	private void ConfirmRefine()
 	{
 		this._buttonConfirm.interactable = false;
-		this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey[], BuildingBlockKey>(9, 44, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, this._slotItemKeys, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
+		this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey[], BuildingBlockKey>(DomainIds.Building, 44, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, this._slotItemKeys, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
 		{
 			bool result = false;
 			Serializer.Deserialize(dataPool, offset, ref result);
@@ -1706,7 +1707,7 @@ public partial class UI_Make : UIBase
 			{
 				return;
 			}
-			this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey[], List<ItemKey>, List<ItemKey>>(9, 43, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, this._slotItemKeys, this._itemsToInventory, this._itemsToWarehouse, delegate(int offset2, RawDataPool dataPool2)
+			this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey[], List<ItemKey>, List<ItemKey>>(DomainIds.Building, 43, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, this._slotItemKeys, this._itemsToInventory, this._itemsToWarehouse, delegate(int offset2, RawDataPool dataPool2)
 			{
 				ItemDisplayData targetData = null;
 				Serializer.Deserialize(dataPool2, offset2, ref targetData);
@@ -1716,7 +1717,7 @@ public partial class UI_Make : UIBase
 				{
 					targetData
 				});
-				argumentBox.Set("Title", LocalStringManager.Get(2276));
+				argumentBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_GetItem_Strengthen));
 				UIElement.GetItem.SetOnInitArgs(argumentBox);
 				UIManager.Instance.ShowUI(UIElement.GetItem);
 				this.RefreshAllItems();
@@ -1919,12 +1920,12 @@ public partial class UI_Make : UIBase
 	{
 		if (this._currentTool == null)
 		{
-			this.SetConfirmButtonTip(1080, true, TipType.SingleDesc, null);
+			this.SetConfirmButtonTip(LanguageKey.LK_Making_Tool_Not_Selected, true, TipType.SingleDesc, null);
 			return false;
 		}
 		if ((int)this._currentTool.Durability < reduce)
 		{
-			this.SetConfirmButtonTip(1092, true, TipType.SingleDesc, null);
+			this.SetConfirmButtonTip(LanguageKey.LK_Making_Tool_Durability_Not_Enough, true, TipType.SingleDesc, null);
 			return false;
 		}
 		return true;
@@ -1950,31 +1951,31 @@ public partial class UI_Make : UIBase
 					{
 						if (b == 4)
 						{
-							key = 676;
+							key = LanguageKey.LK_Weight;
 							icon = "building_shuxing_zhongliang";
 						}
 					}
 					else
 					{
-						key = 618;
+						key = LanguageKey.LK_Combat_Defend_Value;
 						icon = "building_shuxing_fangchuan";
 					}
 				}
 				else
 				{
-					key = 617;
+					key = LanguageKey.LK_Combat_Attack_Value;
 					icon = "building_shuxing_chuantou";
 				}
 			}
 			else
 			{
-				key = 679;
+				key = LanguageKey.LK_EquipDefense;
 				icon = "building_shuxing_jianren";
 			}
 		}
 		else
 		{
-			key = (isEquip ? (ushort)677 : (ushort)678);
+			key = (isEquip ? LanguageKey.LK_WeaponEquipAttack : LanguageKey.LK_ArmorEquipAttack);
 			icon = (isEquip ? "building_shuxing_pojia" : "building_shuxing_poren");
 		}
 		return new ValueTuple<string, string>(LocalStringManager.Get(key), icon);
@@ -2015,7 +2016,7 @@ public partial class UI_Make : UIBase
 			ResourceCount = this._curMakeResourceCountInts,
 			ToolKey = this._currentTool.Key
 		};
-		this.AsynchMethodCall<MakeConditionArguments>(9, 34, dc, delegate(int offset, RawDataPool dataPool)
+		this.AsynchMethodCall<MakeConditionArguments>(DomainIds.Building, 34, dc, delegate(int offset, RawDataPool dataPool)
 		{
 			bool result = false;
 			Serializer.Deserialize(dataPool, offset, ref result);
@@ -2035,7 +2036,7 @@ public partial class UI_Make : UIBase
 				ResourceCount = this._curMakeResourceCountInts,
 				NeedResource = this._makeRequiredResourceInts
 			};
-			GameDataBridge.AddMethodCall<StartMakeArguments>(Element.GameDataListenerId, 9, 33, ca);
+			GameDataBridge.AddMethodCall<StartMakeArguments>(Element.GameDataListenerId, DomainIds.Building, 33, ca);
 			this.RefreshAllItems();
 		});
 	}
@@ -2052,7 +2053,7 @@ public partial class UI_Make : UIBase
 			{
 				MaterialItem materialItem = Config.Material.Instance[this.MakeOriginTemplateId];
 				sbyte baseGradeBefore = materialItem.Grade;
-				sbyte baseGradeAfter = (sbyte)Math.Min(6, baseGradeBefore + this._cookingUpgradeGrade);
+				sbyte baseGradeAfter = (sbyte)Math.Min(FoodMaterialMaxGrade, baseGradeBefore + this._cookingUpgradeGrade);
 				return this.GetFinalGradeAndId(baseGradeBefore, baseGradeAfter, this.MakeOriginTemplateId).Item2;
 			}
 			if (this._curLifeSkillType == 8)
@@ -2132,7 +2133,7 @@ public partial class UI_Make : UIBase
 			else
 			{
 				this.PlayCenterAnim(true, true);
-				this._makeTimeLabel.text = LocalStringManager.GetFormat(1077, new object[]
+				this._makeTimeLabel.text = LocalStringManager.GetFormat(LanguageKey.LK_Making_Cost_Time, new object[]
 				{
 					this._makeItemData.LeftTime
 				});
@@ -2150,7 +2151,7 @@ public partial class UI_Make : UIBase
 	private void ConfirmGetMakeItems()
 	{
 		this._buttonConfirm.interactable = false;
-		GameDataBridge.AddMethodCall<BuildingBlockKey>(Element.GameDataListenerId, 9, 35, this._buildingBlockKey);
+		GameDataBridge.AddMethodCall<BuildingBlockKey>(Element.GameDataListenerId, DomainIds.Building, 35, this._buildingBlockKey);
 		this.RefreshAllItems();
 	}
 
@@ -2201,7 +2202,7 @@ public partial class UI_Make : UIBase
 	private void ConfirmRepair()
 	{
 		this._buttonConfirm.interactable = false;
-		this.AsynchMethodCall<int, ItemKey, ItemKey, BuildingBlockKey>(9, 38, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
+		this.AsynchMethodCall<int, ItemKey, ItemKey, BuildingBlockKey>(DomainIds.Building, 38, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
 		{
 			bool result = false;
 			Serializer.Deserialize(dataPool, offset, ref result);
@@ -2209,7 +2210,7 @@ public partial class UI_Make : UIBase
 			{
 				return;
 			}
-			this.AsynchMethodCall<int, ItemKey, ItemKey>(9, 37, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, delegate(int offset2, RawDataPool dataPool2)
+			this.AsynchMethodCall<int, ItemKey, ItemKey>(DomainIds.Building, 37, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, delegate(int offset2, RawDataPool dataPool2)
 			{
 				ItemDisplayData itemData = new ItemDisplayData();
 				Serializer.Deserialize(dataPool2, offset2, ref itemData);
@@ -2218,7 +2219,7 @@ public partial class UI_Make : UIBase
 				{
 					itemData
 				});
-				argumentBox.Set("Title", LocalStringManager.Get(2275));
+				argumentBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_GetItem_Repair));
 				UIElement.GetItem.SetOnInitArgs(argumentBox);
 				UIManager.Instance.ShowUI(UIElement.GetItem);
 				this.RefreshAllItems();
@@ -2243,7 +2244,7 @@ public partial class UI_Make : UIBase
 	{
 		this._buttonConfirm.interactable = false;
 		ItemKey poisonItemKey = this._slotItemKeys[0];
-		this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey, BuildingBlockKey>(9, 40, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, poisonItemKey, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
+		this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey, BuildingBlockKey>(DomainIds.Building, 40, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, poisonItemKey, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
 		{
 			bool result = false;
 			Serializer.Deserialize(dataPool, offset, ref result);
@@ -2251,7 +2252,7 @@ public partial class UI_Make : UIBase
 			{
 				return;
 			}
-			this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey>(9, 39, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, poisonItemKey, delegate(int offset2, RawDataPool dataPool2)
+			this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey>(DomainIds.Building, 39, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, poisonItemKey, delegate(int offset2, RawDataPool dataPool2)
 			{
 				ValueTuple<bool, ItemDisplayData> valueTuple = new ValueTuple<bool, ItemDisplayData>(true, new ItemDisplayData());
 				Serializer.Deserialize(dataPool2, offset2, ref valueTuple);
@@ -2265,7 +2266,7 @@ public partial class UI_Make : UIBase
 					{
 						this._currentTarget
 					});
-					argumentBox.Set("Title", LocalStringManager.Get(2277));
+					argumentBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_GetItem_AddPoison));
 					UIElement.GetItem.SetOnInitArgs(argumentBox);
 					UIManager.Instance.ShowUI(UIElement.GetItem);
 				}
@@ -2274,8 +2275,8 @@ public partial class UI_Make : UIBase
 					DialogCmd cmd = new DialogCmd
 					{
 						Type = 2,
-						Title = LocalStringManager.Get(2363),
-						Content = LocalStringManager.Get(2238)
+						Title = LocalStringManager.Get(LanguageKey.LK_Common_Attention),
+						Content = LocalStringManager.Get(LanguageKey.LK_Make_AddPoison_Failed)
 					};
 					UIElement.Dialog.SetOnInitArgs(EasyPool.Get<ArgumentBox>().SetObject("Cmd", cmd));
 					UIManager.Instance.ShowUI(UIElement.Dialog);
@@ -2293,7 +2294,7 @@ public partial class UI_Make : UIBase
 	{
 		this._buttonConfirm.interactable = false;
 		ItemKey medicineItemKey = this._slotItemKeys[0];
-		this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey, BuildingBlockKey>(9, 42, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, medicineItemKey, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
+		this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey, BuildingBlockKey>(DomainIds.Building, 42, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, medicineItemKey, BuildingBlockKey.Invalid, delegate(int offset, RawDataPool dataPool)
 		{
 			bool result = false;
 			Serializer.Deserialize(dataPool, offset, ref result);
@@ -2301,7 +2302,7 @@ public partial class UI_Make : UIBase
 			{
 				return;
 			}
-			this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey>(9, 41, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, medicineItemKey, delegate(int offset2, RawDataPool dataPool2)
+			this.AsynchMethodCall<int, ItemKey, ItemKey, ItemKey>(DomainIds.Building, 41, this.taiwuCharId, this._currentTool.Key, this._currentTarget.Key, medicineItemKey, delegate(int offset2, RawDataPool dataPool2)
 			{
 				ItemDisplayData targetData = new ItemDisplayData();
 				Serializer.Deserialize(dataPool2, offset2, ref targetData);
@@ -2311,7 +2312,7 @@ public partial class UI_Make : UIBase
 				{
 					targetData
 				});
-				argumentBox.Set("Title", LocalStringManager.Get(2278));
+				argumentBox.Set("Title", LocalStringManager.Get(LanguageKey.LK_GetItem_RemovePoison));
 				UIElement.GetItem.SetOnInitArgs(argumentBox);
 				UIManager.Instance.ShowUI(UIElement.GetItem);
 				this.RefreshAllItems();

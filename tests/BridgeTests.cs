@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text.Json;
 using GameData.Common;
+using GameData.Domains;
 using GameData.Domains.Building;
 using GameData.Domains.Character;
 using GameData.Domains.Character.AvatarSystem;
@@ -12,6 +13,7 @@ using GameData.Domains.Item;
 using GameData.Domains.Item.Display;
 using GameData.Domains.Map;
 using GameData.Domains.Merchant;
+using GameData.Domains.World;
 using GameData.GameDataBridge;
 using GameData.Serializer;
 using GameData.Utilities;
@@ -26,13 +28,13 @@ public class BridgeTests
         Scene.Boot(Worlds.TwoCharacters);
         var dispatcher = SingletonObject.getInstance<AsynchMethodDispatcher>();
         var answers = new List<string>();
-        dispatcher.AsynchMethodCall<List<int>>(4, 42, new List<int> { 2, 1 }, (offset, pool) =>
+        dispatcher.AsynchMethodCall<List<int>>(DomainIds.Character, Character2ProxyMethods.GetCharactersDisplayData, new List<int> { 2, 1 }, (offset, pool) =>
         {
             List<CharacterDisplayData> characters = null;
             Serializer.Deserialize(pool, offset, ref characters);
             answers.Add(string.Join(",", characters.Select(c => c.FullName.GivenName)));
         });
-        dispatcher.AsynchMethodCall<int>(4, 21, 1, (offset, pool) =>
+        dispatcher.AsynchMethodCall<int>(DomainIds.Character, 21, 1, (offset, pool) =>
         {
             List<ItemDisplayData> items = null;
             Serializer.Deserialize(pool, offset, ref items);
@@ -57,10 +59,10 @@ public class BridgeTests
             days.Add(value);
         }));
         int otherListener = GameDataBridge.AddListener(batch => batch.ForEach(n => others.Add(n.Notification.Uid)));
-        GameDataBridge.Monitor(daysListener, new DataUid(1, 1, ulong.MaxValue, uint.MaxValue));
-        GameDataBridge.Monitor(otherListener, new DataUid(1, 0, ulong.MaxValue, uint.MaxValue));
+        GameDataBridge.Monitor(daysListener, new DataUid(DomainIds.World, WorldDomainData.DaysInCurrMonth, ulong.MaxValue, uint.MaxValue));
+        GameDataBridge.Monitor(otherListener, new DataUid(DomainIds.World, WorldDomainData.CurrDate, ulong.MaxValue, uint.MaxValue));
         Engine.RunFrame();
-        GameDataBridge.AddMethodCall(-1, 1, 9, 3);
+        GameDataBridge.AddMethodCall(-1, DomainIds.World, 9, 3);
         Engine.RunFrame();
 
         Assert.Equal(new[] { 10, 13 }, days);

@@ -1,6 +1,7 @@
 // Stand-in for the game's backend process: the world's fields the book exchange reads (README's
 // "World file" table documents them).
 using System.Collections.Generic;
+using GameData.Domains.Character;
 
 namespace Backend
 {
@@ -16,7 +17,7 @@ namespace Backend
     public partial class Character
     {
         /// <summary>The amount of each resource type, in ResourceInts order (7 is authority).</summary>
-        public int[] Resources = new int[8];
+        public int[] Resources = new int[ResourceInts.Count];
 
         public sbyte ConsummateLevel;
 
