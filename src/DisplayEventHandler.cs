@@ -162,7 +162,7 @@ public static class DisplayEventHandler
         {
             // Sent with NoListenerId, so no reply is routed back to the client.
             GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, EventArgumentMethodId, "UI_Closed", UIElement.Adventure.Name);
-            GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+            GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
         };
     }
 
@@ -233,7 +233,7 @@ public static class DisplayEventHandler
             {
                 // Confirming the tutorial dialog tells the event domain the UI step was shown, so
                 // the back end can move on.
-                GameDataBridge.AddMethodCall(UIElement.Dialog.GameDataListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                GameDataBridge.AddMethodCall(UIElement.Dialog.GameDataListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
             }
         };
         UIElement.Dialog.SetOnInitArgs(EasyPool.Get<ArgumentBox>().SetObject("Cmd", cmd));
@@ -316,7 +316,7 @@ public static class DisplayEventHandler
             if (avatarData == null)
             {
                 // 取消本次刮脸行为
-                GameDataBridge.AddMethodCall(listenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                GameDataBridge.AddMethodCall(listenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
             }
             else
             {
@@ -514,7 +514,7 @@ public static class DisplayEventHandler
             // Only the second location read is used; the camera moves toward it.
             world.MoveCameraTo(locationRanChenzi, true, () =>
             {
-                GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
                 UIManager.Instance.HideUI(UIElement.BlockInteract);
             }, 0.75f, Ease.Linear);
         }
@@ -638,7 +638,7 @@ public static class DisplayEventHandler
                         // The action name is sent before the shown signal, and the game returns to
                         // InGame only after both calls have been queued.
                         GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, EventArgumentMethodId, "ActionName", "MeetMapRiver");
-                        GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                        GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
                         Game.Instance.ChangeGameState(EGameState.InGame, null);
                     }));
                     // The loading state raises OnLoadingStart, which starts the quick travel and
@@ -668,7 +668,7 @@ public static class DisplayEventHandler
                             if (currTime - time > 3)
                             {
                                 GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, EventArgumentMethodId, "ActionName", "HeroicWords");
-                                GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                                GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
                                 AudioManager.Instance.PlayAmbience(AudioManager.DummyAudioName, 0.2f, 100);
                             }
                             else
@@ -679,7 +679,7 @@ public static class DisplayEventHandler
                                 SingletonObject.getInstance<YieldHelper>().DelaySecondsDo(3 - (currTime - time), () =>
                                 {
                                     GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, EventArgumentMethodId, "ActionName", "HeroicWords");
-                                    GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                                    GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
                                     AudioManager.Instance.PlayAmbience(AudioManager.DummyAudioName, 0.2f, 100);
                                 });
                             }
@@ -707,7 +707,7 @@ public static class DisplayEventHandler
                     {
                         Debug.Log($"move taiwu from broken perform area to taiwu village area : on loading finish");
                         GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, EventArgumentMethodId, "ActionName", "EnterTaiwuArea");
-                        GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, (int)0);
+                        GameDataBridge.AddMethodCall(NoListenerId, EventDomainId, UIEventShownMethodId, string.Empty, 0);
                         Game.Instance.ChangeGameState(EGameState.InGame, null);
                     }));
                     Game.Instance.ChangeGameState(EGameState.Loading, argBoxMoveFromBrokenToTaiwuArea);

@@ -55,7 +55,7 @@ public class MouseTipCricket : MouseTipBase
 
         #region 状态
         CGet<TextMeshProUGUI>("SubType").text = $"{LocalStringManager.Get("LK_ItemSubType_1100")}";
-        CGet<TextMeshProUGUI>("Weight").text = $"{(float)displayData.Weight / 100f:f1}";
+        CGet<TextMeshProUGUI>("Weight").text = $"{displayData.Weight / 100f:f1}";
         yellowText.gameObject.SetActive(isYellow);
         redText.gameObject.SetActive(!isYellow);
         (isYellow ? yellowText : redText).text = displayData.Durability.ToString();

@@ -143,7 +143,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		_equipPlanTogGroup = this.CGet<CToggleGroup>("EquipPlanHolder");
 		_equipPlanTogGroup.OnActiveToggleChange = (togNew, togOld) =>
 		{
-			((Transform)togNew.transform.GetChild(2)).gameObject.SetActive(true);
+			togNew.transform.GetChild(2).gameObject.SetActive(true);
 			togOld?.transform.GetChild(2).gameObject.SetActive(false);
 			// Before the first plan notification arrives, toggling is only visual; after it, a
 			// switch stores the selected plan and then reloads inventory, equipment and display
@@ -196,7 +196,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		CharacterMenu.DragDropController.AddOnDragStartHandler(OnDragStart);
 		CharacterMenu.DragDropController.AddOnDropHandler(OnDrop);
 
-		((RectTransform)transform).localScale = Vector3.zero;
+		transform.localScale = Vector3.zero;
 
 		GameDataBridge.AddMethodCall(Element.GameDataListenerId, CharacterDomainId, GetInventoryItemsMethodId, CharacterMenu.CurCharacterId);
 		GameDataBridge.AddMethodCall(Element.GameDataListenerId, CharacterDomainId, GetCharacterEquipmentsMethodId, CharacterMenu.CurCharacterId);
@@ -305,7 +305,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 							List<ItemDisplayData> unequipedItems = _inventoryItems.Where(d => d.UsingType == ItemDisplayData.ItemUsingType.Invalid).ToList();
 							_itemScroll.SetItemList(ref unequipedItems, false);
 
-							((RectTransform)transform).localScale = Vector3.one;
+							transform.localScale = Vector3.one;
 							Element.ShowAfterRefresh();
 						}
 						else if(temp.Notification.MethodId == EquipCompareMethodId)
@@ -356,7 +356,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		GameDataBridge.AddMethodCall(Element.GameDataListenerId, CharacterDomainId, GetCharacterEquipmentsMethodId, CharacterMenu.CurCharacterId);
 
 		// 非本人则隐藏装备方案
-		((Transform)_equipPlanTogGroup.transform.parent).gameObject.SetActive(CharacterMenu.CurCharacterId == _taiwuCharId && CharacterMenu.CanOperate);
+		_equipPlanTogGroup.transform.parent.gameObject.SetActive(CharacterMenu.CurCharacterId == _taiwuCharId && CharacterMenu.CanOperate);
 	}
 
 	public override bool CanItemDropToCharacter(int characterId, object data) => false;

@@ -512,7 +512,7 @@ public partial class UI_ExchangeBook : UIBase
         }
         itemData.Amount -= count;
         // An exchange entry whose amount reaches zero is dropped from the exchange list.
-        if ((int)itemData.Amount <= 0)
+        if (itemData.Amount <= 0)
             items.Remove(itemData);
 
         if (isTaiwu)
@@ -574,7 +574,7 @@ public partial class UI_ExchangeBook : UIBase
             itemTemp.Amount += count;
         }
         itemData.Amount -= count;
-        if ((int)itemData.Amount <= 0)
+        if (itemData.Amount <= 0)
             items.Remove(itemData);
 
         if (isTaiwu)

@@ -646,7 +646,7 @@ public class UI_GetItem : UIBase
     if (!isCombatSkillProperty)
     {
       // 基础属性奖励
-      var bonusType = (short) _bonusType[i];
+      var bonusType = _bonusType[i];
       var displayType = CharacterPropertyReferenced.Instance[bonusType].DisplayType;
       var displayItem = CharacterPropertyDisplay.Instance[displayType];
 

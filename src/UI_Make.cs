@@ -454,7 +454,7 @@ public partial class UI_Make : UIBase
 	{
 		// Watches two properties of the taiwu character in domain 4: 34 holds resources and 98
 		// holds life-skill attainments. Both are handled in OnNotifyGameData.
-		this.MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Character, 0UL, (ulong)((long)this.taiwuCharId), new uint[]
+		this.MonitorFields.Add(new UIBase.MonitorDataField(DomainIds.Character, 0UL, (ulong)this.taiwuCharId, new uint[]
 		{
 			CharacterFieldIds.Resources,
 			CharacterFieldIds.LifeSkillAttainments
@@ -504,7 +504,7 @@ public partial class UI_Make : UIBase
 							// so it assumes fewer than 128 entries.
 							for (sbyte i = 0; i < this._equipmentItems.Count; i += 1)
 							{
-								ItemDisplayData itemDisplayData = this._equipmentItems[(int)i];
+								ItemDisplayData itemDisplayData = this._equipmentItems[i];
 								if (itemDisplayData.Key.IsValid())
 								{
 									itemDisplayData.UsingType = ItemDisplayData.ItemUsingType.Equiped;
@@ -1593,7 +1593,7 @@ public partial class UI_Make : UIBase
 	private void PlayConditionAnim(bool isTarget, bool isIn)
 	{
 		string str = isTarget ? "TargetConditionMeet" : "ToolConditionMeet";
-		this.CGet<CImage>(str).DOFillAmount((float)(isIn ? 1 : 0), 0.2f);
+		this.CGet<CImage>(str).DOFillAmount(isIn ? 1 : 0, 0.2f);
 	}
 
 	/// <summary>
@@ -1831,7 +1831,7 @@ public partial class UI_Make : UIBase
 		{
 			this._makeCount -= 1;
 			// Assumes a tool is chosen, since the durability is read without a null check.
-			this._makeCount = (short)Mathf.Clamp((int)this._makeCount, 1, (int)this._currentTool.Durability);
+			this._makeCount = (short)Mathf.Clamp(this._makeCount, 1, this._currentTool.Durability);
 		}
 		this.CheckCondition();
 	}
@@ -1923,7 +1923,7 @@ public partial class UI_Make : UIBase
 			this.SetConfirmButtonTip(LanguageKey.LK_Making_Tool_Not_Selected, true, TipType.SingleDesc, null);
 			return false;
 		}
-		if ((int)this._currentTool.Durability < reduce)
+		if (this._currentTool.Durability < reduce)
 		{
 			this.SetConfirmButtonTip(LanguageKey.LK_Making_Tool_Durability_Not_Enough, true, TipType.SingleDesc, null);
 			return false;
@@ -1989,8 +1989,8 @@ public partial class UI_Make : UIBase
 	{
 		this._buttonConfirm.interactable = false;
 		sbyte resultItemType = -1;
-		List<short> resultTemplateIdList = new List<short>((int)this._makeCount);
-		for (int i = 0; i < (int)this._makeCount; i++)
+		List<short> resultTemplateIdList = new List<short>(this._makeCount);
+		for (int i = 0; i < this._makeCount; i++)
 		{
 			short subTypeId = this._makeItemSubTypeId;
 			if (!this._makeIsManual)
@@ -2001,7 +2001,7 @@ public partial class UI_Make : UIBase
 			MakeItemSubTypeItem subTypeItem = Config.MakeItemSubType.Instance[subTypeId];
 			// GetMakeResult does not take the random subtype, so every entry uses the same result.
 			UI_Make.MakeResult makeResult = this.GetMakeResult();
-			resultTemplateIdList.Add(Convert.ToInt16(makeResult.TargetResultItem.TemplateId));
+			resultTemplateIdList.Add(makeResult.TargetResultItem.TemplateId);
 			resultItemType = subTypeItem.Result.ItemType;
 		}
 		MakeConditionArguments dc = new MakeConditionArguments
@@ -2082,10 +2082,10 @@ public partial class UI_Make : UIBase
 	/// </summary>
 	private ValueTuple<sbyte, short> GetFinalGradeAndId(sbyte baseGrade, sbyte targetGrade, short baseTemplateId)
 	{
-		targetGrade = (sbyte)Mathf.Clamp((int)targetGrade, 0, 8);
-		int gradeMargin = (int)Math.Max((int)(targetGrade - baseGrade), -2);
-		int finalTemplateId = (int)baseTemplateId + gradeMargin;
-		return new ValueTuple<sbyte, short>(Convert.ToSByte(targetGrade), (short)finalTemplateId);
+		targetGrade = (sbyte)Mathf.Clamp(targetGrade, 0, 8);
+		int gradeMargin = Math.Max(targetGrade - baseGrade, -2);
+		int finalTemplateId = baseTemplateId + gradeMargin;
+		return new ValueTuple<sbyte, short>(targetGrade, (short)finalTemplateId);
 	}
 
 	/// <summary>
