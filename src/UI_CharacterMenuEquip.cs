@@ -212,16 +212,15 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 	{
 		foreach (var notification in notifications)
 		{
-			NotificationWrapper temp = notification;
-			switch (temp.Notification.Type)
+			switch (notification.Notification.Type)
 			{
 				case Notification.ENotificationType.PropertyChanged:
 					{
-						DataUid uid = temp.Notification.Uid;
+						DataUid uid = notification.Notification.Uid;
 						if (uid.DomainId == TaiwuDomainId && uid.DataId == SelectedEquipPlanDataId)
 						{
 							int index = 0;
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref index);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref index);
 
 							// 装备栏改变
 							if (!_equipPlanInited)
@@ -234,19 +233,19 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 					break;
 
 				case Notification.ENotificationType.MethodReturn:
-					if (temp.Notification.DomainId == CharacterDomainId)
+					if (notification.Notification.DomainId == CharacterDomainId)
 					{
-						if(temp.Notification.MethodId == GetCharacterAgeMethodId)
+						if(notification.Notification.MethodId == GetCharacterAgeMethodId)
 						{
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref _displayAge);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref _displayAge);
 
 							// 年龄改变
 							this.CGet<TextMeshProUGUI>("Age").text = LocalStringManager.GetFormat(LanguageKey.LK_Age, _displayAge);
 						}
-						else if(temp.Notification.MethodId == GetCharacterDisplayDataMethodId)
+						else if(notification.Notification.MethodId == GetCharacterDisplayDataMethodId)
 						{
 							List<CharacterDisplayData> charDatas = null;
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref charDatas);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref charDatas);
 
 							// 生辰，生肖，五行
 							CharacterDisplayData charData = charDatas[0];
@@ -269,17 +268,17 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 								fiveElementsTip.RuntimeParam = new ArgumentBox();
 							fiveElementsTip.RuntimeParam.Set("BitrhMonth", monthIndex);
 						}
-						else if (temp.Notification.MethodId == GetInventoryItemsMethodId)
+						else if (notification.Notification.MethodId == GetInventoryItemsMethodId)
 						{
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref _inventoryItems);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref _inventoryItems);
 							// Inventory keeps only items that map to an equipment filter type;
 							// everything else is dropped before the equipped copies are appended
 							// below.
 							_inventoryItems.RemoveAll(item => ItemSortAndFilter.GetEquipFilterType(item.Key) == ItemSortAndFilter.EquipFilterType.Invalid);
 						}
-						else if(temp.Notification.MethodId == GetCharacterEquipmentsMethodId)
+						else if(notification.Notification.MethodId == GetCharacterEquipmentsMethodId)
 						{
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref _equipItems);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref _equipItems);
 
 							// 指定装备栏装备
 							for (sbyte slot = 0; slot < _equipSlots.Count; slot++)
@@ -308,22 +307,22 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 							transform.localScale = Vector3.one;
 							Element.ShowAfterRefresh();
 						}
-						else if(temp.Notification.MethodId == EquipCompareMethodId)
+						else if(notification.Notification.MethodId == EquipCompareMethodId)
 						{
 							CharacterAttributeDisplayData result = new CharacterAttributeDisplayData();
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref result);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref result);
 
 							if(CharacterMenu.DragDropController.DraggingIdentify != null)
 								CharacterMenu.SetEquipCompareResult(result);
 						}
-						else if(temp.Notification.MethodId == GetMaxWorthCanBeLentToTaiwuMethodId)
+						else if(notification.Notification.MethodId == GetMaxWorthCanBeLentToTaiwuMethodId)
 						{
 							// The first reply only records the value; the item list is rebuilt
 							// only on later replies, when a previous value of zero or more already
 							// exists. OnInit seeds -1 so the first reply is recognised.
 							bool refresh = _maxWorthCanBeLentToTaiwu >= 0;
 
-							Serializer.Deserialize(temp.DataPool, temp.Notification.ValueOffset, ref _maxWorthCanBeLentToTaiwu);
+							Serializer.Deserialize(notification.DataPool, notification.Notification.ValueOffset, ref _maxWorthCanBeLentToTaiwu);
 
 							if (refresh)
 							{

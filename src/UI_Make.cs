@@ -1004,21 +1004,19 @@ public partial class UI_Make : UIBase
 		int count = this._currentSlotTemplateIds.Length;
 		while (i < count)
 		{
-			ItemDisplayData currentTarget = target;
-			short requireMaterialTemplateId2;
-			if (currentTarget == null)
+			short requireMaterialTemplateId;
+			if (target == null)
 			{
-				requireMaterialTemplateId2 = -1;
+				requireMaterialTemplateId = -1;
 			}
 			else
 			{
-				requireMaterialTemplateId2 = currentTarget.RefiningEffects.GetMaterialTemplateIdAt(i);
+				requireMaterialTemplateId = target.RefiningEffects.GetMaterialTemplateIdAt(i);
 			}
-			short shortV = requireMaterialTemplateId2;
-			this._currentSlotTemplateIds[i] = shortV;
+			this._currentSlotTemplateIds[i] = requireMaterialTemplateId;
 			// Slot keys are rebuilt from template ids only, with id 0. The material template id -1
 			// gives a key for an empty slot.
-			this._slotItemKeys[i] = new ItemKey(5, 0, shortV, -1);
+			this._slotItemKeys[i] = new ItemKey(5, 0, requireMaterialTemplateId, -1);
 			i++;
 		}
 		if (target == null)
@@ -1398,14 +1396,12 @@ public partial class UI_Make : UIBase
 				// and top-left-anchored views move to the horizontal centre and one height down.
 				if (rect.anchorMin == Vector2.one * 0.5f)
 				{
-					RectTransform rectTransform2 = rectTransform;
-					rectTransform2.anchoredPosition += new Vector2(0f, -38f);
+					rectTransform.anchoredPosition += new Vector2(0f, -38f);
 				}
 				else if (rect.anchorMin == new Vector2(0f, 1f))
 				{
 					Rect rect2 = rect.rect;
-					RectTransform rectTransform3 = rectTransform;
-					rectTransform3.anchoredPosition += new Vector2(rect2.width * 0.5f, -rect2.height);
+					rectTransform.anchoredPosition += new Vector2(rect2.width * 0.5f, -rect2.height);
 				}
 				this._poisonTip.gameObject.SetActive(true);
 				return;
@@ -1940,16 +1936,15 @@ public partial class UI_Make : UIBase
 		ushort key = 0;
 		bool isEquip = itemType == 0;
 		string icon = string.Empty;
-		sbyte b = equipmentBonusType;
-		if (b != 0)
+		if (equipmentBonusType != 0)
 		{
-			if (b != 1)
+			if (equipmentBonusType != 1)
 			{
-				if (b != 2)
+				if (equipmentBonusType != 2)
 				{
-					if (b != 3)
+					if (equipmentBonusType != 3)
 					{
-						if (b == 4)
+						if (equipmentBonusType == 4)
 						{
 							key = LanguageKey.LK_Weight;
 							icon = "building_shuxing_zhongliang";
@@ -2109,8 +2104,7 @@ public partial class UI_Make : UIBase
 				toolData.Durability = 0;
 				toolData.MaxDurability = ItemTemplateHelper.GetBaseMaxDurability(this._makeItemData.ToolKey.ItemType, this._makeItemData.ToolKey.TemplateId);
 			}
-			ItemDisplayData displayData = toolData;
-			this.ChangeCurrentTool(displayData);
+			this.ChangeCurrentTool(toolData);
 			this._makeRequireResourceList.gameObject.SetActive(false);
 			this._makePageSwitchController.gameObject.SetActive(false);
 			this._makeSubTogGroup.gameObject.SetActive(false);
