@@ -396,11 +396,11 @@ public static class DisplayEventHandler
 
     private static void HandleDisplayEvent_StartCreateSwordTomb(RawDataPool dataPool, int argsOffset)
     {
-        List<Location> tombLocationGourd = new List<Location>();
-        Serializer.Deserialize(dataPool, argsOffset, ref tombLocationGourd);
+        List<Location> tombLocationGroup = new List<Location>();
+        Serializer.Deserialize(dataPool, argsOffset, ref tombLocationGroup);
         // Assumes the world map is open; the tomb reveal runs as a coroutine on that map.
         UI_Worldmap ui = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
-        ui.StartCoroutine(ui.ShowSwordTombAppear(tombLocationGourd));
+        ui.StartCoroutine(ui.ShowSwordTombAppear(tombLocationGroup));
     }
 
     private static void HandleDisplayEvent_OpenTextureShow(RawDataPool dataPool, int argsOffset)
@@ -627,8 +627,8 @@ public static class DisplayEventHandler
                     ArgumentBox argBoxValleyToVillage = EasyPool.Get<ArgumentBox>();
                     argBoxValleyToVillage.SetObject("OnLoadingStart", new Action(() =>
                     {
-                        UI_Worldmap wolrdUI = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
-                        SingletonObject.getInstance<YieldHelper>().StartCoroutine(wolrdUI.QuickTravel(137, progress =>
+                        UI_Worldmap worldUI = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
+                        SingletonObject.getInstance<YieldHelper>().StartCoroutine(worldUI.QuickTravel(137, progress =>
                         {
                             GEvent.OnEvent(EEvents.LoadingProgress, EasyPool.Get<ArgumentBox>().Set("Progress", progress));
                         }));
@@ -649,14 +649,14 @@ public static class DisplayEventHandler
                 }
             case "SmallVillageToBrokenArea":
                 {
-                    UI_Worldmap wolrdUI = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
+                    UI_Worldmap worldUI = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
                     // Real time since startup is taken so that the minimum pause below is measured
                     // in unscaled seconds.
                     float time = Time.realtimeSinceStartup;
                     // Ambience is switched for the journey and reset to the dummy track once the
                     // story continues.
                     AudioManager.Instance.PlayAmbience("Ambience_map_8", 0.2f, 100);
-                    SingletonObject.getInstance<YieldHelper>().StartCoroutine(wolrdUI.QuickTravel(138, progress =>
+                    SingletonObject.getInstance<YieldHelper>().StartCoroutine(worldUI.QuickTravel(138, progress =>
                     {
                         // The callback runs on every progress report, but the story only continues
                         // once progress reaches 100.
@@ -694,11 +694,11 @@ public static class DisplayEventHandler
                     argBoxMoveFromBrokenToTaiwuArea.SetObject("OnLoadingStart", new Action(() =>
                     {
                         Debug.Log($"start move taiwu from broken perform area to taiwu village area : loading start");
-                        UI_Worldmap wolrdUI = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
+                        UI_Worldmap worldUI = UIElement.WorldMap.UiBaseAs<UI_Worldmap>();
                         // The destination area comes from the Taiwu village block rather than a
                         // fixed area id.
                         Location taiwuVillageBlock = SingletonObject.getInstance<WorldMapModel>().GetTaiwuVillageBlock();
-                        SingletonObject.getInstance<YieldHelper>().StartCoroutine(wolrdUI.QuickTravel(taiwuVillageBlock.AreaId, progress =>
+                        SingletonObject.getInstance<YieldHelper>().StartCoroutine(worldUI.QuickTravel(taiwuVillageBlock.AreaId, progress =>
                         {
                             GEvent.OnEvent(EEvents.LoadingProgress, EasyPool.Get<ArgumentBox>().Set("Progress", progress));
                         }));

@@ -11,8 +11,8 @@ public class MouseTipInnateFiveElements : MouseTipBase
     protected override void Init(ArgumentBox argsBox)
     {
         // The argument key must match the caller's key exactly as spelled.
-        argsBox.Get("BitrhMonth", out int bitrhMonth);
-        var monthConfig = Config.Month.Instance[bitrhMonth];
+        argsBox.Get("BirthMonth", out int birthMonth);
+        var monthConfig = Config.Month.Instance[birthMonth];
 
         CGet<TextMeshProUGUI>("Title").text = LocalStringManager.GetFormat(LanguageKey.LK_Innate_FiveElements_Tips_Title, monthConfig.FiveElementsTypeDesc);
         CGet<TextMeshProUGUI>("Type").text = monthConfig.FiveElementsTypeDesc;

@@ -71,9 +71,9 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		{
 			sbyte slotIndex = (sbyte)i;
 			Refers slot = _equipSlots[i];
-			Transform check = slot.CGet<CImage>("Icon").transform.parent;
+			Transform iconBack = slot.CGet<CImage>("Icon").transform.parent;
 			PointerTrigger trigger = slot.GetComponent<PointerTrigger>();
-			DragDrop icon_drop = check.GetComponent<DragDrop>();
+			DragDrop icon_drop = iconBack.GetComponent<DragDrop>();
 			GameObject checkMark = slot.CGet<GameObject>("CheckMark");
 
 			string typeTip = null;
@@ -266,7 +266,7 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 							fiveElementsImage.SetSprite("sp_icon_fiveelements_" + month.FiveElementsType);
 							if (fiveElementsTip.RuntimeParam == null)
 								fiveElementsTip.RuntimeParam = new ArgumentBox();
-							fiveElementsTip.RuntimeParam.Set("BitrhMonth", monthIndex);
+							fiveElementsTip.RuntimeParam.Set("BirthMonth", monthIndex);
 						}
 						else if (notification.Notification.MethodId == GetInventoryItemsMethodId)
 						{
@@ -390,9 +390,8 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 
 	private void SetEquipSlot(sbyte slotIndex, ItemDisplayData itemData)
 	{
-		// Despite its name, this flag is true when the slot holds a valid item.
-		bool isSlotNone = itemData.Key.IsValid();
-		bool cannotEquip = isSlotNone
+		bool hasItem = itemData.Key.IsValid();
+		bool cannotEquip = hasItem
 			&& _displayAge < 16
 			&& ItemTemplateHelper.GetEquipmentType(itemData.Key.ItemType, itemData.Key.TemplateId) == 2;
 
@@ -401,24 +400,24 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 		CImage gradeBack = slot.CGet<CImage>("GradeBack");
 		CImage icon = slot.CGet<CImage>("Icon");
 		DragDrop drag = slotBack.GetComponent<DragDrop>();
-		MouseTipDisplayer mouftTip = slotBack.GetComponent<MouseTipDisplayer>();
+		MouseTipDisplayer mouseTip = slotBack.GetComponent<MouseTipDisplayer>();
 
-		slot.CGet<CImage>("SlotBack").SetSprite(isSlotNone ? "charactermenu3_13_zhuangbeilan_1" : "charactermenu3_13_zhuangbeilan_0");
-		slot.CGet<TextMeshProUGUI>("EmptyTips").gameObject.SetActive(!isSlotNone);
-		slot.CGet<GameObject>("SlotType").SetActive(!isSlotNone);
-		slot.CGet<GameObject>("ItemInfo").SetActive(isSlotNone);
-		slot.CGet<GameObject>("Lock").SetActive(isSlotNone && CharacterMenu.CurCharacterId == _taiwuCharId && !CharacterMenu.CanOperate);
+		slot.CGet<CImage>("SlotBack").SetSprite(hasItem ? "charactermenu3_13_zhuangbeilan_1" : "charactermenu3_13_zhuangbeilan_0");
+		slot.CGet<TextMeshProUGUI>("EmptyTips").gameObject.SetActive(!hasItem);
+		slot.CGet<GameObject>("SlotType").SetActive(!hasItem);
+		slot.CGet<GameObject>("ItemInfo").SetActive(hasItem);
+		slot.CGet<GameObject>("Lock").SetActive(hasItem && CharacterMenu.CurCharacterId == _taiwuCharId && !CharacterMenu.CanOperate);
 
-		gradeBack.gameObject.SetActive(isSlotNone);
-		icon.gameObject.SetActive(isSlotNone);
+		gradeBack.gameObject.SetActive(hasItem);
+		icon.gameObject.SetActive(hasItem);
 		drag.Identify = itemData;
-		drag.DragOn = isSlotNone && CharacterMenu.CurCharacterId == _taiwuCharId && !cannotEquip;
-		mouftTip.enabled = isSlotNone;
+		drag.DragOn = hasItem && CharacterMenu.CurCharacterId == _taiwuCharId && !cannotEquip;
+		mouseTip.enabled = hasItem;
 
 		if (itemData.Key.ItemType == 0 || itemData.Key.ItemType == 1)
-			slot.CGet<GameObject>("PowerBack").SetActive(isSlotNone);
+			slot.CGet<GameObject>("PowerBack").SetActive(hasItem);
 
-		if (isSlotNone)
+		if (hasItem)
 		{
 			sbyte grade = ItemTemplateHelper.GetGrade(itemData.Key.ItemType, itemData.Key.TemplateId);
 
@@ -438,12 +437,12 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 			slot.CGet<TextMeshProUGUI>("DurabilityMax").text = string.Format("/{0}", itemData.MaxDurability);
 			slot.CGet<TextMeshProUGUI>("Weight").text = string.Format("{0:f1}", itemData.Weight / 100f);
 
-			mouftTip.Type = MouseTipManager.ItemTypeToTipType[itemData.Key.ItemType];
-			mouftTip.NeedRefresh = UIElement.Combat.Exist && EquipmentSlot.EquipmentType2Slots[0].Exist(slotIndex);
-			mouftTip.RuntimeParam = new ArgumentBox().SetObject("ItemData", itemData);
-			mouftTip.RuntimeParam.Set("ShowPageInfo", false);
+			mouseTip.Type = MouseTipManager.ItemTypeToTipType[itemData.Key.ItemType];
+			mouseTip.NeedRefresh = UIElement.Combat.Exist && EquipmentSlot.EquipmentType2Slots[0].Exist(slotIndex);
+			mouseTip.RuntimeParam = new ArgumentBox().SetObject("ItemData", itemData);
+			mouseTip.RuntimeParam.Set("ShowPageInfo", false);
 			if (slot.CGet<GameObject>("CheckMark").activeSelf)
-				mouftTip.Refresh(false);
+				mouseTip.Refresh(false);
 
 			if (slotIndex == 4)
 			{
@@ -788,11 +787,11 @@ public class UI_CharacterMenuEquip : UI_CharacterMenuSubPageBase
 
 	private void RequestCharDisplayData()
 	{
-		List<int> doubleListForInt = EasyPool.Get<List<int>>();
-		doubleListForInt.Clear();
-		doubleListForInt.Add(CharacterMenu.CurCharacterId);
-		GameDataBridge.AddMethodCall(Element.GameDataListenerId, CharacterDomainId, GetCharacterDisplayDataMethodId, doubleListForInt);
-		EasyPool.Free(doubleListForInt);
+		List<int> charIds = EasyPool.Get<List<int>>();
+		charIds.Clear();
+		charIds.Add(CharacterMenu.CurCharacterId);
+		GameDataBridge.AddMethodCall(Element.GameDataListenerId, CharacterDomainId, GetCharacterDisplayDataMethodId, charIds);
+		EasyPool.Free(charIds);
 	}
 
 	/// <summary>

@@ -167,7 +167,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
 		InformationItem configInformation = Information.Instance[normalInformation.TemplateId];
 		InformationInfoItem configInformationInfo = InformationInfo.Instance[configInformation.InfoIds[normalInformation.Level]];
         // Corner sprite tier: levels 0-2 give Lv1, 3-5 give Lv2, 6-8 give Lv3.
-        int num = 1 + normalInformation.Level / 3;
+        int cornerLevel = 1 + normalInformation.Level / 3;
 
 		PointerTrigger trigger = informationView.GetComponentInChildren<PointerTrigger>();
 		// Pooled views may still show a tooltip from earlier use; it is closed before the trigger
@@ -239,7 +239,7 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
 		gradeBack.GetComponentInChildren<TextMeshProUGUI>().text = LocalStringManager.Get(string.Format("LK_TraditionalChineseNumber_{0}", normalInformation.Level + 1));
 
         Refers corner = informationView.CGet<Refers>("Corner");
-		corner.GetComponent<CImage>().sprite = corner.CGet<Sprite>(string.Format("Lv{0}", num));
+		corner.GetComponent<CImage>().sprite = corner.CGet<Sprite>(string.Format("Lv{0}", cornerLevel));
 
         // Life Skill
         Refers bracket = informationView.CGet<Refers>("Bracket");
@@ -385,14 +385,14 @@ public class UI_CharacterMenuInformation : UI_CharacterMenuSubPageBase
 							}
 							break;
 						case "Location":
-							short areaId1 = *(short*)infoPtr;
+							short areaId = *(short*)infoPtr;
 							infoPtr += 2;
-							short blockId1 = *(short*)infoPtr;
+							short blockId = *(short*)infoPtr;
 							infoPtr += 2;
 							break;
 						case "ItemKey":
 							ulong l = *(ulong*)infoPtr;
-							GameData.Domains.Item.ItemKey itemKey1 = (GameData.Domains.Item.ItemKey)l;
+							GameData.Domains.Item.ItemKey itemKey = (GameData.Domains.Item.ItemKey)l;
 							infoPtr += 8;
 							break;
 						case "Resource":

@@ -74,9 +74,9 @@ public partial class UI_ExchangeBook : UIBase
                 CGet<TextMeshProUGUI>("NpcTitle").text = NameCenter.GetCharMonasticTitleOrNameByDisplayData(_taiwuAndNpcDatas[1], false, false) + "的藏书";
             });
         AsynchMethodCall(DomainIds.Character, 97, _taiwuAndNpcIds[1],
-            delegate (int offsetOrg, RawDataPool dataPoolOrg)
+            delegate (int offset, RawDataPool dataPool)
             {
-                Serializer.Deserialize(dataPoolOrg, offsetOrg, ref _approveHighestGrave);
+                Serializer.Deserialize(dataPool, offset, ref _approveHighestGrade);
             });
         AsynchMethodCall(DomainIds.Character, 21, _taiwuAndNpcIds[0],
             delegate (int offset, RawDataPool dataPool)
@@ -419,7 +419,7 @@ public partial class UI_ExchangeBook : UIBase
         sbyte grade = GameData.Domains.Item.ItemTemplateHelper.GetGrade(item.Key.ItemType, item.Key.TemplateId);
         // A book is locked when its grade is higher than the highest grade the NPC's approval
         // allows.
-        if (_approveHighestGrave < grade)
+        if (_approveHighestGrade < grade)
         {
             return true;
         }
@@ -617,7 +617,7 @@ public partial class UI_ExchangeBook : UIBase
 
     private void RemoveLifeSkillBooks()//无法作为交易的书籍(功法自宗书籍)
     {
-        List<ItemDisplayData> npcs = new List<ItemDisplayData>();
+        List<ItemDisplayData> npcBooks = new List<ItemDisplayData>();
         for (int i = 0; i < _npcItems.Count; i++)
         {
             // The NPC list keeps only books with sub type 1001 whose linked combat skill belongs
@@ -625,11 +625,11 @@ public partial class UI_ExchangeBook : UIBase
             if (1001 == Config.SkillBook.Instance[_npcItems[i].Key.TemplateId].ItemSubType
                 && _taiwuAndNpcDatas[1].OrgInfo.OrgTemplateId == Config.CombatSkill.Instance[_npcItems[i].Key.TemplateId - 144].SectId)
             {
-                npcs.Add(_npcItems[i]);
+                npcBooks.Add(_npcItems[i]);
             }
         }
         _npcItems.Clear();
-        _npcItems.AddRange(npcs);
+        _npcItems.AddRange(npcBooks);
     }
 
     private void LockBooksByFavor()//亲近程度 可以交易的功法书
@@ -864,7 +864,7 @@ public partial class UI_ExchangeBook : UIBase
     /// </summary>
     private bool _isFavorExchange;//交换书籍是交互的功能，所以要根据程度对其中的功法书籍等级做限制
     private sbyte _consummateLevel;//太吾修行程度
-    private sbyte _approveHighestGrave;//NPC关系的获取获取最高等级的书
+    private sbyte _approveHighestGrade;//NPC关系的获取获取最高等级的书
 
     private ResourceInts _taiwuResources;
 

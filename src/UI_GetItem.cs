@@ -160,16 +160,16 @@ public class UI_GetItem : UIBase
       if (_brokenTool != null) _itemList.Add(_brokenTool);
       // At nine or more items the scroll keeps a fixed origin and a two-row viewport with a
       // scrollbar. Below nine it is a single centred row.
-      bool less9 = _itemList.Count >= showScrollItemCount;
+      bool showScroll = _itemList.Count >= showScrollItemCount;
       // Centring for short rows: x = 882 - (250 * ((n-1)/2) + 125 * ((n-1)%2)). For example, n = 3
       // gives 882 - 250 = 632, and n = 4 gives 882 - 375 = 507.
-      Vector2 pos = new Vector2((less9 ? 61 : 882 - (250 * ((_itemList.Count - 1) / 2) + 125 * ((_itemList.Count - 1) % 2))), (less9 ? 0 : -127));
+      Vector2 pos = new Vector2((showScroll ? 61 : 882 - (250 * ((_itemList.Count - 1) / 2) + 125 * ((_itemList.Count - 1) % 2))), (showScroll ? 0 : -127));
       // Assign the renderer only once, because the window is reused across opens.
       if (itemScroll.OnItemRender == null) itemScroll.OnItemRender = OnRenderItem;
       itemScroll.UpdateData(_itemList.Count);
       itemScroll.GetComponent<RectTransform>().anchoredPosition = pos;
-      itemScroll.GetComponent<CScrollRect>().ScrollBar.gameObject.SetActive(less9);
-      itemScroll.GetComponent<CScrollRect>().Viewport.sizeDelta = new Vector2(2037, less9 ? 490 : 235);
+      itemScroll.GetComponent<CScrollRect>().ScrollBar.gameObject.SetActive(showScroll);
+      itemScroll.GetComponent<CScrollRect>().Viewport.sizeDelta = new Vector2(2037, showScroll ? 490 : 235);
        
       for (int i = 0; i < _itemList.Count; i++)
       {
@@ -199,8 +199,8 @@ public class UI_GetItem : UIBase
     else if (_charIdList.Count > 0)
     {
       // Characters need display data from the backend. Rendering waits for OnNotifyGameData.
-      GameObject ss = CGet<GameObject>("CharacterScrollView");
-      ss.gameObject.SetActive(false);
+      GameObject characterScrollView = CGet<GameObject>("CharacterScrollView");
+      characterScrollView.gameObject.SetActive(false);
       GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.Character, Character2ProxyMethods.GetCharactersDisplayData, _charIdList);
     }
     else if(_chickenTemplateId >= 0)
@@ -219,13 +219,13 @@ public class UI_GetItem : UIBase
       else if (_informationData.SecretInformationDisplayDataList.Count > 0)
       {
         // Every entry refreshes the same template, so only the last entry stays visible.
-        foreach (var i in _informationData.SecretInformationDisplayDataList)
+        foreach (var secretInformation in _informationData.SecretInformationDisplayDataList)
         {
           GameObject dataTemplate = CGet<Refers>("SecretInformationTemplate").gameObject;
           RectTransform dataTrans = dataTemplate.GetComponent<RectTransform>();
           dataTemplate.SetActive(true);
           dataTrans.localScale = Vector3.one;
-          UI_CharacterMenuInformation.RefreshSecretInformationView(dataTemplate.GetComponent<Refers>(), i, _informationData);
+          UI_CharacterMenuInformation.RefreshSecretInformationView(dataTemplate.GetComponent<Refers>(), secretInformation, _informationData);
         }
       }
 
@@ -441,11 +441,11 @@ public class UI_GetItem : UIBase
 
     // The title is cleared so the next open's Awake call and title checks see no stale value.
     _title = "";
-    RectTransform contetTran = CGet<Refers>("CombatSkillItem").CGet<GameObject>("Content")
+    RectTransform contentTrans = CGet<Refers>("CombatSkillItem").CGet<GameObject>("Content")
       .GetComponent<RectTransform>();
-    for (int i = 0; i < contetTran.childCount; i++)
+    for (int i = 0; i < contentTrans.childCount; i++)
     {
-      PoolManager.Destroy("GetItem_OutComePrefab", contetTran.GetChild(i).gameObject);
+      PoolManager.Destroy("GetItem_OutComePrefab", contentTrans.GetChild(i).gameObject);
     }
     
     GameDataBridge.AddMethodCall(Element.GameDataListenerId, DomainIds.UI, UIMethods.OnClickGetItem);
@@ -603,13 +603,13 @@ public class UI_GetItem : UIBase
           // key.
           PoolManager.SetSrcObject("GetItem_OutComePrefab", dataTemplate.CGet<GameObject>("OutcomeTemplate"));
           RectTransform HorizontalScrollViewTran = dataTemplate.CGet<RectTransform>("HorizontalScrollView");
-          RectTransform contetTran = HorizontalScrollViewTran.GetComponent<CScrollRect>().Content;
+          RectTransform contentTrans = HorizontalScrollViewTran.GetComponent<CScrollRect>().Content;
           var y = 15f;
           var start = -194f;
           for (int i = 0; i < _bonusType.Count; i++)
           {
             GameObject bonus = PoolManager.GetObject("GetItem_OutComePrefab");
-            bonus.transform.SetParent(contetTran, false);
+            bonus.transform.SetParent(contentTrans, false);
             // Rows step 204 units from the start value, so the first row sits at x = 10, then 214,
             // then 418.
             start += 204;

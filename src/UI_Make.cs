@@ -606,10 +606,10 @@ public partial class UI_Make : UIBase
 			{
 				// Tool and target are matched by Id only. If either has left every list, Find
 				// returns null and the pick is cleared.
-				ItemDisplayData displayData2 = this._allItems.Find((ItemDisplayData d) => d.Key.Id == this._currentTool.Key.Id);
-				ItemDisplayData displayData3 = this._allItems.Find((ItemDisplayData d) => d.Key.Id == this._currentTarget.Key.Id);
-				this.ChangeCurrentTarget(displayData3);
-				this.ChangeCurrentTool(displayData2);
+				ItemDisplayData toolData = this._allItems.Find((ItemDisplayData d) => d.Key.Id == this._currentTool.Key.Id);
+				ItemDisplayData targetData = this._allItems.Find((ItemDisplayData d) => d.Key.Id == this._currentTarget.Key.Id);
+				this.ChangeCurrentTarget(targetData);
+				this.ChangeCurrentTool(toolData);
 				if (this._curTab == UI_Make.UIMakeTab.Poison)
 				{
 					this.RefreshPoisonSlotView(true);
@@ -838,16 +838,16 @@ public partial class UI_Make : UIBase
 	/// rebuilds the tool list without it from bag or storage, then re-checks the confirm conditions
 	/// if a target is set.
 	/// </summary>
-	private void ChangeCurrentTool(ItemDisplayData target)
+	private void ChangeCurrentTool(ItemDisplayData tool)
 	{
 		bool playAnim = false;
-		this._currentTool = target;
+		this._currentTool = tool;
 		this._itemViewToolSelected.gameObject.SetActive(false);
 		if (this._currentTool != null)
 		{
-			// Always true when a tool is set, since target and _currentTool are the same object
+			// Always true when a tool is set, since tool and _currentTool are the same object
 			// here. It stops the centre effect reset below.
-			playAnim = (target != null && target.Key.Id == this._currentTool.Key.Id);
+			playAnim = (tool != null && tool.Key.Id == this._currentTool.Key.Id);
 			this._itemViewToolSelected.gameObject.SetActive(true);
 			this._itemViewToolSelected.SetData(this._currentTool, false, 1, false, true, null);
 			// Durability above half uses text 1048, otherwise 1049. Example: 30/50 is above 25 and
@@ -880,7 +880,7 @@ public partial class UI_Make : UIBase
 		// Toggle key 0 means the bag. Any other key means storage.
 		List<ItemDisplayData> items = (this._toolTogGroup.GetActive().Key == 0) ? this._inventoryItems : this._warehouseItems;
 		this._itemCacheTools.AddRange(from d in items
-		where (target == null || !d.Key.Equals(target.Key)) && d.Key.ItemType == 6 && Config.CraftTool.Instance[d.Key.TemplateId].RequiredLifeSkillTypes.Contains(this._curLifeSkillType)
+		where (tool == null || !d.Key.Equals(tool.Key)) && d.Key.ItemType == 6 && Config.CraftTool.Instance[d.Key.TemplateId].RequiredLifeSkillTypes.Contains(this._curLifeSkillType)
 		select d);
 		this._itemViewTools.SetItemList(ref this._itemCacheTools, false, null, false, null);
 		this._itemViewTools.ReRender();
@@ -1385,9 +1385,9 @@ public partial class UI_Make : UIBase
 				else
 				{
 					this._poisonTip.CGet<GameObject>("Old").gameObject.SetActive(false);
-					bool isGrade = this.CheckRemovePoisonGradeIsMeet(itemView);
-					this._poisonTip.CGet<GameObject>("New").gameObject.SetActive(isGrade);
-					this._poisonTip.CGet<GameObject>("Grade").gameObject.SetActive(!isGrade);
+					bool isGradeMet = this.CheckRemovePoisonGradeIsMeet(itemView);
+					this._poisonTip.CGet<GameObject>("New").gameObject.SetActive(isGradeMet);
+					this._poisonTip.CGet<GameObject>("Grade").gameObject.SetActive(!isGradeMet);
 				}
 				this._poisonTip.transform.position = itemView.transform.position;
 				RectTransform rect = itemView.GetComponent<RectTransform>();
@@ -1500,19 +1500,19 @@ public partial class UI_Make : UIBase
 	/// </summary>
 	private void RefreshSlots()
 	{
-		int i = 0;
+		int slotCount = 0;
 		sbyte itemType = 0;
 		if (this._curTab == UI_Make.UIMakeTab.Refine)
 		{
-			i = 5;
+			slotCount = 5;
 			itemType = 5;
 		}
 		else if (this.CurTabIsAboutPoison)
 		{
-			i = 1;
+			slotCount = 1;
 			itemType = 8;
 		}
-		for (int j = 0; j < i; j++)
+		for (int j = 0; j < slotCount; j++)
 		{
 			// A copy of j for the closures, since they run after the loop.
 			int index = j;
@@ -1588,8 +1588,8 @@ public partial class UI_Make : UIBase
 
 	private void PlayConditionAnim(bool isTarget, bool isIn)
 	{
-		string str = isTarget ? "TargetConditionMeet" : "ToolConditionMeet";
-		this.CGet<CImage>(str).DOFillAmount(isIn ? 1 : 0, 0.2f);
+		string imageName = isTarget ? "TargetConditionMeet" : "ToolConditionMeet";
+		this.CGet<CImage>(imageName).DOFillAmount(isIn ? 1 : 0, 0.2f);
 	}
 
 	/// <summary>
@@ -1792,10 +1792,10 @@ public partial class UI_Make : UIBase
 				return false;
 			});
 		}
-		Refers m_ResourceTemplate = base.CGet<Refers>("Make").CGet<Refers>("Template");
-		for (int i = 0; i < m_ResourceTemplate.transform.childCount; i++)
+		Refers resourceTemplate = base.CGet<Refers>("Make").CGet<Refers>("Template");
+		for (int i = 0; i < resourceTemplate.transform.childCount; i++)
 		{
-			Transform cell = m_ResourceTemplate.transform.GetChild(i);
+			Transform cell = resourceTemplate.transform.GetChild(i);
 			SpriteRenderer sprite = cell.GetComponent<SpriteRenderer>();
 			sprite.sortingOrder = ((this._curLifeSkillType == 14) ? (minOrder + 1) : (maxOrder + 1));
 			cell.gameObject.SetActive(false);
@@ -1934,7 +1934,7 @@ public partial class UI_Make : UIBase
 	private ValueTuple<string, string> GetEquipmentBonusTypeNameAndIcon(sbyte equipmentBonusType, sbyte itemType)
 	{
 		ushort key = 0;
-		bool isEquip = itemType == 0;
+		bool isWeapon = itemType == 0;
 		string icon = string.Empty;
 		if (equipmentBonusType != 0)
 		{
@@ -1970,8 +1970,8 @@ public partial class UI_Make : UIBase
 		}
 		else
 		{
-			key = (isEquip ? LanguageKey.LK_WeaponEquipAttack : LanguageKey.LK_ArmorEquipAttack);
-			icon = (isEquip ? "building_shuxing_pojia" : "building_shuxing_poren");
+			key = (isWeapon ? LanguageKey.LK_WeaponEquipAttack : LanguageKey.LK_ArmorEquipAttack);
+			icon = (isWeapon ? "building_shuxing_pojia" : "building_shuxing_poren");
 		}
 		return new ValueTuple<string, string>(LocalStringManager.Get(key), icon);
 	}
@@ -1999,7 +1999,7 @@ public partial class UI_Make : UIBase
 			resultTemplateIdList.Add(makeResult.TargetResultItem.TemplateId);
 			resultItemType = subTypeItem.Result.ItemType;
 		}
-		MakeConditionArguments dc = new MakeConditionArguments
+		MakeConditionArguments conditionArgs = new MakeConditionArguments
 		{
 			BuildingBlockKey = this._buildingBlockKey,
 			CharId = this.taiwuCharId,
@@ -2011,7 +2011,7 @@ public partial class UI_Make : UIBase
 			ResourceCount = this._curMakeResourceCountInts,
 			ToolKey = this._currentTool.Key
 		};
-		this.AsynchMethodCall<MakeConditionArguments>(DomainIds.Building, 34, dc, delegate(int offset, RawDataPool dataPool)
+		this.AsynchMethodCall<MakeConditionArguments>(DomainIds.Building, 34, conditionArgs, delegate(int offset, RawDataPool dataPool)
 		{
 			bool result = false;
 			Serializer.Deserialize(dataPool, offset, ref result);
@@ -2019,7 +2019,7 @@ public partial class UI_Make : UIBase
 			{
 				return;
 			}
-			StartMakeArguments ca = new StartMakeArguments
+			StartMakeArguments startArgs = new StartMakeArguments
 			{
 				CharId = this.taiwuCharId,
 				BuildingBlockKey = this._buildingBlockKey,
@@ -2031,7 +2031,7 @@ public partial class UI_Make : UIBase
 				ResourceCount = this._curMakeResourceCountInts,
 				NeedResource = this._makeRequiredResourceInts
 			};
-			GameDataBridge.AddMethodCall<StartMakeArguments>(Element.GameDataListenerId, DomainIds.Building, 33, ca);
+			GameDataBridge.AddMethodCall<StartMakeArguments>(Element.GameDataListenerId, DomainIds.Building, 33, startArgs);
 			this.RefreshAllItems();
 		});
 	}
@@ -2053,10 +2053,10 @@ public partial class UI_Make : UIBase
 			}
 			if (this._curLifeSkillType == 8)
 			{
-				MaterialItem materialItem2 = Config.Material.Instance[this.MakeOriginTemplateId];
-				sbyte baseGradeBefore2 = materialItem2.Grade;
-				sbyte baseGradeAfter2 = this.GetHerbMaterialTempGrade(materialItem2.Grade, true);
-				return this.GetFinalGradeAndId(baseGradeBefore2, baseGradeAfter2, this.MakeOriginTemplateId).Item2;
+				MaterialItem materialItem = Config.Material.Instance[this.MakeOriginTemplateId];
+				sbyte baseGradeBefore = materialItem.Grade;
+				sbyte baseGradeAfter = this.GetHerbMaterialTempGrade(materialItem.Grade, true);
+				return this.GetFinalGradeAndId(baseGradeBefore, baseGradeAfter, this.MakeOriginTemplateId).Item2;
 			}
 			return this.MakeOriginTemplateId;
 		}
