@@ -10,9 +10,9 @@ namespace Config
         /// <summary>
         /// Appends the records with ids 606 to 706 to _dataArray in ascending id order, one brace
         /// block per record. Nothing is cleared first, so a second call adds every record again
-        /// under the same ids. Within this method every record shares grade 10, sourceId 1001, the
-        /// same six flag values and fiveElements values of -1. Only id, name, desc, bookType, icon,
-        /// min1, min2, the tier-linked numbers and combatSkills vary.
+        /// under the same ids. Within this method every record shares itemType 10, itemSubType
+        /// 1001, the same six flag values and fiveElements values of -1. Only id, name, desc,
+        /// grade, icon, min1, min2, the tier-linked numbers and combatSkills vary.
         /// </summary>
         private void CreateItems6()
         {
@@ -29,67 +29,67 @@ namespace Config
               // name and desc are int keys, not text. Both are int, so swapping them still
               // compiles.
               int name = 1212;
-              // grade 10 fits sbyte's range of -128 to 127 with room to spare.
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // bookType is the tier, from 0 to 8 in this method, and each tier fixes one row of
-              // values. The tier-0 row is attainmentCost 50, skillPower2 150, skillPower3 300,
-              // weapon1Requirement 2, weapon1NeedType 600, weapon2Requirement 3, attackDistance1
-              // 45 and timeCost 60. Changing one value of a row without the others breaks the
+              // itemType 10 fits sbyte's range of -128 to 127 with room to spare.
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // grade is the tier, from 0 to 8 in this method, and each tier fixes one row of
+              // values. The tier-0 row is maxDurability 50, baseValue 150, basePrice 300,
+              // happinessChange 2, favorabilityChange 600, giftLevel 3, dropRate
+              // 45 and legacyPoint 60. Changing one value of a row without the others breaks the
               // per-tier pattern that every other record follows.
-              sbyte bookType = 0;
+              sbyte grade = 0;
               // Each icon key is shared by tiers 0–2 and a second key by tiers 3–5, while tiers 6,
               // 7 and 8 each get their own. Here 606–608 share this key.
               string icon = "icon_SkillBook_chuoyanxiaoergong";
               int desc = 1213;
               // The six flags are true, false, true, false, true, false in every record of this
               // method.
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              // attainmentCost = 50 − 5 × bookType, which runs from 50 at tier 0 down to 10 at
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              // maxDurability = 50 − 5 × grade, which runs from 50 at tier 0 down to 10 at
               // tier 8, so it never reaches zero here.
-              short attainmentCost = 50;
-              // skillPower1 is 20 in every record; only skillPower2 and skillPower3 scale with the
+              short maxDurability = 50;
+              // baseWeight is 20 in every record; only baseValue and basePrice scale with the
               // tier.
-              int skillPower1 = 20;
-              // skillPower2 = 150 × (1 + 1² + 2² + … + bookType²). Tier 0 gives 150, tier 3 gives
+              int baseWeight = 20;
+              // baseValue = 150 × (1 + 1² + 2² + … + grade²). Tier 0 gives 150, tier 3 gives
               // 150 × 15 = 2250, and tier 8 gives 150 × 205 = 30750.
-              int skillPower2 = 150;
-              // skillPower3 is twice skillPower2 in every record (300 = 2 × 150 here). Its largest
-              // value, 61500 at tier 8, is above short's 32767 limit, so these power fields need
+              int baseValue = 150;
+              // basePrice is twice baseValue in every record (300 = 2 × 150 here). Its largest
+              // value, 61500 at tier 8, is above short's 32767 limit, so these three fields need
               // int.
-              int skillPower3 = 300;
-              // weapon1Requirement = 2 × bookType + 2, which gives 2 here and 18 at tier 8.
-              sbyte weapon1Requirement = 2;
-              // weapon1NeedType is 600 times 1, 2, 3, 5, 7, 9, 13, 17 and 21 for tiers 0 to 8, so
-              // tier 0 gives 600.
-              int weapon1NeedType = 600;
-              // weapon2Requirement runs 3, 4, 5, 6, 7, 7, 8, 8, 8 over tiers 0 to 8, so it stops
+              int basePrice = 300;
+              // happinessChange = 2 × grade + 2, which gives 2 here and 18 at tier 8.
+              sbyte happinessChange = 2;
+              // favorabilityChange is 600 times 1, 2, 3, 5, 7, 9, 13, 17 and 21 for tiers 0 to 8,
+              // so tier 0 gives 600.
+              int favorabilityChange = 600;
+              // giftLevel runs 3, 4, 5, 6, 7, 7, 8, 8, 8 over tiers 0 to 8, so it stops
               // rising at 8 from tier 6 on.
-              sbyte weapon2Requirement = 3;
-              // attackDistance1 = 45 − 5 × bookType, which keeps it exactly 5 below attainmentCost
+              sbyte giftLevel = 3;
+              // dropRate = 45 − 5 × grade, which keeps it exactly 5 below maxDurability
               // in every record (45 against 50 here). Tier 8 reaches 5.
-              sbyte attackDistance1 = 45;
-              // attackDistance2 is 4 and attackDistance3 is 600 in every record. attackDistance3
-              // is a short because 600 does not fit in an sbyte.
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              sbyte dropRate = 45;
+              // resourceType is 4 and preservationDuration is 600 in every record.
+              // preservationDuration is a short because 600 does not fit in an sbyte.
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               // fiveElements1 and fiveElements2 are -1 in every record of this method. Both types
               // are signed, so -1 fits.
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               // min1 is 4 for 606–612, 5 for 613–637, 6 for 638–668 and 7 for 669–706. Each change
-              // falls where bookType restarts at 0.
+              // falls where grade restarts at 0.
               sbyte min1 = 4;
               // min2 = id − 144, rising by one per record: 606 gives 462 and 706 gives 562.
               short min2 = 462;
-              // timeCost runs 60, 130, 240, 400, 600, 850, 1140, 1480, 1860 over tiers 0 to 8, and
-              // 1860 still fits a short.
-              short timeCost = 60;
+              // legacyPoint runs 60, 130, 240, 400, 600, 850, 1140, 1480, 1860 over tiers 0 to 8,
+              // and 1860 still fits a short.
+              short legacyPoint = 60;
               // Each record gets a fresh list, so no two records share a combatSkills instance
               // from this code. This tier-0 list holds two runs of nine ids, 81–89 and 135–143,
               // for 18 entries. Each higher tier drops the lowest id of every run, so the list
@@ -114,45 +114,45 @@ namespace Config
               combatSkills.Add(142);
               combatSkills.Add(143);
               // The arguments are positional and must follow the constructor's parameter order.
-              // Many neighbours share a type: name and desc are both int, the three skillPower
-              // values are int, attackDistance1 and attackDistance2 are sbyte, and the six flags
+              // Many neighbours share a type: name and desc are both int, baseWeight, baseValue and
+              // basePrice are int, dropRate and resourceType are sbyte, and the six flags
               // are bool. A swap among them still compiles and only shows up as wrong data.
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1214 = 2 × 607, desc 1215, and min2 463 = 607 − 144.
               short id = 607;
               int name = 1214;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-1 row is cost 45, skillPower2 300 (150 × 2), skillPower3 600,
-              // weapon1Requirement 4, weapon1NeedType 1200, weapon2Requirement 4, attackDistance1
-              // 40 and timeCost 130.
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-1 row is maxDurability 45, baseValue 300 (150 × 2), basePrice 600,
+              // happinessChange 4, favorabilityChange 1200, giftLevel 4, dropRate
+              // 40 and legacyPoint 130.
+              sbyte grade = 1;
               string icon = "icon_SkillBook_chuoyanxiaoergong";
               int desc = 1215;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 4;
               short min2 = 463;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 82–89 and 136–143, 16 entries: record 606's lowest ids, 81 and 135, are dropped.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(82);
@@ -171,42 +171,42 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1216 = 2 × 608, desc 1217, and min2 464.
               short id = 608;
               int name = 1216;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-2 row is cost 40, skillPower2 900 (150 × 6), skillPower3 1800,
-              // weapon1Requirement 6, weapon1NeedType 1800, weapon2Requirement 5, attackDistance1
-              // 35 and timeCost 240.
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-2 row is maxDurability 40, baseValue 900 (150 × 6), basePrice 1800,
+              // happinessChange 6, favorabilityChange 1800, giftLevel 5, dropRate
+              // 35 and legacyPoint 240.
+              sbyte grade = 2;
               string icon = "icon_SkillBook_chuoyanxiaoergong";
               int desc = 1217;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 4;
               short min2 = 464;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 83–89 and 137–143, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(83);
@@ -223,43 +223,43 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1218 = 2 × 609, desc 1219, and min2 465.
               short id = 609;
               int name = 1218;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-3 row is cost 35, skillPower2 2250 (150 × 15), skillPower3 4500,
-              // weapon1Requirement 8, weapon1NeedType 3000, weapon2Requirement 6, attackDistance1
-              // 30 and timeCost 400.
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-3 row is maxDurability 35, baseValue 2250 (150 × 15), basePrice 4500,
+              // happinessChange 8, favorabilityChange 3000, giftLevel 6, dropRate
+              // 30 and legacyPoint 400.
+              sbyte grade = 3;
               // A new icon key starts at tier 3 and is shared by 609–611.
               string icon = "icon_SkillBook_sanzhiduoyinzhao";
               int desc = 1219;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 4;
               short min2 = 465;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 84–89 and 138–143, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(84);
@@ -274,42 +274,42 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1220 = 2 × 610, desc 1221, and min2 466.
               short id = 610;
               int name = 1220;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-4 row is cost 30, skillPower2 4650 (150 × 31), skillPower3 9300,
-              // weapon1Requirement 10, weapon1NeedType 4200, weapon2Requirement 7, attackDistance1
-              // 25 and timeCost 600.
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-4 row is maxDurability 30, baseValue 4650 (150 × 31), basePrice 9300,
+              // happinessChange 10, favorabilityChange 4200, giftLevel 7, dropRate
+              // 25 and legacyPoint 600.
+              sbyte grade = 4;
               string icon = "icon_SkillBook_sanzhiduoyinzhao";
               int desc = 1221;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 4;
               short min2 = 466;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 85–89 and 139–143, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(85);
@@ -322,42 +322,42 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1222 = 2 × 611, desc 1223, and min2 467.
               short id = 611;
               int name = 1222;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-5 row is cost 25, skillPower2 8400 (150 × 56), skillPower3 16800,
-              // weapon1Requirement 12, weapon1NeedType 5400, weapon2Requirement 7, attackDistance1
-              // 20 and timeCost 850.
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-5 row is maxDurability 25, baseValue 8400 (150 × 56), basePrice 16800,
+              // happinessChange 12, favorabilityChange 5400, giftLevel 7, dropRate
+              // 20 and legacyPoint 850.
+              sbyte grade = 5;
               string icon = "icon_SkillBook_sanzhiduoyinzhao";
               int desc = 1223;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 4;
               short min2 = 467;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 86–89 and 140–143, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(86);
@@ -368,44 +368,44 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1224 = 2 × 612, desc 1225, and min2 468.
               short id = 612;
               int name = 1224;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-6 row is cost 20, skillPower2 13800 (150 × 92), skillPower3 27600,
-              // weapon1Requirement 14, weapon1NeedType 7800, weapon2Requirement 8, attackDistance1
-              // 15 and timeCost 1140.
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-6 row is maxDurability 20, baseValue 13800 (150 × 92), basePrice 27600,
+              // happinessChange 14, favorabilityChange 7800, giftLevel 8, dropRate
+              // 15 and legacyPoint 1140.
+              sbyte grade = 6;
               // Tier 6 has an icon key of its own, used by this record only.
               string icon = "icon_SkillBook_xuechiguizhao";
               int desc = 1225;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 4;
               short min2 = 468;
-              short timeCost = 1140;
-              // 87–89 and 141–143, 6 entries. This is the last record before bookType restarts at
+              short legacyPoint = 1140;
+              // 87–89 and 141–143, 6 entries. This is the last record before grade restarts at
               // 0.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(87);
@@ -414,41 +414,41 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1226 = 2 × 613, desc 1227, and min2 469.
               short id = 613;
               int name = 1226;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // bookType restarts at 0 here, so the tier-0 row of record 606 applies again.
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // grade restarts at 0 here, so the tier-0 row of record 606 applies again.
+              sbyte grade = 0;
               string icon = "icon_SkillBook_yuanshandantui";
               int desc = 1227;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               // min1 becomes 5 from this record up to 637.
               sbyte min1 = 5;
               short min2 = 469;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // 108–125, 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(108);
@@ -469,39 +469,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1228 = 2 × 614, desc 1229, and min2 470.
               short id = 614;
               int name = 1228;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_yuanshandantui";
               int desc = 1229;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 470;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 109–116 and 118–125, 16 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(109);
@@ -520,39 +520,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1230 = 2 × 615, desc 1231, and min2 471.
               short id = 615;
               int name = 1230;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_yuanshandantui";
               int desc = 1231;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 471;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 110–116 and 119–125, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(110);
@@ -569,40 +569,40 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1232 = 2 × 616, desc 1233, and min2 472.
               short id = 616;
               int name = 1232;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 616–618.
               string icon = "icon_SkillBook_jiugongluanbabu";
               int desc = 1233;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 472;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 111–116 and 120–125, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(111);
@@ -617,39 +617,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1234 = 2 × 617, desc 1235, and min2 473.
               short id = 617;
               int name = 1234;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_jiugongluanbabu";
               int desc = 1235;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 473;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 112–116 and 121–125, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(112);
@@ -662,39 +662,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1236 = 2 × 618, desc 1237, and min2 474.
               short id = 618;
               int name = 1236;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_jiugongluanbabu";
               int desc = 1237;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 474;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 113–116 and 122–125, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(113);
@@ -705,39 +705,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1238 = 2 × 619, desc 1239, and min2 475.
               short id = 619;
               int name = 1238;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_yunlongjiuxiantui";
               int desc = 1239;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 475;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 114–116 and 123–125, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(114);
@@ -746,121 +746,121 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1240 = 2 × 620, desc 1241, and min2 476.
               short id = 620;
               int name = 1240;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-7 row is cost 15, skillPower2 21150 (150 × 141), skillPower3 42300,
-              // weapon1Requirement 16, weapon1NeedType 10200, weapon2Requirement 8,
-              // attackDistance1 10 and timeCost 1480.
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-7 row is maxDurability 15, baseValue 21150 (150 × 141), basePrice 42300,
+              // happinessChange 16, favorabilityChange 10200, giftLevel 8,
+              // dropRate 10 and legacyPoint 1480.
+              sbyte grade = 7;
               string icon = "icon_SkillBook_aowangshentui";
               int desc = 1241;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 476;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 115, 116, 124 and 125, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(115);
               combatSkills.Add(116);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1242 = 2 × 621, desc 1243, and min2 477.
               short id = 621;
               int name = 1242;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // The tier-8 row is cost 10, skillPower2 30750 (150 × 205), skillPower3 61500,
-              // weapon1Requirement 18, weapon1NeedType 12600, weapon2Requirement 8,
-              // attackDistance1 5 and timeCost 1860. These are the largest values in the method.
-              sbyte bookType = 8;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // The tier-8 row is maxDurability 10, baseValue 30750 (150 × 205), basePrice 61500,
+              // happinessChange 18, favorabilityChange 12600, giftLevel 8,
+              // dropRate 5 and legacyPoint 1860. These are the largest values in the method.
+              sbyte grade = 8;
               string icon = "icon_SkillBook_liuyasishenzu";
               int desc = 1243;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 10;
-              int skillPower1 = 20;
-              int skillPower2 = 30750;
-              int skillPower3 = 61500;
-              sbyte weapon1Requirement = 18;
-              int weapon1NeedType = 12600;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 5;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 10;
+              int baseWeight = 20;
+              int baseValue = 30750;
+              int basePrice = 61500;
+              sbyte happinessChange = 18;
+              int favorabilityChange = 12600;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 5;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 477;
-              short timeCost = 1860;
+              short legacyPoint = 1860;
               // Only the last id of each run is left, 116 and 125.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(116);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1244 = 2 × 622, desc 1245, and min2 478. bookType restarts at 0.
+              // name 1244 = 2 × 622, desc 1245, and min2 478. grade restarts at 0.
               short id = 622;
               int name = 1244;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_daodachongtianzi";
               int desc = 1245;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 478;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // 72–89 form one ascending sequence but behave as two runs of nine, 72–80 and 81–89.
               // The next tiers drop 72 and 81 first.
               List<short> combatSkills = new List<short>();
@@ -882,39 +882,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1246 = 2 × 623, desc 1247, and min2 479.
               short id = 623;
               int name = 1246;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_daodachongtianzi";
               int desc = 1247;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 479;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 73–80 and 82–89, 16 entries, with 81 gone from the middle.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(73);
@@ -933,39 +933,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1248 = 2 × 624, desc 1249, and min2 480.
               short id = 624;
               int name = 1248;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_daodachongtianzi";
               int desc = 1249;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 480;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 74–80 and 83–89, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(74);
@@ -982,40 +982,40 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1250 = 2 × 625, desc 1251, and min2 481.
               short id = 625;
               int name = 1250;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 625–627.
               string icon = "icon_SkillBook_kejinzhenyuxiaobashi";
               int desc = 1251;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 481;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 75–80 and 84–89, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(75);
@@ -1030,39 +1030,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1252 = 2 × 626, desc 1253, and min2 482.
               short id = 626;
               int name = 1252;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_kejinzhenyuxiaobashi";
               int desc = 1253;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 482;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 76–80 and 85–89, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(76);
@@ -1075,39 +1075,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1254 = 2 × 627, desc 1255, and min2 483.
               short id = 627;
               int name = 1254;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_kejinzhenyuxiaobashi";
               int desc = 1255;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 483;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 77–80 and 86–89, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(77);
@@ -1118,39 +1118,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1256 = 2 × 628, desc 1257, and min2 484.
               short id = 628;
               int name = 1256;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_feishanduanhaidabashi";
               int desc = 1257;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 484;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 78–80 and 87–89, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(78);
@@ -1159,79 +1159,79 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1258 = 2 × 629, desc 1259, and min2 485.
               short id = 629;
               int name = 1258;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // Tier 7 is the last tier before bookType restarts.
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // Tier 7 is the last tier before grade restarts.
+              sbyte grade = 7;
               string icon = "icon_SkillBook_xuandingbaibu";
               int desc = 1259;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 485;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 79, 80, 88 and 89, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(79);
               combatSkills.Add(80);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1260 = 2 × 630, desc 1261, and min2 486. bookType restarts at 0.
+              // name 1260 = 2 × 630, desc 1261, and min2 486. grade restarts at 0.
               short id = 630;
               int name = 1260;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_liaoyintui";
               int desc = 1261;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 486;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // The same two runs as record 606, 81–89 and 135–143, 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(81);
@@ -1252,39 +1252,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1262 = 2 × 631, desc 1263, and min2 487.
               short id = 631;
               int name = 1262;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_liaoyintui";
               int desc = 1263;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 487;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 82–89 and 136–143, 16 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(82);
@@ -1303,39 +1303,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1264 = 2 × 632, desc 1265, and min2 488.
               short id = 632;
               int name = 1264;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_liaoyintui";
               int desc = 1265;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 488;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 83–89 and 137–143, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(83);
@@ -1352,40 +1352,40 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1266 = 2 × 633, desc 1267, and min2 489.
               short id = 633;
               int name = 1266;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 633–635.
               string icon = "icon_SkillBook_xiezigouhunjiao";
               int desc = 1267;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 489;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 84–89 and 138–143, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(84);
@@ -1400,39 +1400,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1268 = 2 × 634, desc 1269, and min2 490.
               short id = 634;
               int name = 1268;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_xiezigouhunjiao";
               int desc = 1269;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 490;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 85–89 and 139–143, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(85);
@@ -1445,39 +1445,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1270 = 2 × 635, desc 1271, and min2 491.
               short id = 635;
               int name = 1270;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_xiezigouhunjiao";
               int desc = 1271;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 491;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 86–89 and 140–143, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(86);
@@ -1488,39 +1488,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1272 = 2 × 636, desc 1273, and min2 492.
               short id = 636;
               int name = 1272;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_yanwangguijiao";
               int desc = 1273;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 492;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 87–89 and 141–143, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(87);
@@ -1529,80 +1529,80 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1274 = 2 × 637, desc 1275, and min2 493.
               short id = 637;
               int name = 1274;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // Tier 7 is the last tier before bookType restarts.
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // Tier 7 is the last tier before grade restarts.
+              sbyte grade = 7;
               string icon = "icon_SkillBook_xieyingtui";
               int desc = 1275;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 5;
               short min2 = 493;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 88, 89, 142 and 143, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(88);
               combatSkills.Add(89);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1276 = 2 × 638, desc 1277, and min2 494. bookType restarts at 0.
+              // name 1276 = 2 × 638, desc 1277, and min2 494. grade restarts at 0.
               short id = 638;
               int name = 1276;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_zhenyuxiang";
               int desc = 1277;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               // min1 becomes 6 from this record up to 668.
               sbyte min1 = 6;
               short min2 = 494;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // 72–89, read as the two runs 72–80 and 81–89 as in record 622, 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(72);
@@ -1623,39 +1623,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1278 = 2 × 639, desc 1279, and min2 495.
               short id = 639;
               int name = 1278;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_zhenyuxiang";
               int desc = 1279;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 495;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 73–80 and 82–89, 16 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(73);
@@ -1674,39 +1674,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1280 = 2 × 640, desc 1281, and min2 496.
               short id = 640;
               int name = 1280;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_zhenyuxiang";
               int desc = 1281;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 496;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 74–80 and 83–89, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(74);
@@ -1723,40 +1723,40 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1282 = 2 × 641, desc 1283, and min2 497.
               short id = 641;
               int name = 1282;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 641–643.
               string icon = "icon_SkillBook_bixueshuixian";
               int desc = 1283;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 497;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 75–80 and 84–89, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(75);
@@ -1771,39 +1771,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1284 = 2 × 642, desc 1285, and min2 498.
               short id = 642;
               int name = 1284;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_bixueshuixian";
               int desc = 1285;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 498;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 76–80 and 85–89, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(76);
@@ -1816,39 +1816,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1286 = 2 × 643, desc 1287, and min2 499.
               short id = 643;
               int name = 1286;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_bixueshuixian";
               int desc = 1287;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 499;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 77–80 and 86–89, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(77);
@@ -1859,39 +1859,39 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1288 = 2 × 644, desc 1289, and min2 500.
               short id = 644;
               int name = 1288;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_baixiexiaoguxiang";
               int desc = 1289;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 500;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 78–80 and 87–89, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(78);
@@ -1900,115 +1900,115 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1290 = 2 × 645, desc 1291, and min2 501.
               short id = 645;
               int name = 1290;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 7;
               string icon = "icon_SkillBook_qingjiaoxie";
               int desc = 1291;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 501;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 79, 80, 88 and 89, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(79);
               combatSkills.Add(80);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1292 = 2 × 646, desc 1293, and min2 502.
               short id = 646;
               int name = 1292;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 8;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 8;
               string icon = "icon_SkillBook_guiguxuehaitang";
               int desc = 1293;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 10;
-              int skillPower1 = 20;
-              int skillPower2 = 30750;
-              int skillPower3 = 61500;
-              sbyte weapon1Requirement = 18;
-              int weapon1NeedType = 12600;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 5;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 10;
+              int baseWeight = 20;
+              int baseValue = 30750;
+              int basePrice = 61500;
+              sbyte happinessChange = 18;
+              int favorabilityChange = 12600;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 5;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 502;
-              short timeCost = 1860;
+              short legacyPoint = 1860;
               // Tier 8 keeps only 80 and 89, the last id of each run.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(80);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1294 = 2 × 647, desc 1295, and min2 503. bookType restarts at 0.
+              // name 1294 = 2 × 647, desc 1295, and min2 503. grade restarts at 0.
               short id = 647;
               int name = 1294;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_jieqingshijue";
               int desc = 1295;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 503;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // Two runs, 36–44 and 9–17, for 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(36);
@@ -2031,39 +2031,39 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1296 = 2 × 648, desc 1297, and min2 504.
               short id = 648;
               int name = 1296;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_jieqingshijue";
               int desc = 1297;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 504;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 37–44 then 10–17, 16 entries, keeping the higher run first.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(37);
@@ -2082,39 +2082,39 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1298 = 2 × 649, desc 1299, and min2 505.
               short id = 649;
               int name = 1298;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_jieqingshijue";
               int desc = 1299;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 505;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 38–44 then 11–17, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(38);
@@ -2131,40 +2131,40 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1300 = 2 × 650, desc 1301, and min2 506.
               short id = 650;
               int name = 1300;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 650–652.
               string icon = "icon_SkillBook_feixingshu";
               int desc = 1301;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 506;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 39–44 then 12–17, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(39);
@@ -2179,39 +2179,39 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1302 = 2 × 651, desc 1303, and min2 507.
               short id = 651;
               int name = 1302;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_feixingshu";
               int desc = 1303;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 507;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 40–44 then 13–17, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(40);
@@ -2224,39 +2224,39 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1304 = 2 × 652, desc 1305, and min2 508.
               short id = 652;
               int name = 1304;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_feixingshu";
               int desc = 1305;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 508;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 41–44 then 14–17, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(41);
@@ -2267,39 +2267,39 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1306 = 2 × 653, desc 1307, and min2 509.
               short id = 653;
               int name = 1306;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_minglongzhi";
               int desc = 1307;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 509;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 42–44 then 15–17, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(42);
@@ -2308,115 +2308,115 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1308 = 2 × 654, desc 1309, and min2 510.
               short id = 654;
               int name = 1308;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 7;
               string icon = "icon_SkillBook_dingyingshenzhen";
               int desc = 1309;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 510;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 43, 44, 16 and 17, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(43);
               combatSkills.Add(44);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1310 = 2 × 655, desc 1311, and min2 511.
               short id = 655;
               int name = 1310;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 8;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 8;
               string icon = "icon_SkillBook_moxiangshentong";
               int desc = 1311;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 10;
-              int skillPower1 = 20;
-              int skillPower2 = 30750;
-              int skillPower3 = 61500;
-              sbyte weapon1Requirement = 18;
-              int weapon1NeedType = 12600;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 5;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 10;
+              int baseWeight = 20;
+              int baseValue = 30750;
+              int basePrice = 61500;
+              sbyte happinessChange = 18;
+              int favorabilityChange = 12600;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 5;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 511;
-              short timeCost = 1860;
+              short legacyPoint = 1860;
               // Tier 8 keeps only 44 and 17, in that order.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(44);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1312 = 2 × 656, desc 1313, and min2 512. bookType restarts at 0.
+              // name 1312 = 2 × 656, desc 1313, and min2 512. grade restarts at 0.
               short id = 656;
               int name = 1312;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_feishazoushi";
               int desc = 1313;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 512;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // Two runs, 126–134 and 45–53, for 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(126);
@@ -2439,39 +2439,39 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1314 = 2 × 657, desc 1315, and min2 513.
               short id = 657;
               int name = 1314;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_feishazoushi";
               int desc = 1315;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 513;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 127–134 then 46–53, 16 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(127);
@@ -2490,39 +2490,39 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1316 = 2 × 658, desc 1317, and min2 514.
               short id = 658;
               int name = 1316;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_feishazoushi";
               int desc = 1317;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 514;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 128–134 then 47–53, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(128);
@@ -2539,40 +2539,40 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1318 = 2 × 659, desc 1319, and min2 515.
               short id = 659;
               int name = 1318;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 659–661.
               string icon = "icon_SkillBook_chiqingshenhuojin";
               int desc = 1319;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 515;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 129–134 then 48–53, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(129);
@@ -2587,39 +2587,39 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1320 = 2 × 660, desc 1321, and min2 516.
               short id = 660;
               int name = 1320;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_chiqingshenhuojin";
               int desc = 1321;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 516;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 130–134 then 49–53, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(130);
@@ -2632,40 +2632,40 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1322 = 2 × 661, desc 1323, and min2 517.
               short id = 661;
               int name = 1322;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // Tier 5 is the last tier before bookType restarts.
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // Tier 5 is the last tier before grade restarts.
+              sbyte grade = 5;
               string icon = "icon_SkillBook_chiqingshenhuojin";
               int desc = 1323;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 517;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 131–134 then 50–53, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(131);
@@ -2676,39 +2676,39 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1324 = 2 × 662, desc 1325, and min2 518. bookType restarts at 0.
+              // name 1324 = 2 × 662, desc 1325, and min2 518. grade restarts at 0.
               short id = 662;
               int name = 1324;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_yeguidusha";
               int desc = 1325;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 518;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // The same two runs as record 606, 81–89 and 135–143, 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(81);
@@ -2729,39 +2729,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1326 = 2 × 663, desc 1327, and min2 519.
               short id = 663;
               int name = 1326;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_yeguidusha";
               int desc = 1327;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 519;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 82–89 and 136–143, 16 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(82);
@@ -2780,39 +2780,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1328 = 2 × 664, desc 1329, and min2 520.
               short id = 664;
               int name = 1328;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_yeguidusha";
               int desc = 1329;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 520;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 83–89 and 137–143, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(83);
@@ -2829,40 +2829,40 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1330 = 2 × 665, desc 1331, and min2 521.
               short id = 665;
               int name = 1330;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 665–667.
               string icon = "icon_SkillBook_huangfensha";
               int desc = 1331;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 521;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 84–89 and 138–143, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(84);
@@ -2877,39 +2877,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1332 = 2 × 666, desc 1333, and min2 522.
               short id = 666;
               int name = 1332;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_huangfensha";
               int desc = 1333;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 522;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 85–89 and 139–143, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(85);
@@ -2922,39 +2922,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1334 = 2 × 667, desc 1335, and min2 523.
               short id = 667;
               int name = 1334;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_huangfensha";
               int desc = 1335;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 523;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 86–89 and 140–143, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(86);
@@ -2965,40 +2965,40 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1336 = 2 × 668, desc 1337, and min2 524.
               short id = 668;
               int name = 1336;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // Tier 6 is the last tier before bookType restarts.
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // Tier 6 is the last tier before grade restarts.
+              sbyte grade = 6;
               string icon = "icon_SkillBook_xiehousha";
               int desc = 1337;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 6;
               short min2 = 524;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 87–89 and 141–143, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(87);
@@ -3007,42 +3007,42 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1338 = 2 × 669, desc 1339, and min2 525. bookType restarts at 0.
+              // name 1338 = 2 × 669, desc 1339, and min2 525. grade restarts at 0.
               short id = 669;
               int name = 1338;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               // This icon key contains a non-ASCII letter. The source file must keep an encoding
               // that preserves it, or the key text changes.
               string icon = "icon_SkillBook_fuhualüeyingjian";
               int desc = 1339;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               // min1 becomes 7 and stays 7 to the end of the method.
               sbyte min1 = 7;
               short min2 = 525;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // 108–125 in one ascending sequence, acting as two runs, 108–116 and 117–125, 18
               // entries.
               List<short> combatSkills = new List<short>();
@@ -3064,39 +3064,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1340 = 2 × 670, desc 1341, and min2 526.
               short id = 670;
               int name = 1340;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_fuhualüeyingjian";
               int desc = 1341;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 526;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 109–116 and 118–125, 16 entries, with 117 gone from the middle.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(109);
@@ -3115,39 +3115,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1342 = 2 × 671, desc 1343, and min2 527.
               short id = 671;
               int name = 1342;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_fuhualüeyingjian";
               int desc = 1343;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 527;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 110–116 and 119–125, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(110);
@@ -3164,40 +3164,40 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1344 = 2 × 672, desc 1345, and min2 528.
               short id = 672;
               int name = 1344;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 672–674.
               string icon = "icon_SkillBook_lianhuamiaojian";
               int desc = 1345;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 528;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 111–116 and 120–125, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(111);
@@ -3212,39 +3212,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1346 = 2 × 673, desc 1347, and min2 529.
               short id = 673;
               int name = 1346;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_lianhuamiaojian";
               int desc = 1347;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 529;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 112–116 and 121–125, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(112);
@@ -3257,39 +3257,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1348 = 2 × 674, desc 1349, and min2 530.
               short id = 674;
               int name = 1348;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_lianhuamiaojian";
               int desc = 1349;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 530;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 113–116 and 122–125, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(113);
@@ -3300,40 +3300,40 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1350 = 2 × 675, desc 1351, and min2 531.
               short id = 675;
               int name = 1350;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // Tier 6 is the last tier before bookType restarts.
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // Tier 6 is the last tier before grade restarts.
+              sbyte grade = 6;
               string icon = "icon_SkillBook_yunvshenjian";
               int desc = 1351;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 531;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 114–116 and 123–125, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(114);
@@ -3342,39 +3342,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1352 = 2 × 676, desc 1353, and min2 532. bookType restarts at 0.
+              // name 1352 = 2 × 676, desc 1353, and min2 532. grade restarts at 0.
               short id = 676;
               int name = 1352;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_wudangdanjian";
               int desc = 1353;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 532;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // A single run, 108–116, with 9 entries. This list loses one id per tier instead of
               // two, down to 116 alone at record 684.
               List<short> combatSkills = new List<short>();
@@ -3387,39 +3387,39 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1354 = 2 × 677, desc 1355, and min2 533.
               short id = 677;
               int name = 1354;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_wudangdanjian";
               int desc = 1355;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 533;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 109–116, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(109);
@@ -3430,39 +3430,39 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1356 = 2 × 678, desc 1357, and min2 534.
               short id = 678;
               int name = 1356;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_wudangdanjian";
               int desc = 1357;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 534;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 110–116, 7 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(110);
@@ -3472,40 +3472,40 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1358 = 2 × 679, desc 1359, and min2 535.
               short id = 679;
               int name = 1358;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 679–681.
               string icon = "icon_SkillBook_taiyixuanmenjian";
               int desc = 1359;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 535;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 111–116, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(111);
@@ -3514,39 +3514,39 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1360 = 2 × 680, desc 1361, and min2 536.
               short id = 680;
               int name = 1360;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_taiyixuanmenjian";
               int desc = 1361;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 536;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 112–116, 5 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(112);
@@ -3554,189 +3554,189 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1362 = 2 × 681, desc 1363, and min2 537.
               short id = 681;
               int name = 1362;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_taiyixuanmenjian";
               int desc = 1363;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 537;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 113–116, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(113);
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1364 = 2 × 682, desc 1365, and min2 538.
               short id = 682;
               int name = 1364;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_taijijianfa";
               int desc = 1365;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 538;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 114–116, 3 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1366 = 2 × 683, desc 1367, and min2 539.
               short id = 683;
               int name = 1366;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 7;
               string icon = "icon_SkillBook_xiantianshaoyangjianqi";
               int desc = 1367;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 539;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 115 and 116, 2 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1368 = 2 × 684, desc 1369, and min2 540.
               short id = 684;
               int name = 1368;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 8;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 8;
               string icon = "icon_SkillBook_wujijianshi";
               int desc = 1369;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 10;
-              int skillPower1 = 20;
-              int skillPower2 = 30750;
-              int skillPower3 = 61500;
-              sbyte weapon1Requirement = 18;
-              int weapon1NeedType = 12600;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 5;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 10;
+              int baseWeight = 20;
+              int baseValue = 30750;
+              int basePrice = 61500;
+              sbyte happinessChange = 18;
+              int favorabilityChange = 12600;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 5;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 540;
-              short timeCost = 1860;
+              short legacyPoint = 1860;
               // This list has a single entry, 116, the fewest in the method.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1370 = 2 × 685, desc 1371, and min2 541. bookType restarts at 0.
+              // name 1370 = 2 × 685, desc 1371, and min2 541. grade restarts at 0.
               short id = 685;
               int name = 1370;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_luohanjianfa";
               int desc = 1371;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 541;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // A single run, 117–125, with 9 entries, losing one id per tier.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(117);
@@ -3748,39 +3748,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1372 = 2 × 686, desc 1373, and min2 542.
               short id = 686;
               int name = 1372;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_luohanjianfa";
               int desc = 1373;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 542;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 118–125, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(118);
@@ -3791,39 +3791,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1374 = 2 × 687, desc 1375, and min2 543.
               short id = 687;
               int name = 1374;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_luohanjianfa";
               int desc = 1375;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 543;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 119–125, 7 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(119);
@@ -3833,40 +3833,40 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1376 = 2 × 688, desc 1377, and min2 544.
               short id = 688;
               int name = 1376;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 688–690.
               string icon = "icon_SkillBook_dacibeijian";
               int desc = 1377;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 544;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 120–125, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(120);
@@ -3875,39 +3875,39 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1378 = 2 × 689, desc 1379, and min2 545.
               short id = 689;
               int name = 1378;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_dacibeijian";
               int desc = 1379;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 545;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 121–125, 5 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(121);
@@ -3915,154 +3915,154 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1380 = 2 × 690, desc 1381, and min2 546.
               short id = 690;
               int name = 1380;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_dacibeijian";
               int desc = 1381;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 546;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 122–125, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(122);
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1382 = 2 × 691, desc 1383, and min2 547.
               short id = 691;
               int name = 1382;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_moshangputijian";
               int desc = 1383;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 547;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 123–125, 3 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1384 = 2 × 692, desc 1385, and min2 548.
               short id = 692;
               int name = 1384;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              // Tier 7 is the last tier before bookType restarts.
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              // Tier 7 is the last tier before grade restarts.
+              sbyte grade = 7;
               string icon = "icon_SkillBook_damojianfa";
               int desc = 1385;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 548;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 124 and 125, 2 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1386 = 2 × 693, desc 1387, and min2 549. bookType restarts at 0.
+              // name 1386 = 2 × 693, desc 1387, and min2 549. grade restarts at 0.
               short id = 693;
               int name = 1386;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_laiqujianfa";
               int desc = 1387;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 549;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // Two runs, 36–44 and 135–143, 18 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(36);
@@ -4083,39 +4083,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1388 = 2 × 694, desc 1389, and min2 550.
               short id = 694;
               int name = 1388;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_laiqujianfa";
               int desc = 1389;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 550;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 37–44 and 136–143, 16 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(37);
@@ -4134,39 +4134,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1390 = 2 × 695, desc 1391, and min2 551.
               short id = 695;
               int name = 1390;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_laiqujianfa";
               int desc = 1391;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 551;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 38–44 and 137–143, 14 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(38);
@@ -4183,40 +4183,40 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1392 = 2 × 696, desc 1393, and min2 552.
               short id = 696;
               int name = 1392;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, shared by 696–698.
               string icon = "icon_SkillBook_kaihejianshu";
               int desc = 1393;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 552;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 39–44 and 138–143, 12 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(39);
@@ -4231,39 +4231,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1394 = 2 × 697, desc 1395, and min2 553.
               short id = 697;
               int name = 1394;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_kaihejianshu";
               int desc = 1395;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 553;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 40–44 and 139–143, 10 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(40);
@@ -4276,39 +4276,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1396 = 2 × 698, desc 1397, and min2 554.
               short id = 698;
               int name = 1396;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 5;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 5;
               string icon = "icon_SkillBook_kaihejianshu";
               int desc = 1397;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 25;
-              int skillPower1 = 20;
-              int skillPower2 = 8400;
-              int skillPower3 = 16800;
-              sbyte weapon1Requirement = 12;
-              int weapon1NeedType = 5400;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 20;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 25;
+              int baseWeight = 20;
+              int baseValue = 8400;
+              int basePrice = 16800;
+              sbyte happinessChange = 12;
+              int favorabilityChange = 5400;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 20;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 554;
-              short timeCost = 850;
+              short legacyPoint = 850;
               // 41–44 and 140–143, 8 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(41);
@@ -4319,39 +4319,39 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1398 = 2 × 699, desc 1399, and min2 555.
               short id = 699;
               int name = 1398;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 6;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 6;
               string icon = "icon_SkillBook_yinyangnijian";
               int desc = 1399;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 20;
-              int skillPower1 = 20;
-              int skillPower2 = 13800;
-              int skillPower3 = 27600;
-              sbyte weapon1Requirement = 14;
-              int weapon1NeedType = 7800;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 15;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 20;
+              int baseWeight = 20;
+              int baseValue = 13800;
+              int basePrice = 27600;
+              sbyte happinessChange = 14;
+              int favorabilityChange = 7800;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 15;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 555;
-              short timeCost = 1140;
+              short legacyPoint = 1140;
               // 42–44 and 141–143, 6 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(42);
@@ -4360,115 +4360,115 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1400 = 2 × 700, desc 1401, and min2 556.
               short id = 700;
               int name = 1400;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 7;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 7;
               string icon = "icon_SkillBook_taishijianqi";
               int desc = 1401;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 15;
-              int skillPower1 = 20;
-              int skillPower2 = 21150;
-              int skillPower3 = 42300;
-              sbyte weapon1Requirement = 16;
-              int weapon1NeedType = 10200;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 10;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 15;
+              int baseWeight = 20;
+              int baseValue = 21150;
+              int basePrice = 42300;
+              sbyte happinessChange = 16;
+              int favorabilityChange = 10200;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 10;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 556;
-              short timeCost = 1480;
+              short legacyPoint = 1480;
               // 43, 44, 142 and 143, 4 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(43);
               combatSkills.Add(44);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1402 = 2 × 701, desc 1403, and min2 557.
               short id = 701;
               int name = 1402;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 8;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 8;
               string icon = "icon_SkillBook_wanhuashisijian";
               int desc = 1403;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 10;
-              int skillPower1 = 20;
-              int skillPower2 = 30750;
-              int skillPower3 = 61500;
-              sbyte weapon1Requirement = 18;
-              int weapon1NeedType = 12600;
-              sbyte weapon2Requirement = 8;
-              sbyte attackDistance1 = 5;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 10;
+              int baseWeight = 20;
+              int baseValue = 30750;
+              int basePrice = 61500;
+              sbyte happinessChange = 18;
+              int favorabilityChange = 12600;
+              sbyte giftLevel = 8;
+              sbyte dropRate = 5;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 557;
-              short timeCost = 1860;
+              short legacyPoint = 1860;
               // Tier 8 keeps only 44 and 143.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(44);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
-              // name 1404 = 2 × 702, desc 1405, and min2 558. bookType restarts at 0.
+              // name 1404 = 2 × 702, desc 1405, and min2 558. grade restarts at 0.
               short id = 702;
               int name = 1404;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 0;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 0;
               string icon = "icon_SkillBook_shierluyuchangcijian";
               int desc = 1405;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 50;
-              int skillPower1 = 20;
-              int skillPower2 = 150;
-              int skillPower3 = 300;
-              sbyte weapon1Requirement = 2;
-              int weapon1NeedType = 600;
-              sbyte weapon2Requirement = 3;
-              sbyte attackDistance1 = 45;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 50;
+              int baseWeight = 20;
+              int baseValue = 150;
+              int basePrice = 300;
+              sbyte happinessChange = 2;
+              int favorabilityChange = 600;
+              sbyte giftLevel = 3;
+              sbyte dropRate = 45;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 558;
-              short timeCost = 60;
+              short legacyPoint = 60;
               // 54–71 is one ascending sequence but acts as two runs of nine, 54–62 and 63–71.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(54);
@@ -4510,39 +4510,39 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1406 = 2 × 703, desc 1407, and min2 559.
               short id = 703;
               int name = 1406;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 1;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 1;
               string icon = "icon_SkillBook_shierluyuchangcijian";
               int desc = 1407;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 45;
-              int skillPower1 = 20;
-              int skillPower2 = 300;
-              int skillPower3 = 600;
-              sbyte weapon1Requirement = 4;
-              int weapon1NeedType = 1200;
-              sbyte weapon2Requirement = 4;
-              sbyte attackDistance1 = 40;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 45;
+              int baseWeight = 20;
+              int baseValue = 300;
+              int basePrice = 600;
+              sbyte happinessChange = 4;
+              int favorabilityChange = 1200;
+              sbyte giftLevel = 4;
+              sbyte dropRate = 40;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 559;
-              short timeCost = 130;
+              short legacyPoint = 130;
               // 55–62, 64–71, 91–98 and 100–107, 32 entries: 54, 63, 90 and 99 are dropped.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(55);
@@ -4577,39 +4577,39 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1408 = 2 × 704, desc 1409, and min2 560.
               short id = 704;
               int name = 1408;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 2;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 2;
               string icon = "icon_SkillBook_shierluyuchangcijian";
               int desc = 1409;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 40;
-              int skillPower1 = 20;
-              int skillPower2 = 900;
-              int skillPower3 = 1800;
-              sbyte weapon1Requirement = 6;
-              int weapon1NeedType = 1800;
-              sbyte weapon2Requirement = 5;
-              sbyte attackDistance1 = 35;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 40;
+              int baseWeight = 20;
+              int baseValue = 900;
+              int basePrice = 1800;
+              sbyte happinessChange = 6;
+              int favorabilityChange = 1800;
+              sbyte giftLevel = 5;
+              sbyte dropRate = 35;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 560;
-              short timeCost = 240;
+              short legacyPoint = 240;
               // 56–62, 65–71, 92–98 and 101–107, 28 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(56);
@@ -4640,40 +4640,40 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
               // name 1410 = 2 × 705, desc 1411, and min2 561.
               short id = 705;
               int name = 1410;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 3;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 3;
               // A new icon key for tiers 3–5, used by 705 and 706.
               string icon = "icon_SkillBook_juqueqianjunjian";
               int desc = 1411;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 35;
-              int skillPower1 = 20;
-              int skillPower2 = 2250;
-              int skillPower3 = 4500;
-              sbyte weapon1Requirement = 8;
-              int weapon1NeedType = 3000;
-              sbyte weapon2Requirement = 6;
-              sbyte attackDistance1 = 30;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 35;
+              int baseWeight = 20;
+              int baseValue = 2250;
+              int basePrice = 4500;
+              sbyte happinessChange = 8;
+              int favorabilityChange = 3000;
+              sbyte giftLevel = 6;
+              sbyte dropRate = 30;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 561;
-              short timeCost = 400;
+              short legacyPoint = 400;
               // 57–62, 66–71, 93–98 and 102–107, 24 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(57);
@@ -4700,7 +4700,7 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
               List<SkillBookItem> __list = _dataArray;
@@ -4708,32 +4708,32 @@ namespace Config
               // appends.
               short id = 706;
               int name = 1412;
-              sbyte grade = 10;
-              short sourceId = 1001;
-              sbyte bookType = 4;
+              sbyte itemType = 10;
+              short itemSubType = 1001;
+              sbyte grade = 4;
               string icon = "icon_SkillBook_juqueqianjunjian";
               int desc = 1413;
-              bool equipment = true;
-              bool learnable = false;
-              bool activity = true;
-              bool lockReadingProgress = false;
-              bool ai = true;
-              bool test = false;
-              short attainmentCost = 30;
-              int skillPower1 = 20;
-              int skillPower2 = 4650;
-              int skillPower3 = 9300;
-              sbyte weapon1Requirement = 10;
-              int weapon1NeedType = 4200;
-              sbyte weapon2Requirement = 7;
-              sbyte attackDistance1 = 25;
-              sbyte attackDistance2 = 4;
-              short attackDistance3 = 600;
+              bool transferable = true;
+              bool stackable = false;
+              bool wagerable = true;
+              bool refinable = false;
+              bool poisonable = true;
+              bool repairable = false;
+              short maxDurability = 30;
+              int baseWeight = 20;
+              int baseValue = 4650;
+              int basePrice = 9300;
+              sbyte happinessChange = 10;
+              int favorabilityChange = 4200;
+              sbyte giftLevel = 7;
+              sbyte dropRate = 25;
+              sbyte resourceType = 4;
+              short preservationDuration = 600;
               sbyte fiveElements1 = -1;
               short fiveElements2 = -1;
               sbyte min1 = 7;
               short min2 = 562;
-              short timeCost = 600;
+              short legacyPoint = 600;
               // 58–62, 67–71, 94–98 and 103–107, 20 entries.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(58);
@@ -4756,7 +4756,7 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,grade,sourceId,bookType,icon,desc,equipment,learnable,activity,lockReadingProgress,ai,test,attainmentCost,skillPower1,skillPower2,skillPower3,weapon1Requirement,weapon1NeedType,weapon2Requirement,attackDistance1,attackDistance2,attackDistance3,fiveElements1,fiveElements2,min1,min2,timeCost,combatSkills));
+              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
         }
     }
