@@ -18,10 +18,8 @@ namespace Config
         {
            {
               // The inner braces give each record its own scope, which is what lets every block
-              // redeclare __list, id, name and the rest. Without them the repeated declarations
-              // are a compile error. __list is only a local alias of _dataArray, so every block
-              // appends to the same list.
-              List<SkillBookItem> __list = _dataArray;
+              // redeclare id, name and the rest. Without them the repeated declarations are a
+              // compile error.
               // Ids run from 606 to 706 with no gaps, one per block. The text keys follow from the
               // id: name = 2 × id and desc = name + 1, so 606 gives 1212 and 1213. A record 707
               // keeping the pattern would use 1414 and 1415.
@@ -117,10 +115,9 @@ namespace Config
               // Many neighbours share a type: name and desc are both int, baseWeight, baseValue and
               // basePrice are int, dropRate and resourceType are sbyte, and the six flags
               // are bool. A swap among them still compiles and only shows up as wrong data.
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1214 = 2 × 607, desc 1215, and min2 463 = 607 − 144.
               short id = 607;
               int name = 1214;
@@ -171,10 +168,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1216 = 2 × 608, desc 1217, and min2 464.
               short id = 608;
               int name = 1216;
@@ -223,10 +219,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1218 = 2 × 609, desc 1219, and min2 465.
               short id = 609;
               int name = 1218;
@@ -274,10 +269,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1220 = 2 × 610, desc 1221, and min2 466.
               short id = 610;
               int name = 1220;
@@ -322,10 +316,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1222 = 2 × 611, desc 1223, and min2 467.
               short id = 611;
               int name = 1222;
@@ -368,10 +361,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1224 = 2 × 612, desc 1225, and min2 468.
               short id = 612;
               int name = 1224;
@@ -414,10 +406,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1226 = 2 × 613, desc 1227, and min2 469.
               short id = 613;
               int name = 1226;
@@ -469,10 +460,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1228 = 2 × 614, desc 1229, and min2 470.
               short id = 614;
               int name = 1228;
@@ -520,10 +510,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1230 = 2 × 615, desc 1231, and min2 471.
               short id = 615;
               int name = 1230;
@@ -569,10 +558,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1232 = 2 × 616, desc 1233, and min2 472.
               short id = 616;
               int name = 1232;
@@ -617,10 +605,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1234 = 2 × 617, desc 1235, and min2 473.
               short id = 617;
               int name = 1234;
@@ -662,10 +649,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1236 = 2 × 618, desc 1237, and min2 474.
               short id = 618;
               int name = 1236;
@@ -705,10 +691,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1238 = 2 × 619, desc 1239, and min2 475.
               short id = 619;
               int name = 1238;
@@ -746,10 +731,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1240 = 2 × 620, desc 1241, and min2 476.
               short id = 620;
               int name = 1240;
@@ -788,10 +772,9 @@ namespace Config
               combatSkills.Add(116);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1242 = 2 × 621, desc 1243, and min2 477.
               short id = 621;
               int name = 1242;
@@ -828,10 +811,9 @@ namespace Config
               List<short> combatSkills = new List<short>();
               combatSkills.Add(116);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1244 = 2 × 622, desc 1245, and min2 478. grade restarts at 0.
               short id = 622;
               int name = 1244;
@@ -882,10 +864,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1246 = 2 × 623, desc 1247, and min2 479.
               short id = 623;
               int name = 1246;
@@ -933,10 +914,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1248 = 2 × 624, desc 1249, and min2 480.
               short id = 624;
               int name = 1248;
@@ -982,10 +962,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1250 = 2 × 625, desc 1251, and min2 481.
               short id = 625;
               int name = 1250;
@@ -1030,10 +1009,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1252 = 2 × 626, desc 1253, and min2 482.
               short id = 626;
               int name = 1252;
@@ -1075,10 +1053,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1254 = 2 × 627, desc 1255, and min2 483.
               short id = 627;
               int name = 1254;
@@ -1118,10 +1095,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1256 = 2 × 628, desc 1257, and min2 484.
               short id = 628;
               int name = 1256;
@@ -1159,10 +1135,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1258 = 2 × 629, desc 1259, and min2 485.
               short id = 629;
               int name = 1258;
@@ -1199,10 +1174,9 @@ namespace Config
               combatSkills.Add(80);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1260 = 2 × 630, desc 1261, and min2 486. grade restarts at 0.
               short id = 630;
               int name = 1260;
@@ -1252,10 +1226,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1262 = 2 × 631, desc 1263, and min2 487.
               short id = 631;
               int name = 1262;
@@ -1303,10 +1276,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1264 = 2 × 632, desc 1265, and min2 488.
               short id = 632;
               int name = 1264;
@@ -1352,10 +1324,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1266 = 2 × 633, desc 1267, and min2 489.
               short id = 633;
               int name = 1266;
@@ -1400,10 +1371,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1268 = 2 × 634, desc 1269, and min2 490.
               short id = 634;
               int name = 1268;
@@ -1445,10 +1415,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1270 = 2 × 635, desc 1271, and min2 491.
               short id = 635;
               int name = 1270;
@@ -1488,10 +1457,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1272 = 2 × 636, desc 1273, and min2 492.
               short id = 636;
               int name = 1272;
@@ -1529,10 +1497,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1274 = 2 × 637, desc 1275, and min2 493.
               short id = 637;
               int name = 1274;
@@ -1569,10 +1536,9 @@ namespace Config
               combatSkills.Add(89);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1276 = 2 × 638, desc 1277, and min2 494. grade restarts at 0.
               short id = 638;
               int name = 1276;
@@ -1623,10 +1589,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1278 = 2 × 639, desc 1279, and min2 495.
               short id = 639;
               int name = 1278;
@@ -1674,10 +1639,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1280 = 2 × 640, desc 1281, and min2 496.
               short id = 640;
               int name = 1280;
@@ -1723,10 +1687,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1282 = 2 × 641, desc 1283, and min2 497.
               short id = 641;
               int name = 1282;
@@ -1771,10 +1734,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1284 = 2 × 642, desc 1285, and min2 498.
               short id = 642;
               int name = 1284;
@@ -1816,10 +1778,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1286 = 2 × 643, desc 1287, and min2 499.
               short id = 643;
               int name = 1286;
@@ -1859,10 +1820,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1288 = 2 × 644, desc 1289, and min2 500.
               short id = 644;
               int name = 1288;
@@ -1900,10 +1860,9 @@ namespace Config
               combatSkills.Add(87);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1290 = 2 × 645, desc 1291, and min2 501.
               short id = 645;
               int name = 1290;
@@ -1939,10 +1898,9 @@ namespace Config
               combatSkills.Add(80);
               combatSkills.Add(88);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1292 = 2 × 646, desc 1293, and min2 502.
               short id = 646;
               int name = 1292;
@@ -1976,10 +1934,9 @@ namespace Config
               List<short> combatSkills = new List<short>();
               combatSkills.Add(80);
               combatSkills.Add(89);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1294 = 2 × 647, desc 1295, and min2 503. grade restarts at 0.
               short id = 647;
               int name = 1294;
@@ -2031,10 +1988,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1296 = 2 × 648, desc 1297, and min2 504.
               short id = 648;
               int name = 1296;
@@ -2082,10 +2038,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1298 = 2 × 649, desc 1299, and min2 505.
               short id = 649;
               int name = 1298;
@@ -2131,10 +2086,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1300 = 2 × 650, desc 1301, and min2 506.
               short id = 650;
               int name = 1300;
@@ -2179,10 +2133,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1302 = 2 × 651, desc 1303, and min2 507.
               short id = 651;
               int name = 1302;
@@ -2224,10 +2177,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1304 = 2 × 652, desc 1305, and min2 508.
               short id = 652;
               int name = 1304;
@@ -2267,10 +2219,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1306 = 2 × 653, desc 1307, and min2 509.
               short id = 653;
               int name = 1306;
@@ -2308,10 +2259,9 @@ namespace Config
               combatSkills.Add(15);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1308 = 2 × 654, desc 1309, and min2 510.
               short id = 654;
               int name = 1308;
@@ -2347,10 +2297,9 @@ namespace Config
               combatSkills.Add(44);
               combatSkills.Add(16);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1310 = 2 × 655, desc 1311, and min2 511.
               short id = 655;
               int name = 1310;
@@ -2384,10 +2333,9 @@ namespace Config
               List<short> combatSkills = new List<short>();
               combatSkills.Add(44);
               combatSkills.Add(17);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1312 = 2 × 656, desc 1313, and min2 512. grade restarts at 0.
               short id = 656;
               int name = 1312;
@@ -2439,10 +2387,9 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1314 = 2 × 657, desc 1315, and min2 513.
               short id = 657;
               int name = 1314;
@@ -2490,10 +2437,9 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1316 = 2 × 658, desc 1317, and min2 514.
               short id = 658;
               int name = 1316;
@@ -2539,10 +2485,9 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1318 = 2 × 659, desc 1319, and min2 515.
               short id = 659;
               int name = 1318;
@@ -2587,10 +2532,9 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1320 = 2 × 660, desc 1321, and min2 516.
               short id = 660;
               int name = 1320;
@@ -2632,10 +2576,9 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1322 = 2 × 661, desc 1323, and min2 517.
               short id = 661;
               int name = 1322;
@@ -2676,10 +2619,9 @@ namespace Config
               combatSkills.Add(51);
               combatSkills.Add(52);
               combatSkills.Add(53);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1324 = 2 × 662, desc 1325, and min2 518. grade restarts at 0.
               short id = 662;
               int name = 1324;
@@ -2729,10 +2671,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1326 = 2 × 663, desc 1327, and min2 519.
               short id = 663;
               int name = 1326;
@@ -2780,10 +2721,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1328 = 2 × 664, desc 1329, and min2 520.
               short id = 664;
               int name = 1328;
@@ -2829,10 +2769,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1330 = 2 × 665, desc 1331, and min2 521.
               short id = 665;
               int name = 1330;
@@ -2877,10 +2816,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1332 = 2 × 666, desc 1333, and min2 522.
               short id = 666;
               int name = 1332;
@@ -2922,10 +2860,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1334 = 2 × 667, desc 1335, and min2 523.
               short id = 667;
               int name = 1334;
@@ -2965,10 +2902,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1336 = 2 × 668, desc 1337, and min2 524.
               short id = 668;
               int name = 1336;
@@ -3007,10 +2943,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1338 = 2 × 669, desc 1339, and min2 525. grade restarts at 0.
               short id = 669;
               int name = 1338;
@@ -3064,10 +2999,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1340 = 2 × 670, desc 1341, and min2 526.
               short id = 670;
               int name = 1340;
@@ -3115,10 +3049,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1342 = 2 × 671, desc 1343, and min2 527.
               short id = 671;
               int name = 1342;
@@ -3164,10 +3097,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1344 = 2 × 672, desc 1345, and min2 528.
               short id = 672;
               int name = 1344;
@@ -3212,10 +3144,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1346 = 2 × 673, desc 1347, and min2 529.
               short id = 673;
               int name = 1346;
@@ -3257,10 +3188,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1348 = 2 × 674, desc 1349, and min2 530.
               short id = 674;
               int name = 1348;
@@ -3300,10 +3230,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1350 = 2 × 675, desc 1351, and min2 531.
               short id = 675;
               int name = 1350;
@@ -3342,10 +3271,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1352 = 2 × 676, desc 1353, and min2 532. grade restarts at 0.
               short id = 676;
               int name = 1352;
@@ -3387,10 +3315,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1354 = 2 × 677, desc 1355, and min2 533.
               short id = 677;
               int name = 1354;
@@ -3430,10 +3357,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1356 = 2 × 678, desc 1357, and min2 534.
               short id = 678;
               int name = 1356;
@@ -3472,10 +3398,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1358 = 2 × 679, desc 1359, and min2 535.
               short id = 679;
               int name = 1358;
@@ -3514,10 +3439,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1360 = 2 × 680, desc 1361, and min2 536.
               short id = 680;
               int name = 1360;
@@ -3554,10 +3478,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1362 = 2 × 681, desc 1363, and min2 537.
               short id = 681;
               int name = 1362;
@@ -3593,10 +3516,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1364 = 2 × 682, desc 1365, and min2 538.
               short id = 682;
               int name = 1364;
@@ -3631,10 +3553,9 @@ namespace Config
               combatSkills.Add(114);
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1366 = 2 × 683, desc 1367, and min2 539.
               short id = 683;
               int name = 1366;
@@ -3668,10 +3589,9 @@ namespace Config
               List<short> combatSkills = new List<short>();
               combatSkills.Add(115);
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1368 = 2 × 684, desc 1369, and min2 540.
               short id = 684;
               int name = 1368;
@@ -3704,10 +3624,9 @@ namespace Config
               // This list has a single entry, 116, the fewest in the method.
               List<short> combatSkills = new List<short>();
               combatSkills.Add(116);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1370 = 2 × 685, desc 1371, and min2 541. grade restarts at 0.
               short id = 685;
               int name = 1370;
@@ -3748,10 +3667,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1372 = 2 × 686, desc 1373, and min2 542.
               short id = 686;
               int name = 1372;
@@ -3791,10 +3709,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1374 = 2 × 687, desc 1375, and min2 543.
               short id = 687;
               int name = 1374;
@@ -3833,10 +3750,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1376 = 2 × 688, desc 1377, and min2 544.
               short id = 688;
               int name = 1376;
@@ -3875,10 +3791,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1378 = 2 × 689, desc 1379, and min2 545.
               short id = 689;
               int name = 1378;
@@ -3915,10 +3830,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1380 = 2 × 690, desc 1381, and min2 546.
               short id = 690;
               int name = 1380;
@@ -3954,10 +3868,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1382 = 2 × 691, desc 1383, and min2 547.
               short id = 691;
               int name = 1382;
@@ -3992,10 +3905,9 @@ namespace Config
               combatSkills.Add(123);
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1384 = 2 × 692, desc 1385, and min2 548.
               short id = 692;
               int name = 1384;
@@ -4030,10 +3942,9 @@ namespace Config
               List<short> combatSkills = new List<short>();
               combatSkills.Add(124);
               combatSkills.Add(125);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1386 = 2 × 693, desc 1387, and min2 549. grade restarts at 0.
               short id = 693;
               int name = 1386;
@@ -4083,10 +3994,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1388 = 2 × 694, desc 1389, and min2 550.
               short id = 694;
               int name = 1388;
@@ -4134,10 +4044,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1390 = 2 × 695, desc 1391, and min2 551.
               short id = 695;
               int name = 1390;
@@ -4183,10 +4092,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1392 = 2 × 696, desc 1393, and min2 552.
               short id = 696;
               int name = 1392;
@@ -4231,10 +4139,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1394 = 2 × 697, desc 1395, and min2 553.
               short id = 697;
               int name = 1394;
@@ -4276,10 +4183,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1396 = 2 × 698, desc 1397, and min2 554.
               short id = 698;
               int name = 1396;
@@ -4319,10 +4225,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1398 = 2 × 699, desc 1399, and min2 555.
               short id = 699;
               int name = 1398;
@@ -4360,10 +4265,9 @@ namespace Config
               combatSkills.Add(141);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1400 = 2 × 700, desc 1401, and min2 556.
               short id = 700;
               int name = 1400;
@@ -4399,10 +4303,9 @@ namespace Config
               combatSkills.Add(44);
               combatSkills.Add(142);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1402 = 2 × 701, desc 1403, and min2 557.
               short id = 701;
               int name = 1402;
@@ -4436,10 +4339,9 @@ namespace Config
               List<short> combatSkills = new List<short>();
               combatSkills.Add(44);
               combatSkills.Add(143);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1404 = 2 × 702, desc 1405, and min2 558. grade restarts at 0.
               short id = 702;
               int name = 1404;
@@ -4510,10 +4412,9 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1406 = 2 × 703, desc 1407, and min2 559.
               short id = 703;
               int name = 1406;
@@ -4577,10 +4478,9 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1408 = 2 × 704, desc 1409, and min2 560.
               short id = 704;
               int name = 1408;
@@ -4640,10 +4540,9 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1410 = 2 × 705, desc 1411, and min2 561.
               short id = 705;
               int name = 1410;
@@ -4700,10 +4599,9 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
            {
-              List<SkillBookItem> __list = _dataArray;
               // name 1412 = 2 × 706, desc 1413, and min2 562. This is the last record the method
               // appends.
               short id = 706;
@@ -4756,7 +4654,7 @@ namespace Config
               combatSkills.Add(105);
               combatSkills.Add(106);
               combatSkills.Add(107);
-              __list.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
+              _dataArray.Add(new SkillBookItem(id,name,itemType,itemSubType,grade,icon,desc,transferable,stackable,wagerable,refinable,poisonable,repairable,maxDurability,baseWeight,baseValue,basePrice,happinessChange,favorabilityChange,giftLevel,dropRate,resourceType,preservationDuration,fiveElements1,fiveElements2,min1,min2,legacyPoint,combatSkills));
             }
         }
     }
